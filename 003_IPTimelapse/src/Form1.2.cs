@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization.Json;
+using System.Threading;
+using System.Timers;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using AForge.Video;
+using AForge.Video.DirectShow;
+using System.Drawing.Drawing2D;
+using Infralution.Licensing;
+using Google.Apis.Auth.OAuth2;
+using Google.Apis.Services;
+using Google.Apis.Util.Store;
+using Google.Apis.YouTube.v3;
+using Google.Apis.YouTube.v3.Data;
+using Chilkat;
+using Kaliko.ImageLibrary;
+using Kaliko.ImageLibrary.Scaling;
+using System.Drawing.Imaging;
+using System.Collections.Concurrent;
+using NReco.VideoConverter;
+using MimeKit;
+using MailKit.Net.Smtp;
+using Tweetinvi;
+using MailKit.Security;
+using System.Diagnostics;
+using Google.Apis.Http;
+using Stopwatch = System.Diagnostics.Stopwatch;
+using System.Management;
+using Timer = System.Timers.Timer;
+
+namespace IPTimelapse
+{
+    public partial class Form1 : Form
+    {
+        #region Global Vars
+        private int UPLOAD_COUNTER = 1;
+        private string OBSSTRING = "";
+        private string OBSNAME0_PRIOR = "";
+        private string OBSNAME1_PRIOR = "";
+        private string OBSNAME2_PRIOR = "";
+        private string OBSNAME3_PRIOR = "";
+        private double TEMPERTURE_K_1 = -99;
+
+        private long INITIALIZE_COUNT = -1;
+
+        bool ISNEWIMAGE = true;
+
+        splash mysplash = new splash();
+
+        private readonly BindingList<KeyValuePair<string, int>> m_items = new BindingList<KeyValuePair<string, int>>();
+        #endregion
+        public Form1()
+        {
+            // this should be done to unlock the whole bundle..
+            
+            Chilkat.Global glob = new Chilkat.Global();
+            // This runs first in the constructor, ahead of InitializeComponent and camera setup.
+            bool success = glob.UnlockBundle("CHILKAT_UNLOCK_CODE");
+
+            Control.CheckForIllegalCrossThreadCalls = false;
+
+            InitializeComponent();
+
+
+            jwControlApi = new jwControlApi.jwControlInterface();
+
+            mysplash.Show();
+            // The constructor blocks the calling thread for 3 seconds while the splash is shown,
+            // so camera setup and the main window wait that long.
+            Thread.Sleep(3000);
+
+            // Set default display of group boxes
+            gbZoomFocus.Visible = false;
+            groupBoxRegistration.Visible = false;
+
+            // This is called last, after both group boxes are hidden, so setup starts with the
+            // zoom/focus and registration panels out of view.
+            initializeCamera();
+
+
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // Components are released only on explicit disposal, not during finalization.
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
