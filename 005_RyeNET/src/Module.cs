@@ -2,6 +2,9 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using Minoza.TELRIVAN.RyeNET;
+using CVelvodorCamCtl_Win32 = Minoza.TELRIVAN.RyeNET.COlyCamCtl_Win32;
+using CVelvodorCamCtl = Minoza.TELRIVAN.RyeNET.COlyCamCtl_Win32;
+using CVelvodorCam = Minoza.TELRIVAN.RyeNET.COlyCam;
 
 /// <summary>
 /// Holds the native entry points of the camera control library together with the two attach and
