@@ -1,20 +1,10 @@
-using AirCam;
-using AForge.Video;
-using Kaliko.ImageLibrary;
-using Kaliko.ImageLibrary.Scaling;
-using MailKit.Net.Smtp;
 using Microsoft.Win32;
-using MimeKit;
-using NReco.VideoConverter;
 using System;
 using System.Drawing.Imaging;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
 using System.Windows.Forms;
-using Tweetinvi;
-using Tweetinvi.Models;
-using tv = Tweetinvi.Models;
 
 namespace IPTimelapse
 {

@@ -13,67 +13,6 @@ namespace IPTimelapse
     public partial class Form1 : Form
     {
         private RadioButton radioButtonWeatherSelectAlmetorSoaring;
-        private RadioButton radioButtonWeatherSelectNone;
-        private RadioButton radioButtonWeatherDisplay;
-        private CheckBox checkBoxTextReplace;
-        private RadioButton radioButtonWeatherSelectTempest;
-        private CheckBox checkBoxWeatherTidesHiLo;
-        private TextBox textBoxFontName;
-        private TextBox textBoxFontSize;
-        private CheckBox checkBoxAddTextToImage;
-        private TextBox textBoxWebcamTextString;
-        private string LASTWEATHERSTRING;
-        /// <summary>
-        /// Printed as the capture time in the caption by addText.
-        /// </summary>
-        private DateTime CAPTURETIME;
-        private Process[] IPTimelapse;
-        private CheckBox checkBoxTemperature;
-        private RadioButton radioButtonYellow;
-        private RadioButton radioButtonRed;
-        private RadioButton radioButtonBlack;
-        private TextBox textBoxTemperatureProbe1;
-        private TextBox textBoxWeatherMETAR;
-        private CheckBox checkBoxWeatherMETAR;
-        private CheckBox checkBoxTemperatureiButtonLink;
-        private CheckBox checkBoxMesonetTemp;
-        private CheckBox checkBoxMesonetWind;
-        private CheckBox checkBoxMesonetGust;
-        private CheckBox checkBoxWeatherUndergroundPrecip;
-        private CheckBox checkBoxWeatherUndergroundWind;
-        private CheckBox checkBoxWeatherUndergroundTemperature;
-        private CheckBox checkBoxTextBackground;
-        private CheckBox checkBox_Text_no_seconds;
-        private TextBox textBoxFormatDatetimeString;
-        private NumericUpDown numericUpDownTextShadingLevel;
-        private TextBox textBoxImageTextFromFile;
-        private CheckBox checkBoxAddTextFromFile;
-        private CheckBox checkBoxStandardTime;
-        private CheckBox checkBoxTextAtTopImage;
-        private CheckBox checkBoxDetectPartialImage;
-        private Label labelDetectCorruptValue;
-        private RadioButton radioButtonWeatherSelectWunderground;
-        private RadioButton radioButtonWeatherSelectCWOP;
-        private RadioButton radioButtonWeatherSelectNWS;
-        private CheckBox checkBoxOpenWeatherMapPrecip;
-        private CheckBox checkBoxOpenWetherMapTemperatureWind;
-        private RadioButton radioButtonWeatherSelectOpenWeatherMap;
-        private CheckBox checkBoxReadVoltage;
-        private CheckBox checkBoxTimeZone;
-        private Label labelAuroraReport;
-        private CheckBox checkBoxAuroraSkycolorDetection;
-        private CheckBox checkBoxAuroraShowReportOnTheImage;
-        private CheckBox checkBoxVideoFFMPEG_KpPrediction;
-        private RadioButton radioButtonWeatherSelectPWS;
-        private CheckBox checkBoxWeatherPWSdewpoint;
-        private CheckBox checkBoxWeatherPWSgust;
-        private CheckBox checkBoxWeatherPWSwind;
-        private CheckBox checkBoxWeatherPWStemperature;
-        private CheckBox checkBoxWeatherPWShumidity;
-        private CheckBox checkBoxWeatherPWSprecip;
-        private CheckBox checkBoxWeatherPWSpressure;
-        private CheckBox checkBoxWeatherCWOPalternate;
-        private CheckBox checkBoxWeatherMETARtext;
 
         /// <summary>
         /// Rotates by angle degrees about (rotateAtX, rotateAtY). With bNoClip, the canvas grows to
@@ -219,7 +158,10 @@ namespace IPTimelapse
             propertyItem.Id = Id;
             propertyItem.Type = 2;
             propertyItem.Value = Encoding.UTF8.GetBytes(comment);
-            image.SetPropertyItem(propertyItem);
+            // Mono's libgdiplus keeps properties only on images read from JPEG, PNG or TIFF; on a bitmap
+            // drawn in memory it refuses them, and the image goes on without the comment.
+            try { image.SetPropertyItem(propertyItem); }
+            catch (NotSupportedException) { }
             return image;
         }
 
@@ -611,7 +553,7 @@ namespace IPTimelapse
                     }
                     textlinecount = textlinecount + 1;
                 }
-                else if (radioButtonWeatherSelectAlmetorSoaring.Checked)
+                else if (radioButtonWeatherSelectQuariVo.Checked)
                 {
                     adurinoWeatherStation("nothing");
 

@@ -8,28 +8,14 @@ namespace IPTimelapse
     using System.IO;
     using System.IO.Pipes;
     using System.Runtime.CompilerServices;
-    using System.Windows;
     using System.Windows.Forms;
     using Microsoft.Win32;
     using System.Net;
     using static Form1;
-    using AirCam;
-    using DirectShowLib;
-    using Infralution.Licensing.Forms;
     using System.Net.Mail;
     using System.Net.Http;
     using System.Xml.Xsl;
     using System.Linq;
-    using jwControlCl32BitNet45;
-    using Google;
-    using Google.Apis.Auth.OAuth2;
-    using Google.Apis.Services;
-    using Google.Apis.YouTube.v3;
-    using Google.Apis.YouTube.v3.Data;
-    using Google.Apis.Http;
-    using Google.Apis.Json;
-    using Google.Apis.Util.Store;
-    using Google.Apis.Download;
     using System.Globalization;
 
     public partial class Form1 : Form

@@ -1,5 +1,4 @@
 namespace IPTimelapse {
-    using Chilkat;
     using System;
     using System.Globalization;
     using System.Windows.Forms;
@@ -740,6 +739,203 @@ namespace IPTimelapse {
             // /225 = 15.99, rounded to 16, the trailing "N  " entry, so the array has 17 entries
             // to cover the wrap past NNW. A negative input gives a negative index and throws.
             return caridnalDirections[(int)Math.Round(((double)degrees * 10 % 3600) / 225)];
+        }
+
+        /// <summary>
+        /// Reads a Weather Display station's clientraw.txt, from its web address or from the file
+        /// Weather Display writes, and builds the caption from the ticked fields in the chosen
+        /// units. Same contract as weatherTempest: "verify" shows the result, "videoStreamText"
+        /// leaves out the degree sign, both skip the update frequency.
+        /// </summary>
+        private string weatherDisplay(string requestType) {
+            bool verify = false;
+            bool videoStreamText = false;
+            if (requestType.Equals("verify")) {
+                verify = true;
+            } else if (requestType.Equals("videoStreamText")) {
+                verify = true;
+                videoStreamText = true;
+            }
+            DateTime now;
+            if (this.checkBoxTimeZone.Checked)
+                now = this.specialTimeZone(DateTime.Now);
+            else
+                now = DateTime.Now;
+            int difference = (int)new TimeSpan(now.Ticks - LASTWEATHERTIME.Ticks).TotalMinutes;
+            int frequencyOfWeatherAccessInMinutes;
+            if (!verify) {
+                if (radioButtonWeatherUpdateFrequency0minutes.Checked)
+                    frequencyOfWeatherAccessInMinutes = 0;
+                else if (radioButtonWeatherUpdateFrequency1minutes.Checked)
+                    frequencyOfWeatherAccessInMinutes = 1;
+                else if (radioButtonWeatherUpdateFrequency5minutes.Checked)
+                    frequencyOfWeatherAccessInMinutes = 5;
+                else if (radioButtonWeatherUpdateFrequency10minutes.Checked)
+                    frequencyOfWeatherAccessInMinutes = 10;
+                else if (radioButtonWeatherUpdateFrequency15minutes.Checked)
+                    frequencyOfWeatherAccessInMinutes = 15;
+                else if (radioButtonWeatherUpdateFrequency30minutes.Checked)
+                    frequencyOfWeatherAccessInMinutes = 30;
+                else
+                    frequencyOfWeatherAccessInMinutes = 60;
+                if (difference <= frequencyOfWeatherAccessInMinutes)
+                    return LASTWEATHERSTRING;
+            }
+            string weather = "";
+            try {
+                string clientraw;
+                if (this.radioButtonWeatherDisplaySourceFile.Checked)
+                    clientraw = System.IO.File.ReadAllText(this.textBoxWeatherDisplaySourceFile.Text);
+                else
+                    clientraw = new Chilkat.Http().QuickGetStr(this.textBoxWeatherDisplay.Text);
+                // clientraw.txt is one line of space-separated fields: 1 average wind and 2 gust in
+                // knots, 3 wind direction in degrees, 4 temperature in °C, 6 pressure in hPa, 7 the
+                // day's rain in mm.
+                string[] fields = clientraw.Split(' ');
+                double windKnots = Convert.ToDouble(fields[1], CultureInfo.InvariantCulture);
+                double gustKnots = Convert.ToDouble(fields[2], CultureInfo.InvariantCulture);
+                double windDirection = Convert.ToDouble(fields[3], CultureInfo.InvariantCulture);
+                double temperatureC = Convert.ToDouble(fields[4], CultureInfo.InvariantCulture);
+                double pressureHPa = Convert.ToDouble(fields[6], CultureInfo.InvariantCulture);
+                double rainMM = Convert.ToDouble(fields[7], CultureInfo.InvariantCulture);
+                string degree = videoStreamText ? "" : "°";
+
+                if (this.checkBoxWeatherDisplayTemperture.Checked) {
+                    if (this.radioButtonWeatherDisplayUS.Checked)
+                        weather = "Temp: " + (temperatureC * 1.8 + 32).ToString("##0.0") + degree + "F, ";
+                    else
+                        weather = "Temp: " + temperatureC.ToString("##0.0") + degree + "C, ";
+                }
+                // One knot is 1.15078 mph, 1.852 km/h or 0.514444 m/s; US and UK units show mph.
+                string windUnit = " mph";
+                double windFactor = 1.15078;
+                if (this.radioButtonWeatherDisplayUnitsMKS.Checked && this.radioButtonWeatherDisplayWindMetersPerSecond.Checked) {
+                    windUnit = " m/s";
+                    windFactor = 0.514444;
+                } else if (this.radioButtonWeatherDisplayUnitsMKS.Checked) {
+                    windUnit = " km/h";
+                    windFactor = 1.852;
+                }
+                weather = weather + "Wind: " + DegreesToCardinalDetailed(windDirection).Trim() + " at " + (windKnots * windFactor).ToString("##0.0") + windUnit + ", Gust: " + (gustKnots * windFactor).ToString("##0.0") + windUnit;
+                if (this.checkBoxWeatherDisplayPressure.Checked) {
+                    if (this.radioButtonWeatherDisplayUS.Checked)
+                        weather = weather + ", Pressure: " + (pressureHPa * 0.0295301).ToString("##0.00") + " in";
+                    else
+                        weather = weather + ", Pressure: " + pressureHPa.ToString("##0.0") + " hPa";
+                }
+                if (this.checkBoxWeatherDisplayPrecip.Checked) {
+                    if (this.radioButtonWeatherDisplayUS.Checked)
+                        weather = weather + ", Rain: " + (rainMM / 25.4).ToString("##0.00") + " in";
+                    else if (this.radioButtonWeatherDisplayRainCM.Checked)
+                        weather = weather + ", Rain: " + (rainMM / 10).ToString("##0.0") + " cm";
+                    else
+                        weather = weather + ", Rain: " + rainMM.ToString("##0.0") + " mm";
+                }
+                if (!videoStreamText) {
+                    if (verify) {
+                        MessageBox.Show(weather);
+                        LASTWEATHERSTRING = weather;
+                        LASTWEATHERTIME = now.AddMinutes(-61);
+                    } else {
+                        LASTWEATHERSTRING = weather;
+                        LASTWEATHERTIME = now;
+                    }
+                }
+                return weather;
+            } catch {
+                if (verify && !videoStreamText)
+                    MessageBox.Show("Weather Display data presently not available, check the web address or file");
+                LASTWEATHERSTRING = "";
+                LASTWEATHERTIME = now;
+                return weather;
+            }
+        }
+
+        /// <summary>
+        /// Reads the Arduino weather station (QuariVo) at the web address in its box. The station
+        /// answers with one JSON object: temperature (°F), humidity (%), winddir (degrees),
+        /// windspeed and windgust (mph). Same contract as weatherDisplay, in the Weather Underground
+        /// units.
+        /// </summary>
+        private string adurinoWeatherStation(string requestType) {
+            bool verify = false;
+            bool videoStreamText = false;
+            if (requestType.Equals("verify")) {
+                verify = true;
+            } else if (requestType.Equals("videoStreamText")) {
+                verify = true;
+                videoStreamText = true;
+            }
+            DateTime now;
+            if (this.checkBoxTimeZone.Checked)
+                now = this.specialTimeZone(DateTime.Now);
+            else
+                now = DateTime.Now;
+            int difference = (int)new TimeSpan(now.Ticks - LASTWEATHERTIME.Ticks).TotalMinutes;
+            int frequencyOfWeatherAccessInMinutes;
+            if (!verify) {
+                if (radioButtonWeatherUpdateFrequency0minutes.Checked)
+                    frequencyOfWeatherAccessInMinutes = 0;
+                else if (radioButtonWeatherUpdateFrequency1minutes.Checked)
+                    frequencyOfWeatherAccessInMinutes = 1;
+                else if (radioButtonWeatherUpdateFrequency5minutes.Checked)
+                    frequencyOfWeatherAccessInMinutes = 5;
+                else if (radioButtonWeatherUpdateFrequency10minutes.Checked)
+                    frequencyOfWeatherAccessInMinutes = 10;
+                else if (radioButtonWeatherUpdateFrequency15minutes.Checked)
+                    frequencyOfWeatherAccessInMinutes = 15;
+                else if (radioButtonWeatherUpdateFrequency30minutes.Checked)
+                    frequencyOfWeatherAccessInMinutes = 30;
+                else
+                    frequencyOfWeatherAccessInMinutes = 60;
+                if (difference <= frequencyOfWeatherAccessInMinutes)
+                    return LASTWEATHERSTRING;
+            }
+            string weather = "";
+            try {
+                string station = new Chilkat.Http().QuickGetStr(this.textBoxWeatherAdrinoWeatherStation.Text);
+                // A missing field gives an empty match, which Convert rejects.
+                Func<string, double> value = name => Convert.ToDouble(System.Text.RegularExpressions.Regex.Match(station, "\"" + name + "\"\\s*:\\s*(-?[0-9.]+)").Groups[1].Value, CultureInfo.InvariantCulture);
+                double temperatureF = value("temperature");
+                double humidity = value("humidity");
+                double windDirection = value("winddir");
+                double windMPH = value("windspeed");
+                double gustMPH = value("windgust");
+                string degree = videoStreamText ? "" : "°";
+
+                if (this.radioButtonWeatherUnitsMKS.Checked || this.radioButtonWeatherUK.Checked)
+                    weather = "Temp: " + ((temperatureF - 32) / 1.8).ToString("##0.0") + degree + "C, ";
+                else
+                    weather = "Temp: " + temperatureF.ToString("##0.0") + degree + "F, ";
+                // One mph is 1.609344 km/h or 0.44704 m/s.
+                string windUnit = " mph";
+                double windFactor = 1;
+                if (this.radioButtonWeatherUnitsMKS.Checked && this.radioButtonWindMetersPerSecond.Checked) {
+                    windUnit = " m/s";
+                    windFactor = 0.44704;
+                } else if (this.radioButtonWeatherUnitsMKS.Checked) {
+                    windUnit = " km/h";
+                    windFactor = 1.609344;
+                }
+                weather = weather + "Wind: " + DegreesToCardinalDetailed(windDirection).Trim() + " at " + (windMPH * windFactor).ToString("##0.0") + windUnit + ", Gust: " + (gustMPH * windFactor).ToString("##0.0") + windUnit + ", Humidity: " + humidity.ToString("##0") + "%";
+                if (!videoStreamText) {
+                    if (verify) {
+                        MessageBox.Show(weather);
+                        LASTWEATHERSTRING = weather;
+                        LASTWEATHERTIME = now.AddMinutes(-61);
+                    } else {
+                        LASTWEATHERSTRING = weather;
+                        LASTWEATHERTIME = now;
+                    }
+                }
+                return weather;
+            } catch {
+                if (verify && !videoStreamText)
+                    MessageBox.Show("Weather station presently not available or invalid web address");
+                LASTWEATHERSTRING = "";
+                LASTWEATHERTIME = now;
+                return weather;
+            }
         }
     }
 }

@@ -531,6 +531,51 @@ namespace IPTimelapse
            
         }
 
+        private void buttonStop_Click(object sender, EventArgs e)
+        {
+            // The capture loop sees STOPUPLOAD and ends after its current capture; the timers that drive
+            // the other modes are stopped here.
+            STOPUPLOAD = true;
+            timer1.Stop();
+            timerDayScript.Stop();
+            timerPreciseTiming.Stop();
+            timerUltraFastFrameCaptureStart.Stop();
+            timerUltraFastFrameCaptureStop.Stop();
+            fileSystemWatcherCaptureOnFileChange.EnableRaisingEvents = false;
+            if (CheckboxFastCapture.Checked)
+            {
+                // Fast capture runs as an ffmpeg process of the streaming path.
+                stopstreamyoutube_nowait();
+            }
+            enableStartButton();
+            statusIdle();
+            resetTime();
+        }
+
+        // One image from the camera shown as it comes, resized like a capture; nothing is saved or uploaded.
+        private void buttonPreview_Click(object sender, EventArgs e)
+        {
+            System.Drawing.Image image = readImage(textBoxHTTPCam.Text);
+            if (image == null)
+            {
+                labelStatus.Text = "Preview failed";
+                return;
+            }
+            pictureBox1.Image = resizeImage(image, new System.Drawing.Size(640, 480));
+            labelStatus.Text = "Preview";
+        }
+
+        // One shot a minute after the program starts: capture begins by itself when "begin on startup" is
+        // ticked.
+        private void timerAutoStartImageCapture_Tick(object sender, EventArgs e)
+        {
+            timerAutoStartImageCapture.Stop();
+            if (checkBoxBeginTimeLapseOnStartup1.Checked)
+            {
+                buttonStart.PerformClick();
+            }
+        }
+
         /// <summary>
         /// This returns a value from 0 to 9999 taken from a cryptographic random source. Reducing a
         /// 32-bit value modulo 10000 skews the results very slightly, which is negligible for a
@@ -679,6 +724,54 @@ namespace IPTimelapse
         }
 
         /// <summary>
+        /// True when now is inside the capture window: its day of the week is ticked and its time is from
+        /// the start time up to, not including, the stop time. A stop time at or before the start time
+        /// makes the window run past midnight. Inverted, the window is the time not to capture.
+        /// </summary>
+        private bool checkEnableTime()
+        {
+            DateTime timestamp;
+            if (checkBoxTimeZone.Checked)
+            {
+                timestamp = specialTimeZone(DateTime.Now);
+            }
+            else
+            {
+                timestamp = DateTime.Now;
+            }
+
+            bool dayFlag;
+            switch (timestamp.DayOfWeek)
+            {
+                case DayOfWeek.Monday: dayFlag = checkBoxMonday.Checked; break;
+                case DayOfWeek.Tuesday: dayFlag = checkBoxTuesday.Checked; break;
+                case DayOfWeek.Wednesday: dayFlag = checkBoxWednesday.Checked; break;
+                case DayOfWeek.Thursday: dayFlag = checkBoxThursday.Checked; break;
+                case DayOfWeek.Friday: dayFlag = checkBoxFriday.Checked; break;
+                case DayOfWeek.Saturday: dayFlag = checkBoxSaturday.Checked; break;
+                default: dayFlag = checkBoxSunday.Checked; break;
+            }
+
+            double startHourDecimal = (double)nudJanStartHr.Value + (double)nudJanStartMin.Value / 60.0;
+            double stopHourDecimal = (double)nudJanStopHr.Value + (double)nudJanStopMin.Value / 60.0;
+            double thedatetimehour = timestamp.Hour + timestamp.Minute / 60.0;
+            bool inWindow;
+            if (stopHourDecimal > startHourDecimal)
+            {
+                inWindow = thedatetimehour >= startHourDecimal && thedatetimehour < stopHourDecimal;
+            }
+            else
+            {
+                inWindow = thedatetimehour >= startHourDecimal || thedatetimehour < stopHourDecimal;
+            }
+            if (checkBoxInvertEnableTime.Checked)
+            {
+                inWindow = !inWindow;
+            }
+            return dayFlag && inWindow;
+        }
+
+        /// <summary>
         /// This uses the same calculation for the video schedule, with its own location and
         /// offsets. It clamps only to the day boundaries and does not check that the start comes
         /// before the stop.
@@ -756,6 +849,81 @@ namespace IPTimelapse
             numericUpDownVideoStartMinute.Value = Convert.ToDecimal(startMinute);
             numericUpDownVideoStopHour.Value = Convert.ToDecimal(stopHour);
             numericUpDownVideoStopMinute.Value = Convert.ToDecimal(stopMinute);
+        }
+
+        // The video location and sun-time choices: the video's time window follows the new sun
+        // times when they are used.
+        private void radioButtonVideoLatNorth_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonVideoLatNorth.Checked = true;
+            radioButtonVideoLatSouth.Checked = false;
+            if (checkBoxVideoUseLocalSunriseSunset.Checked)
+            {
+                setVideoSunriseSunsetTimes();
+            }
+        }
+
+        private void radioButtonVideoLatSouth_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonVideoLatNorth.Checked = false;
+            radioButtonVideoLatSouth.Checked = true;
+            if (checkBoxVideoUseLocalSunriseSunset.Checked)
+            {
+                setVideoSunriseSunsetTimes();
+            }
+        }
+
+        private void radioButtonVideoLongEast_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonVideoLongEast.Checked = true;
+            radioButtonVideoLongWest.Checked = false;
+            if (checkBoxVideoUseLocalSunriseSunset.Checked)
+            {
+                setVideoSunriseSunsetTimes();
+            }
+        }
+
+        private void radioButtonVideoLongWest_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonVideoLongEast.Checked = false;
+            radioButtonVideoLongWest.Checked = true;
+            if (checkBoxVideoUseLocalSunriseSunset.Checked)
+            {
+                setVideoSunriseSunsetTimes();
+            }
+        }
+
+        private void radioButtonVideoSuntimeNormal_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonVideoSuntimeNormal.Checked = true;
+            radioButtonVideoSuntimeSunrise.Checked = false;
+            radioButtonVideoSuntimeSunset.Checked = false;
+            if (checkBoxVideoUseLocalSunriseSunset.Checked)
+            {
+                setVideoSunriseSunsetTimes();
+            }
+        }
+
+        private void radioButtonVideoSuntimeSunrise_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonVideoSuntimeNormal.Checked = false;
+            radioButtonVideoSuntimeSunrise.Checked = true;
+            radioButtonVideoSuntimeSunset.Checked = false;
+            if (checkBoxVideoUseLocalSunriseSunset.Checked)
+            {
+                setVideoSunriseSunsetTimes();
+            }
+        }
+
+        private void radioButtonVideoSuntimeSunset_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonVideoSuntimeNormal.Checked = false;
+            radioButtonVideoSuntimeSunrise.Checked = false;
+            radioButtonVideoSuntimeSunset.Checked = true;
+            if (checkBoxVideoUseLocalSunriseSunset.Checked)
+            {
+                setVideoSunriseSunsetTimes();
+            }
         }
 
         private void buttonCaptureSunriseSunsetVerify_Click(object sender, EventArgs e)
@@ -1064,6 +1232,40 @@ namespace IPTimelapse
                 labelTimeOfDay.Text = timestamp.ToString("HH:mm:ss");
             }
             catch{}
+        }
+
+        // Gives back the controls buttonStart_Click takes while capturing.
+        private void enableStartButton()
+        {
+            buttonStart.Enabled = true;
+            SetupToolStripMenuItem.Enabled = true;
+            sldZoom.Enabled = true;
+            sldFocus.Enabled = true;
+            trackBarFocusMode.Enabled = true;
+            buttonPreview.Enabled = true;
+            buttonStop.Enabled = false;
+        }
+
+        // The status strip stays up while capture runs and is hidden a minute after it has stopped.
+        private void timerStatusStripTimeout_Tick(object sender, EventArgs e)
+        {
+            if (buttonStop.Enabled)
+            {
+                STATUSSTRIP_COUNTER = 0;
+                return;
+            }
+            STATUSSTRIP_COUNTER++;
+            if (STATUSSTRIP_COUNTER >= 60)
+            {
+                statusStrip.Visible = false;
+                timerStatusStripTimeout.Stop();
+            }
+        }
+
+        // A click on the strip keeps it up for another minute.
+        private void statusStrip_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            STATUSSTRIP_COUNTER = 0;
         }
 
         public void statusFTPUploading()

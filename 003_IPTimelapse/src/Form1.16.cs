@@ -13,9 +13,6 @@ namespace IPTimelapse
     using System.Drawing.Imaging;
     using Microsoft.VisualBasic;
     using Chilkat;  //FTP
-    using AirCam;   //Aircam classes
-    using Kaliko.ImageLibrary.Filters;  //  To draw target etc.
-    using DirectShowLib;                //  To get webcams
     using NReco.VideoConverter;
 
 
@@ -249,6 +246,32 @@ namespace IPTimelapse
             ftp.Dispose();
         }
 
+        private void buttonFTPtest_Click(object sender, EventArgs e)
+        {
+            FTPtest(1);
+        }
+
+        private void buttonFTP2test_Click(object sender, EventArgs e)
+        {
+            FTPtest(2);
+        }
+
+        private void checkBoxFTPdisconnectAfterEachUpload_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void checkBoxUploadAsYYMMDD_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        // The thumbnail height follows from the width (GetThumbnailSize keeps the aspect ratio).
+        private void numericUpDownX_ValueChanged(object sender, EventArgs e)
+        {
+
+        }
+
         private void buttonFTPshowSettings_Click(object sender, EventArgs e)
         {
             groupBoxGeneralSettings.Hide();
@@ -274,6 +297,17 @@ namespace IPTimelapse
         private void buttonFTPhideSettings_Click(object sender, EventArgs e)
         {
             groupBoxGeneralSettings.Show();
+        }
+
+        private void radioButtonFTPupload_CheckedChanged(object sender, EventArgs e)
+        {
+            nudUploadAfterEvery.Enabled = radioButtonFTPupload.Checked;
+        }
+
+        private void nudUploadAfterEvery_ValueChanged(object sender, EventArgs e)
+        {
+            // The upload counter restarts as Start sets it, so the next capture is uploaded.
+            UPLOAD_COUNTER = (int)nudUploadAfterEvery.Value - 1;
         }
 
         private void radioButtonBlack_CheckedChanged(object sender, EventArgs e)
@@ -303,6 +337,23 @@ namespace IPTimelapse
         {
             if (radioButtonYellow.Checked == false)
                 radioButtonYellow.Checked = true;
+        }
+
+        /// <summary>
+        /// Looks for a local camera (a video input device). IP-camera users have none, so none found is
+        /// only reported.
+        /// </summary>
+        private void initializeCamera()
+        {
+            DirectShowLib.DsDevice[] cameras = DirectShowLib.DsDevice.GetDevicesOfCat(DirectShowLib.FilterCategory.VideoInputDevice);
+            if (cameras.Length == 0)
+            {
+                initializeText.Text = "No local camera";
+                lblCameraName.Text = "";
+                return;
+            }
+            initializeText.Text = "Camera found";
+            lblCameraName.Text = cameras[0].Name;
         }
 
         private void buttonInitializeCamera_Click(object sender, EventArgs e)
@@ -386,12 +437,12 @@ namespace IPTimelapse
             {
                 StartInfo =
                 {
-                    FileName = myCommand,
+                    FileName = myCommand.Trim('"'),
                     Arguments = myArguments,
                     CreateNoWindow = true,
                     UseShellExecute = false,
                 },
-
+                EnableRaisingEvents = true,
             };
             string folder = textBoxVideoDestinationFolder.Text;
             string filename = "";
@@ -481,12 +532,12 @@ namespace IPTimelapse
             {
                 StartInfo =
                 {
-                    FileName = myCommand,
+                    FileName = myCommand.Trim('"'),
                     Arguments = myArguments,
                     CreateNoWindow = true,
                     UseShellExecute = false,
                 },
-
+                EnableRaisingEvents = true,
             };
 
             myprocess.Start();

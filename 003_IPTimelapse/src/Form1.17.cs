@@ -9,7 +9,6 @@ using Microsoft.VisualBasic;
 using System.Collections.Generic;
 using System.Net.Sockets;
 using System.Management;
-using Chilkat;
 
 // The purpose of this project is to allow web ip cameras to create videos of their
 // images like web weather cams.  The web cams save images and this program allows
@@ -528,7 +527,23 @@ namespace IPTimelapse
             {
             }
             VideoArgs vArgs = (VideoArgs)e.Argument;
-            uploadVideoSecureFTP(vArgs.LocalFolder, vArgs.LocalFileName);
+            e.Result = uploadVideoSecureFTP(vArgs.LocalFolder, vArgs.LocalFileName);
+        }
+
+        // The upload's result (e.Result, or the exception it ended with) is shown in the video status.
+        private void backgroundWorkerUploadSecureFTP_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            try
+            {
+                if (statusStrip.Visible)
+                {
+                    if (e.Error == null && (bool)e.Result) { statusLabelVideo.Text = "| Video upload OK"; }
+                    else { statusLabelVideo.Text = "| Video upload failed"; }
+                }
+            }
+            catch
+            {
+            }
         }
 
         private void backgroundWorkerUploadFTP_DoWork(object sender, DoWorkEventArgs e)
@@ -545,7 +560,22 @@ namespace IPTimelapse
             }
 
             VideoArgs vArgs = (VideoArgs)e.Argument;
-            uploadVideoFTP(vArgs.LocalFolder, vArgs.LocalFileName, vArgs.UploadTempName, false);
+            e.Result = uploadVideoFTP(vArgs.LocalFolder, vArgs.LocalFileName, vArgs.UploadTempName, false);
+        }
+
+        private void backgroundWorkerUploadFTP_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            try
+            {
+                if (statusStrip.Visible)
+                {
+                    if (e.Error == null && (bool)e.Result) { statusLabelVideo.Text = "| Video upload OK"; }
+                    else { statusLabelVideo.Text = "| Video upload failed"; }
+                }
+            }
+            catch
+            {
+            }
         }
 
         /// <summary>
@@ -691,6 +721,78 @@ namespace IPTimelapse
             }
 
             backgroundWorkerVideo.Dispose();
+        }
+
+        private void buttonMakeIntradayVideoNow_Click(object sender, EventArgs e)
+        {
+            if (!backgroundWorkerVideoIntraday.IsBusy)
+            {
+                backgroundWorkerVideoIntraday.RunWorkerAsync();
+            }
+        }
+
+        /// <summary>
+        /// Makes the intraday video on the worker thread; the year, month and day are kept for the
+        /// FTP upload as for the full-day video.
+        /// </summary>
+        private void backgroundWorkerVideoIntraday_DoWork(object sender, DoWorkEventArgs e)
+        {
+            DateTime dtNow;
+            if (checkBoxTimeZone.Checked)
+            {
+                dtNow = specialTimeZone(DateTime.Now);
+            }
+            else
+            {
+                dtNow = DateTime.Now;
+            }
+            GlobalClass.VIDEOMAKEYEARMONTHDAY = new string[] { dtNow.ToString("yyyy"), dtNow.ToString("MM"), dtNow.ToString("dd") };
+
+            e.Result = MakeVideoNow_intraday();
+            e.Cancel = backgroundWorkerVideoIntraday.CancellationPending;
+        }
+
+        private void backgroundWorkerVideoIntraday_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            buttonMakeIntradayVideoNow.Enabled = true;
+            buttonCancelIntradayVideo.Enabled = false;
+            GlobalClass.ISMAKINGINTRADAYVIDEO = false;
+
+            if (statusStrip.Visible)
+            {
+                if (e.Cancelled)
+                {
+                    statusLabelVideo.Text = "| Intraday video cancelled";
+                }
+                else if (e.Error != null)
+                {
+                    statusLabelVideo.Text = "| Intraday video failed: " + e.Error.Message;
+                }
+                else if ((bool)e.Result)
+                {
+                    statusLabelVideo.Text = "| Intraday video done";
+                }
+            }
+        }
+
+        private void buttonCancelIntradayVideo_Click(object sender, EventArgs e)
+        {
+            backgroundWorkerVideoIntraday.CancelAsync();
+
+            // An encoder that has already ended throws, and is passed over.
+            try
+            {
+                GlobalClass.PROCINTRADAYVIDEO.Kill();
+            }
+            catch
+            {
+            }
+
+            buttonCancelIntradayVideo.Enabled = false;
+            if (statusStrip.Visible)
+            {
+                statusLabelVideo.Text = "| Intraday video cancelled";
+            }
         }
 
         /// <summary>

@@ -6,7 +6,6 @@ using Microsoft.Win32;
 using System.IO;
 using System.Drawing.Imaging;
 using System.Threading;
-using NotificationSystem;
 using System.Runtime.InteropServices;
 using System.Linq;
 using System.Linq.Expressions;
@@ -14,11 +13,6 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.IO.Compression;
-using NReco.VideoConverter;
-using MimeKit;
-using MailKit;
-using LitDev;
-using Google.Apis.Http;
 
 namespace IPTimelapse
 {
@@ -1285,6 +1279,187 @@ namespace IPTimelapse
         private void radiobuttonVideoOutputFormatAVI_MouseUp(object sender, MouseEventArgs e)
         {
             radiobuttonVideoOutputFormatAVI.Checked = true;
+        }
+
+        private void radiobuttonVideoOutputFormatMP4_MouseUp(object sender, MouseEventArgs e)
+        {
+            radiobuttonVideoOutputFormatMP4.Checked = true;
+        }
+
+        private void radiobuttonVideoOutputFormatFLV_MouseUp(object sender, MouseEventArgs e)
+        {
+            radiobuttonVideoOutputFormatFLV.Checked = true;
+        }
+
+        private void radioButtonWMV_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWMV.Checked = true;
+        }
+
+        private void buttonVideoFFmpegSelect_Click(object sender, EventArgs e)
+        {
+            folderBrowserDialog1.ShowDialog();
+            textBoxVideoFFmpegFolder.Text = folderBrowserDialog1.SelectedPath.ToString();
+        }
+
+        private void buttonUserDefinedImageList_Click(object sender, EventArgs e)
+        {
+            // The list is an ffmpeg concat file, one "file '<path>'" line per image.
+            openFileDialog1.Filter = "Image list (*.txt)|*.txt|" + "All files (*.*)|*.*";
+            openFileDialog1.Title = "Select an image list file for the video.";
+            openFileDialog1.ShowDialog();
+            textBoxUserDefinedImageList.Text = openFileDialog1.FileName.ToString();
+        }
+
+        private void checkBoxUseUserDefinedImageList_MouseUp(object sender, MouseEventArgs e)
+        {
+            textBoxUserDefinedImageList.Enabled = checkBoxUseUserDefinedImageList.Checked;
+            buttonUserDefinedImageList.Enabled = checkBoxUseUserDefinedImageList.Checked;
+        }
+
+        private void checkBoxVideoRunLengthMinutes_MouseUp(object sender, MouseEventArgs e)
+        {
+            // With a run length, the frame rate and the frame skip are worked out from the run
+            // length and the frame-rate limits when the image list is made.
+            numericUpDownVideoRunLengthSeconds.Enabled = checkBoxVideoRunLengthMinutes.Checked;
+            numericUpDownVideoFPSmin.Enabled = checkBoxVideoRunLengthMinutes.Checked;
+            numericUpDownVideoFPSmax.Enabled = checkBoxVideoRunLengthMinutes.Checked;
+            numericUpDownVideoFrameRate.Enabled = !checkBoxVideoRunLengthMinutes.Checked;
+            nudVideoProcessEveryN.Enabled = !checkBoxVideoRunLengthMinutes.Checked;
+        }
+
+        private void checkBoxVideoAddyyyy_mm_dd_MouseUp(object sender, MouseEventArgs e)
+        {
+            // The date goes either after the name or before it, not both.
+            if (checkBoxVideoAddyyyy_mm_dd.Checked)
+            {
+                checkBoxVideoAddAfteryyyy_mm_dd.Checked = false;
+            }
+        }
+
+        private void checkBoxVideoAddAfteryyyy_mm_dd_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (checkBoxVideoAddAfteryyyy_mm_dd.Checked)
+            {
+                checkBoxVideoAddyyyy_mm_dd.Checked = false;
+            }
+        }
+
+        private void checkBoxVideoUserSelectedName_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxVideoSmallFilename.Enabled = checkBoxVideoUserSelectedName.Checked;
+        }
+
+        private void buttonVideoSelectImage_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
+            openFileDialog1.Title = "Select an image to see the video size at each scale.";
+            openFileDialog1.InitialDirectory = textBoxVideoImagesFolder.Text;
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                // Each scale shows the width and height the image has at that size.
+                using (System.Drawing.Image image = System.Drawing.Image.FromFile(openFileDialog1.FileName))
+                {
+                    radioButtonVideoSize1x1.Text = "1/1: " + image.Width + " x " + image.Height;
+                    radioButtonVideoSize1x2.Text = "1/2: " + image.Width / 2 + " x " + image.Height / 2;
+                    radioButtonVideoSize1x4.Text = "1/4: " + image.Width / 4 + " x " + image.Height / 4;
+                    radioButtonVideoSize1x8.Text = "1/8: " + image.Width / 8 + " x " + image.Height / 8;
+                    radioButtonVideoSize1x16.Text = "1/16: " + image.Width / 16 + " x " + image.Height / 16;
+                }
+            }
+        }
+
+        private void radioButtonTimelapseCPUencoding_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonTimelapseCPUencoding.Checked = true;
+            radioButtonTimelapseGPUencodingIntel.Checked = false;
+            radioButtonTimelapseGPUencodingNvidia.Checked = false;
+        }
+
+        private void radioButtonTimelapseGPUencodingIntel_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonTimelapseCPUencoding.Checked = false;
+            radioButtonTimelapseGPUencodingIntel.Checked = true;
+            radioButtonTimelapseGPUencodingNvidia.Checked = false;
+        }
+
+        private void radioButtonTimelapseGPUencodingNvidia_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonTimelapseCPUencoding.Checked = false;
+            radioButtonTimelapseGPUencodingIntel.Checked = false;
+            radioButtonTimelapseGPUencodingNvidia.Checked = true;
+        }
+
+        private void radioButtonTimelapseBitrateConstant_MouseUp(object sender, MouseEventArgs e)
+        {
+            // Only the boxes the chosen bitrate mode puts on the ffmpeg line are enabled.
+            radioButtonTimelapseBitrateConstant.Checked = true;
+            nudVideoBitRate.Enabled = true;
+            nudVideoBitrateMax.Enabled = false;
+            nudVideoCRF.Enabled = false;
+        }
+
+        private void radioButtonTimelapseBitrateConstantQ_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonTimelapseBitrateConstantQ.Checked = true;
+            nudVideoBitRate.Enabled = false;
+            nudVideoBitrateMax.Enabled = false;
+            nudVideoCRF.Enabled = true;
+        }
+
+        private void radioButtonTimelapseBitrateVariable_MouseUp(object sender, MouseEventArgs e)
+        {
+            // libx264 takes the quality (-crf) together with the variable bitrate.
+            radioButtonTimelapseBitrateVariable.Checked = true;
+            nudVideoBitRate.Enabled = true;
+            nudVideoBitrateMax.Enabled = true;
+            nudVideoCRF.Enabled = true;
+        }
+
+        private void checkBoxTimelapseAutoHeightPixels_MouseUp(object sender, MouseEventArgs e)
+        {
+            // With auto height the height follows the images' aspect ratio, not the rows box.
+            nudVideoNumberOfRows.Enabled = !checkBoxTimelapseAutoHeightPixels.Checked;
+        }
+
+        private void nudVideoBitRate_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void nudVideoBitRate_MouseUp(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void numericUpDownVideoOutputFrameRate_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBoxVideoMakeMon_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBoxVideoMakeTue_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBoxVideoMakeWed_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBoxVideoMakeThu_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBoxVideoMakeFri_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBoxVideoMakeSun_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void label114_Click(object sender, EventArgs e)
+        {
         }
     }
 }

@@ -1,17 +1,6 @@
-using Google.Apis.Auth.OAuth2;
-using Google.Apis.Services;
-using Google.Apis.Upload;
-using Google.Apis.YouTube.v3;
-using Google.Apis.YouTube.v3.Data;
 using System.Windows.Forms;
-using AForge.Video;
 using System.Net.Http;
-using AForge.Imaging.Filters;
-using DirectShowLib;
 using System.Drawing.Imaging;
-using AForge.Imaging;
-using Kaliko.ImageLibrary;
-using Kaliko.ImageLibrary.Filters;
 using System.Management;
 using Microsoft.VisualBasic;
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization.Json;
@@ -5,27 +6,10 @@ using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using System.Drawing.Drawing2D;
-using Infralution.Licensing;
-using Google.Apis.Auth.OAuth2;
-using Google.Apis.Services;
-using Google.Apis.Util.Store;
-using Google.Apis.YouTube.v3;
-using Google.Apis.YouTube.v3.Data;
-using Chilkat;
-using Kaliko.ImageLibrary;
-using Kaliko.ImageLibrary.Scaling;
 using System.Drawing.Imaging;
 using System.Collections.Concurrent;
-using NReco.VideoConverter;
-using MimeKit;
-using MailKit.Net.Smtp;
-using Tweetinvi;
-using MailKit.Security;
 using System.Diagnostics;
-using Google.Apis.Http;
 using Stopwatch = System.Diagnostics.Stopwatch;
 using System.Management;
 using Timer = System.Timers.Timer;
@@ -64,8 +48,6 @@ namespace IPTimelapse
             InitializeComponent();
 
 
-            jwControlApi = new jwControlApi.jwControlInterface();
-
             mysplash.Show();
             // The constructor blocks the calling thread for 3 seconds while the splash is shown,
             // so camera setup and the main window wait that long.
@@ -80,6 +62,43 @@ namespace IPTimelapse
             initializeCamera();
 
 
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // Puts every saved setting back on its control.
+            setProperties();
+            // The camera number names this instance's files and its saved settings.
+            labelCamNum.Text = numericUpDownSettingsKey.Value.ToString();
+            // Nothing else starts the video schedule.
+            timerMakeVideoEveryDay.Start();
+        }
+
+        private void Form1_Shown(object sender, EventArgs e)
+        {
+            // The splash shown by the constructor goes once the main window is up.
+            if (!mysplash.IsDisposed) mysplash.Close();
+        }
+
+        private void Form1_Activated(object sender, EventArgs e)
+        {
+        }
+
+        private void Form1_Validated(object sender, EventArgs e)
+        {
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // With "minimize to tray" the window only goes to the tray.
+            if (minimizeToTrayToolStripMenuItem.Checked && e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                minimize2Tray();
+                return;
+            }
+            // Keeps every setting for the next start.
+            backgroundWorkerSaveSettings_DoWork(this, new DoWorkEventArgs(null));
         }
 
         protected override void Dispose(bool disposing)

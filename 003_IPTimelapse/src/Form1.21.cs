@@ -1,21 +1,5 @@
-using AForge.Imaging;
-using AForge.Imaging.Filters;
-using AForge.Video;
-using AirCam;
-using Google.Apis.Auth.OAuth2;
-using Google.Apis.Upload;
-using Google.Apis.Util.Store;
-using Google.Apis.YouTube.v3;
-using Google.Apis.YouTube.v3.Data;
 using IPTimelapse;
 using IPTimelapse.Properties;
-using Kaliko.ImageLibrary;
-using Kaliko.ImageLibrary.Filters;
-using MailKit.Net.Smtp;
-using MailKit.Security;
-using MimeKit;
-using Newtonsoft.Json;
-using NReco.VideoConverter;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -25,7 +9,6 @@ using System.Management;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using Tweetinvi;
 
 namespace IPTimelapse
 {

@@ -9,26 +9,8 @@ using System.Net.Http;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Xml.XPath;
-using System.Windows.Media;
-using System.Windows.Media.Imaging;     // encoder
-using System.Windows.Interop;       // BitmapSourceToBitmapImage
 using System.Management;
-using DirectShowLib;
 using Microsoft.VisualBasic;
-using MimeKit;          // email
-using MailKit.Net.Smtp; // email
-using Chilkat; // FTP , email, https
-using Tweetinvi;        // Twitter https://github.com/linvi/tweetinvi/
-using Tweetinvi.Models;
-using Tweetinvi.Parameters;
-using AForge.Imaging; // motion detection,  must instal AForge.Video and Aforge.Video.DirectShow
-using AForge.Video;
-using AForge.Video.DirectShow;
-using kernel32;
-using Google.Apis.Auth.OAuth2;
-using Google.Apis.Services;
-using Google.Apis.YouTube.v3;
-using Google.Apis.YouTube.v3.Data;
 
 namespace IPTimelapse
 {
@@ -280,6 +262,18 @@ namespace IPTimelapse
             groupBoxWeatherDisplay.BackColor = System.Drawing.Color.Transparent;
         }
 
+        private void radioButtonWeatherSelectQuariVo_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWeatherSelectQuariVo.Checked = true;
+            groupBoxWeatherNOAA.BackColor = System.Drawing.Color.Transparent;
+            groupBoxWeatherUnderground.BackColor = System.Drawing.Color.Transparent;
+            groupBoxWeatherPWS.BackColor = System.Drawing.Color.Transparent;
+            groupBoxWeatherCWOP.BackColor = System.Drawing.Color.Transparent;
+            groupBoxWeatherOpenWeatherMap.BackColor = System.Drawing.Color.Transparent;
+            groupBoxWeatherAdruino.BackColor = System.Drawing.Color.LightGreen;
+            groupBoxWeatherDisplay.BackColor = System.Drawing.Color.Transparent;
+        }
+
         private void radioButtonWeatherDisplay_MouseUp(object sender, MouseEventArgs e)
         {
             radioButtonWeatherDisplay.Checked = true;
@@ -334,6 +328,84 @@ namespace IPTimelapse
         {
             radioButtonWeatherRainCM.Checked = false;
             radioButtonWeatherRainMM.Checked = true;
+        }
+
+        private void radioButtonWeatherDisplayRainCM_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWeatherDisplayRainCM.Checked = true;
+            radioButtonWeatherDisplayRainMM.Checked = false;
+        }
+
+        private void radioButtonWeatherDisplayRainMM_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWeatherDisplayRainCM.Checked = false;
+            radioButtonWeatherDisplayRainMM.Checked = true;
+        }
+
+        private void radioButtonWeatherDisplayWindKmPerHour_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWeatherDisplayWindKmPerHour.Checked = true;
+            radioButtonWeatherDisplayWindMetersPerSecond.Checked = false;
+        }
+
+        private void radioButtonWeatherDisplayWindMetersPerSecond_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWeatherDisplayWindKmPerHour.Checked = false;
+            radioButtonWeatherDisplayWindMetersPerSecond.Checked = true;
+        }
+
+        private void radioButtonWeatherDisplaySourceFile_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWeatherDisplaySourceFile.Checked = true;
+            radioButtonWeatherDisplaySourceURL.Checked = false;
+        }
+
+        private void radioButtonWeatherDisplaySourceURL_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWeatherDisplaySourceFile.Checked = false;
+            radioButtonWeatherDisplaySourceURL.Checked = true;
+        }
+
+        private void radioButtonWeatherDisplayUnitsMKS_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWeatherDisplayUnitsMKS.Checked = true;
+            radioButtonWeatherDisplayUnitsUK.Checked = false;
+            radioButtonWeatherDisplayUS.Checked = false;
+        }
+
+        private void radioButtonWeatherDisplayUnitsUK_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWeatherDisplayUnitsMKS.Checked = false;
+            radioButtonWeatherDisplayUnitsUK.Checked = true;
+            radioButtonWeatherDisplayUS.Checked = false;
+        }
+
+        private void radioButtonWeatherDisplayUS_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWeatherDisplayUnitsMKS.Checked = false;
+            radioButtonWeatherDisplayUnitsUK.Checked = false;
+            radioButtonWeatherDisplayUS.Checked = true;
+        }
+
+        private void radioButtonWeatherUnitsMKS_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWeatherUnitsMKS.Checked = true;
+            radioButtonWeatherUK.Checked = false;
+            radioButtonWeatherUS.Checked = false;
+        }
+
+        private void radioButtonWeatherUK_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWeatherUnitsMKS.Checked = false;
+            radioButtonWeatherUK.Checked = true;
+            radioButtonWeatherUS.Checked = false;
+        }
+
+        private void radioButtonWeatherUS_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonWeatherUnitsMKS.Checked = false;
+            radioButtonWeatherUK.Checked = false;
+            radioButtonWeatherUS.Checked = true;
         }
 
         private void numericUpDownLongitude_ValueChanged(object sender, EventArgs e)
@@ -489,6 +561,15 @@ namespace IPTimelapse
             }
         }
 
+        private void checkBoxIPCamera_CheckedChanged(object sender, EventArgs e)
+        {
+            // The camera's address, model list, login and MJPEG option apply to an IP camera only.
+            textBoxHTTPCam.Enabled = checkBoxIPCamera.Checked;
+            comboBoxIPcamlist.Enabled = checkBoxIPCamera.Checked;
+            checkBoxIPcamLogin.Enabled = checkBoxIPCamera.Checked;
+            checkBoxMJPEG.Enabled = checkBoxIPCamera.Checked;
+        }
+
         private void checkBoxVideoUseLocalSunriseSunset_CheckedChanged(object sender, EventArgs e)
         {
         }
@@ -504,16 +585,16 @@ namespace IPTimelapse
             int NumberOfSerials;
             for (NumberOfSerials = 1; NumberOfSerials < 3; NumberOfSerials++)
             {
-                this.g_strSerialNumber = this.jwControlApi.SerialNumber(1);
+                g_strSerialNumber = jwControl.Info.SerialNumber(1);
             }
             // The voltage is read only when the board reports exactly one ADC. Any other count
             // returns null, so callers must handle null.
-            this.MaxNumberOfAdc = this.jwControlApi.NumberOfAdc(g_strSerialNumber);
-            if (this.MaxNumberOfAdc == 1)
+            MaxNumberOfAdc = jwControl.ADC.NumberOfChannels(g_strSerialNumber);
+            if (MaxNumberOfAdc == 1)
             {
                 double voltdisplay;
                 string voltstring;
-                voltdisplay = this.jwControlApi.ReadAdcVoltage(this.g_strSerialNumber, 1);
+                voltdisplay = jwControl.ADC.AdcVoltage(g_strSerialNumber, 1);
                 // The "#.##" format rounds to two decimals and drops leading and trailing zeros.
                 // For example 12.345 gives "12.35", 0.5 gives ".5", and 0 gives an empty string,
                 // which the next check replaces with "0.00 VDC".
@@ -532,6 +613,64 @@ namespace IPTimelapse
             {
                 return null;
             }
+        }
+
+        // read the iButtonLink 1-Wire probes on the serial port named in textBoxTemperatureComPort:
+        // "D" asks for every probe, answered by one "ROM id,temperature in °F" line per probe and
+        // "EOD". [0] is the first probe, [1] the second; "-99.9" when a probe does not answer
+        private string[] readTemperatureiButton()
+        {
+            string[] temperature = { "-99.9", "-99.9" };
+            try
+            {
+                if (!serialPortTemperature.IsOpen)
+                {
+                    serialPortTemperature.PortName = textBoxTemperatureComPort.Text;
+                    serialPortTemperature.ReadTimeout = 2000;
+                    serialPortTemperature.Open();
+                }
+                serialPortTemperature.DiscardInBuffer();
+                serialPortTemperature.Write("D");
+                int probe = 0;
+                string line;
+                while ((line = serialPortTemperature.ReadLine().Trim()) != "EOD")
+                {
+                    if (probe < 2)
+                        temperature[probe] = Convert.ToDouble(line.Split(',')[1], System.Globalization.CultureInfo.InvariantCulture).ToString("0.0");
+                    probe++;
+                }
+            }
+            catch
+            {
+            }
+            return temperature;
+        }
+
+        // read the TempTrax probes on the serial port named in textBoxTemperatureComPort: the probe
+        // number ("1", "2") asks for that probe, answered by one line with its temperature in °F.
+        // [0] is probe 1, [1] probe 2; "-99.9" when a probe does not answer
+        private string[] readTemperatureTemptrax()
+        {
+            string[] temperature = { "-99.9", "-99.9" };
+            try
+            {
+                if (!serialPortTemperature.IsOpen)
+                {
+                    serialPortTemperature.PortName = textBoxTemperatureComPort.Text;
+                    serialPortTemperature.ReadTimeout = 2000;
+                    serialPortTemperature.Open();
+                }
+                for (int probe = 1; probe <= 2; probe++)
+                {
+                    serialPortTemperature.DiscardInBuffer();
+                    serialPortTemperature.Write(probe.ToString());
+                    temperature[probe - 1] = Convert.ToDouble(serialPortTemperature.ReadLine().Trim(), System.Globalization.CultureInfo.InvariantCulture).ToString("0.0");
+                }
+            }
+            catch
+            {
+            }
+            return temperature;
         }
 
         private void radioButtonUM_OverwriteCopy_MouseUp(object sender, MouseEventArgs e)
@@ -659,6 +798,18 @@ namespace IPTimelapse
             this.radioButtonFTPuploadNormal.Checked = false;
             this.radioButtonFTPuploadyymmddhhmmss.Checked = true;
             this.radioButtonFTPuploadObfuscate.Checked = false;
+        }
+
+        private void radiobuttonFTP1andFTP2_MouseUp(object sender, MouseEventArgs e)
+        {
+            this.radiobuttonFTP1andFTP2.Checked = true;
+            this.radioButtonFTP1only.Checked = false;
+        }
+
+        private void radioButtonFTP1only_MouseUp(object sender, MouseEventArgs e)
+        {
+            this.radiobuttonFTP1andFTP2.Checked = false;
+            this.radioButtonFTP1only.Checked = true;
         }
 
         private void buttonUploadGenericWebpageHTML_Click(object sender, EventArgs e)

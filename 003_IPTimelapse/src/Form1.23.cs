@@ -8,20 +8,8 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Linq;
-using Newtonsoft.Json.Linq;
-using Newtonsoft.Json;
 using System.Management;
 using Chilkat;
-using AForge.Imaging.ColorReduction;
-using Google.Apis.YouTube.v3;
-using Google;
-using Google.Apis.YouTube.v3.Data;
-using Google.Apis.Auth.OAuth2;
-using Google.Apis.Services;
-using Google.Apis.Upload;
-using Kaliko.ImageLibrary.Filters;
-using MailKit;
-using Tweetinvi;
 using System.Net.Http;
 
 namespace IPTimelapse
@@ -208,6 +196,16 @@ namespace IPTimelapse
         timerDayScript.Stop();
       }
     } // end of checkBoxCaptureOnFileChange_MouseUp
+
+    private void checkBoxSecureFTP_MouseUp (object sender, MouseEventArgs e)
+    {
+      // The SFTP port and key settings are used only with Secure FTP.
+      labelSFTPport.Enabled = checkBoxSecureFTP.Checked;
+      textBoxSFTPport.Enabled = checkBoxSecureFTP.Checked;
+      checkBoxSFTPuseKey.Enabled = checkBoxSecureFTP.Checked;
+      textBoxSFTP_keyfile.Enabled = checkBoxSecureFTP.Checked;
+      buttonSFTPkeyfileSelect.Enabled = checkBoxSecureFTP.Checked;
+    } // end of checkBoxSecureFTP_MouseUp
 
     private void buttonSFTPkeyfileSelect_Click (object sender, EventArgs e)
     {

@@ -4,17 +4,9 @@ using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using System.Drawing;
-using Google.Apis.YouTube.v3.Data;
-using NReco.VideoConverter;
-using AirCam;
-using Tweetinvi.Models;
 using System.Net.Mail;
-using MailKit.Net.Smtp;
-using MailKit;
 using System.Media;
 using System.Linq;
-using Tweetinvi.Logic.Model;
-using System.Windows.Media.Media3D;
 
 namespace IPTimelapse
 {
@@ -488,6 +480,246 @@ namespace IPTimelapse
 
             GlobalClass.ISSTREAMINGYOUTUBE = true;
             return true;
+        }
+
+        /// <summary>
+        /// Starts the streaming ffmpeg. Its progress lines ("frame= ... time=...") feed the watchdog
+        /// (GlobalClass.STREAMFRAMECOUNT) and textBoxStreamFFMPEGtext, whose last "time=" is what
+        /// addDurationToMP4Filename reads once the process has exited. A 'q' on its input ends it
+        /// cleanly (buttonStreamYoutubeStop_Click, stopstreamyoutube_nowait).
+        /// </summary>
+        private Process streamingProcess(string ffmpegPath, string ffmpegArguments, bool clearLog)
+        {
+            if (clearLog)
+            {
+                textBoxStreamFFMPEGtext.Text = "";
+            }
+
+            Process proc = new Process();
+            // The path comes quoted for a Windows command line; Process wants the bare file name.
+            proc.StartInfo.FileName = ffmpegPath.Trim('"');
+            proc.StartInfo.Arguments = ffmpegArguments;
+            proc.StartInfo.CreateNoWindow = !checkBoxStreamingShowProcessWindow.Checked;
+            proc.StartInfo.UseShellExecute = false;
+            proc.StartInfo.RedirectStandardInput = true;
+            proc.StartInfo.RedirectStandardError = true;
+            proc.EnableRaisingEvents = true;
+            proc.Exited += new EventHandler(streamingProcess_Exited);
+            proc.ErrorDataReceived += new DataReceivedEventHandler(streamingProcess_DataReceived);
+            proc.Start();
+            if (checkBoxYouTubeStreaming_HighPriority.Checked)
+            {
+                try
+                {
+                    proc.PriorityClass = ProcessPriorityClass.High;
+                }
+                catch
+                {
+                }
+            }
+            proc.BeginErrorReadLine();
+            return proc;
+        }
+
+        private void streamingProcess_DataReceived(object sender, DataReceivedEventArgs e)
+        {
+            if (e.Data == null)
+            {
+                return;
+            }
+            string line = e.Data;
+
+            // "frame=  1234 fps= 25 ..." : the count after frame= is what the watchdog watches.
+            int index = line.IndexOf("frame=");
+            if (index >= 0)
+            {
+                int frames;
+                if (Int32.TryParse(line.Substring(index + 6).TrimStart().Split(' ')[0], out frames))
+                {
+                    GlobalClass.STREAMFRAMECOUNT = frames;
+                }
+            }
+
+            // Lines arrive on a pool thread. The last progress line stays shown (its time= gives the DVR
+            // file its duration); other lines show only until the first progress line.
+            try
+            {
+                this.BeginInvoke((MethodInvoker)delegate ()
+                {
+                    if (line.Contains("time=") || !textBoxStreamFFMPEGtext.Text.Contains("time="))
+                    {
+                        textBoxStreamFFMPEGtext.Text = line;
+                    }
+                });
+            }
+            catch
+            {
+            }
+        }
+
+        private void buttonStreamYoutubeStop_Click(object sender, EventArgs e)
+        {
+            // Cleared first, so the watchdog does not take the stop for a fault.
+            GlobalClass.ISSTREAMINGYOUTUBE = false;
+            try
+            {
+                // 'q' makes ffmpeg finish and close its files (an MP4 gets its index); one still running
+                // after numericUpDownStreamingWaitTimeout seconds is killed. streamingProcess_Exited then
+                // trims and renames the DVR file.
+                GlobalClass.PROC.StandardInput.Write("q");
+                GlobalClass.PROC.StandardInput.Flush();
+                if (!GlobalClass.PROC.WaitForExit((int)numericUpDownStreamingWaitTimeout.Value * 1000))
+                {
+                    GlobalClass.PROC.Kill();
+                }
+            }
+            catch
+            {
+            }
+            textBoxStreamFFMPEGtext.BackColor = SystemColors.Window;
+            buttonStreamYoutubeStart.Enabled = true;
+            buttonStreamYoutubeStop.Enabled = false;
+        }
+
+        private void stopstreamyoutube_nowait()
+        {
+            GlobalClass.ISSTREAMINGYOUTUBE = false;
+            try
+            {
+                // The same 'q' as buttonStreamYoutubeStop_Click, without waiting for ffmpeg to end.
+                GlobalClass.PROC.StandardInput.Write("q");
+                GlobalClass.PROC.StandardInput.Flush();
+            }
+            catch
+            {
+            }
+            textBoxStreamFFMPEGtext.BackColor = SystemColors.Window;
+            buttonStreamYoutubeStart.Enabled = true;
+            buttonStreamYoutubeStop.Enabled = false;
+        }
+
+        // Watchdog state kept between the ticks of timerStreaming.
+        private int streamLastFrameCount;
+        private int streamSecondsWithoutFrames;
+        private int streamRestartCountdown;
+
+        private void timerStreaming_Tick(object sender, EventArgs e)
+        {
+            // A restart (after a fault or to start the next DVR file) waits
+            // numericUpDownYouTubeRestartWaitLimit seconds, so the last file is trimmed first.
+            if (streamRestartCountdown > 0)
+            {
+                streamRestartCountdown--;
+                if (streamRestartCountdown == 0 && !GlobalClass.ISSTREAMINGYOUTUBE)
+                {
+                    startstreamyoutube();
+                }
+                return;
+            }
+            if (!GlobalClass.ISSTREAMINGYOUTUBE || GlobalClass.PROC == null)
+            {
+                return;
+            }
+
+            // STREAMTIMECASE1 counts the seconds since startstreamyoutube set it to 0.
+            if (GlobalClass.STREAMTIMECASE1 == 0)
+            {
+                streamLastFrameCount = -1;
+                streamSecondsWithoutFrames = 0;
+            }
+            GlobalClass.STREAMTIMECASE1++;
+
+            bool fault = false;
+            int frames = GlobalClass.STREAMFRAMECOUNT;
+            if (GlobalClass.PROC.HasExited)
+            {
+                fault = true;
+            }
+            else if (frames > streamLastFrameCount)
+            {
+                // Frames flow: from now on a stall is a fault (ffmpeg may take a while to connect).
+                if (streamLastFrameCount >= 0)
+                {
+                    numericUpDownStreamingFrameRate.Value = Math.Min(frames - streamLastFrameCount, numericUpDownStreamingFrameRate.Maximum);
+                }
+                numericUpDownStreamingFrameCount.Value = Math.Min(frames, numericUpDownStreamingFrameCount.Maximum);
+                GlobalClass.STREAMCHECKNOW = true;
+                streamLastFrameCount = frames;
+                streamSecondsWithoutFrames = 0;
+            }
+            else if (GlobalClass.STREAMCHECKNOW)
+            {
+                numericUpDownStreamingFrameRate.Value = 0;
+                streamSecondsWithoutFrames++;
+                if (streamSecondsWithoutFrames >= numericUpDownYouTubeDeclareFaultWaitLimit.Value)
+                {
+                    fault = true;
+                }
+            }
+
+            // After textBoxStreamDurationHours:Minutes the stream is restarted: that closes the DVR file
+            // and starts the next one (checkBoxStreamingRestartEveryNsec restarts any stream).
+            int hours, minutes;
+            Int32.TryParse(textBoxStreamDurationHours.Text, out hours);
+            Int32.TryParse(textBoxStreamDurationMinutes.Text, out minutes);
+            int duration = hours * 3600 + minutes * 60;
+            bool dvrFile = radioButtonStreamingMP4.Checked && (radioButtonYoutubeStream1andFile.Checked || radioButtonYoutubeStream1and2andFile.Checked || radioButtonYoutubeStreamToFileOnly.Checked);
+            bool roll = duration > 0 && GlobalClass.STREAMTIMECASE1 >= duration && (dvrFile || checkBoxStreamingRestartEveryNsec.Checked);
+
+            if (checkBoxShowStreamStatus.Checked)
+            {
+                labelTimerStreamActive.Text = "Streaming " + TimeSpan.FromSeconds(GlobalClass.STREAMTIMECASE1).ToString() + ", frame " + frames.ToString();
+            }
+
+            if (fault)
+            {
+                numericUpDownStreamingStopped.Value = Math.Min(numericUpDownStreamingStopped.Value + 1, numericUpDownStreamingStopped.Maximum);
+                labelTimerStreamActive.Text = "Stream fault at " + DateTime.Now.ToString("HH:mm:ss");
+            }
+            // A stream that ended or stalled is stopped; it starts again when checkBoxStreamAutoRestartonFault.
+            if (fault || roll)
+            {
+                buttonStreamYoutubeStop_Click(this, EventArgs.Empty);
+                if (roll || checkBoxStreamAutoRestartonFault.Checked)
+                {
+                    streamRestartCountdown = (int)numericUpDownYouTubeRestartWaitLimit.Value;
+                }
+            }
+        }
+
+        // The stream is auto-started once, on the scheduler's first tick after the program started.
+        private bool streamAutoStartDone;
+
+        private void timerYouTubeStreamScheduler_Tick(object sender, EventArgs e)
+        {
+            if (!streamAutoStartDone)
+            {
+                streamAutoStartDone = true;
+                if (checkBoxStreamAutoStart.Checked && !GlobalClass.ISSTREAMINGYOUTUBE)
+                {
+                    startstreamyoutube();
+                }
+            }
+            if (!checkBoxStreamEnableStartStop.Checked)
+            {
+                return;
+            }
+
+            // Streams inside the capture window (checkEnableTime), and when checkBoxLiveStreamScheduleDate
+            // only on the date of dateTimePickerLiveStreamScheduleDate.
+            bool streamNow = checkEnableTime();
+            if (checkBoxLiveStreamScheduleDate.Checked && DateTime.Now.Date != dateTimePickerLiveStreamScheduleDate.Value.Date)
+            {
+                streamNow = false;
+            }
+            if (streamNow && !GlobalClass.ISSTREAMINGYOUTUBE && streamRestartCountdown == 0)
+            {
+                startstreamyoutube();
+            }
+            else if (!streamNow && GlobalClass.ISSTREAMINGYOUTUBE)
+            {
+                buttonStreamYoutubeStop_Click(this, EventArgs.Empty);
+            }
         }
 
         private void processStreamFile_cleanup(String videoFolder)
@@ -995,7 +1227,7 @@ namespace IPTimelapse
                                 ffmpegPath = "\"" + appfolder + "\\ffmpeg\"";
                             }
                             System.Diagnostics.Process procStreamTrimmovAtomFile = new System.Diagnostics.Process();
-                            procStreamTrimmovAtomFile.StartInfo.FileName = ffmpegPath;
+                            procStreamTrimmovAtomFile.StartInfo.FileName = ffmpegPath.Trim('"');
                             procStreamTrimmovAtomFile.StartInfo.Arguments = ffmpegCommand;
                             procStreamTrimmovAtomFile.StartInfo.CreateNoWindow = true;
                             procStreamTrimmovAtomFile.StartInfo.UseShellExecute = false;

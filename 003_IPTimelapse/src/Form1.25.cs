@@ -11,16 +11,6 @@ using System.ComponentModel;
 using System.Security.Cryptography;
 using System.Linq;
 using System.Management;
-using Newtonsoft.Json;
-using JsonSerializer = Newtonsoft.Json.JsonSerializer;
-using Google.Apis.YouTube.v3.Data;
-using DirectShowLib;
-using MimeKit;
-using Kaliko.ImageLibrary;
-using NReco.VideoConverter;
-using Tweetinvi;
-using Infralution.Licensing;
-using Chilkat;
 using System.Xml.Linq;
 using IPTimelapse;
 
@@ -117,7 +107,7 @@ namespace IPTimelapse
                 weatherText = PWSweather("videoStreamText");   //!<<---------------------
             }
             //---------------- arduino weather station --------------------------
-            else if (radioButtonWeatherSelectAlmetorSoaring.Checked)
+            else if (radioButtonWeatherSelectQuariVo.Checked)
             {
                 weatherText = adurinoWeatherStation("videoStreamText");   //!<<---------------------
             }
@@ -354,6 +344,15 @@ namespace IPTimelapse
                 
             }
 
+        }
+
+        private void buttonTest_Click(object sender, EventArgs e)
+        {
+            // One update of the overlay text, as the Test button beside the camera text does.
+            if (!VideoText_backgroundWorker.IsBusy)
+            {
+                VideoText_backgroundWorker.RunWorkerAsync();
+            }
         }
 
         //----------------------------------------------------------------------

@@ -1,7 +1,3 @@
-using Google.Apis.Auth.OAuth2;
-using Google.Apis.Util.Store;
-using Google.Apis.YouTube.v3;
-using Google.Apis.YouTube.v3.Data;
 using System;
 using System.Windows.Forms;
 using System.Drawing;                   //pictureBox1
@@ -14,10 +10,7 @@ using System.Net.Mail;
 using System.Configuration;             // used to write user settings out to Appdata xml file
 using System.Runtime.InteropServices;   // for webcam properties
 using System.Drawing.Imaging;
-using Kaliko.ImageLibrary;              // For tilt-shift filter
-using MimeKit;                          // for Youtube email list
 using System.Text.RegularExpressions;   // for Regex in GoogleAPI upload
-using AForge.Imaging;                   // for resizing images, keeping aspect ratio, and filling any blank space with black
 using System.ComponentModel;            // for background worker (e)
 
 
@@ -211,6 +204,18 @@ namespace IPTimelapse
             textBoxVideoFFMEPG_WatermarkImage2.Text = openFileDialog1.FileName.ToString();
         }
 
+        private void buttonVideoText_FFMPEG_WeatherFromFile_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "Text files (*.txt)|*.txt|" + "All files (*.*)|*.*";
+            openFileDialog1.Title = "Select a text file to show on the video.";
+            openFileDialog1.ShowDialog();
+            TextBoxVideoText_FFMPEG_WeatherFromFile.Text = openFileDialog1.FileName.ToString();
+        }
+
+        private void tabVideoText_Enter(object sender, EventArgs e)
+        {
+        }
+
         private void tabVideoText_Click(object sender, EventArgs e)
         {
         }
@@ -375,6 +380,150 @@ namespace IPTimelapse
 
         private void tabYouTubeStreaming_MouseMove(object sender, MouseEventArgs e)
         {
+        }
+
+        private void buttonStreamYoutubeStart_Click(object sender, EventArgs e)
+        {
+            startstreamyoutube();
+        }
+
+        private void buttonStreamingSelectFolderHLS_Click(object sender, EventArgs e)
+        {
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                textBoxStreamingFolderHLS.Text = folderBrowserDialog1.SelectedPath.ToString();
+            }
+        }
+
+        private void buttonStreamTestProcOutput_Click(object sender, EventArgs e)
+        {
+            // Shows whether the streaming ffmpeg runs, and what it reported last.
+            String state;
+            if (GlobalClass.PROC == null)
+            {
+                state = "ffmpeg has not been started";
+            }
+            else if (GlobalClass.PROC.HasExited)
+            {
+                state = "ffmpeg has ended, exit code " + GlobalClass.PROC.ExitCode.ToString();
+            }
+            else
+            {
+                state = "ffmpeg is running, frame " + GlobalClass.STREAMFRAMECOUNT.ToString();
+            }
+            MessageBox.Show(state + Environment.NewLine + textBoxStreamFFMPEGtext.Text);
+        }
+
+        private void button4_Click_2(object sender, EventArgs e)
+        {
+            // The device dialog leaves its choice in VIDEOINPUTTEXT ("-s WxH -i video=..."), which
+            // startstreamyoutube puts after " -f dshow ".
+            new videoinput().ShowDialog();
+            textBoxStreamingVideoSource.Text = VIDEOINPUTTEXT;
+        }
+
+        private void button4_Click_4(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBoxYouTubeStreamCopyVideoDatetimename_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBoxYouTubeStreamVideoFolderDatetimename_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (checkBoxYouTubeStreamVideoFolderDatetimename.Checked == true)
+            {
+                checkBoxYouTubeStreamCopyVideoDatetimename.Checked = true;
+                textBoxYouTubeStreamCopyVideoFilename.Enabled = false;
+            }
+            else
+            {
+                checkBoxYouTubeStreamCopyVideoDatetimename.Checked = false;
+                textBoxYouTubeStreamCopyVideoFilename.Enabled = true;
+            }
+        }
+
+        private void linkLabel3_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // User clicked the encoder settings help link
+            System.Diagnostics.Process.Start("https://support.google.com/youtube/answer/2853702");
+        }
+
+        private void radioButtonStreamingConstantBitrate_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStreamingBitrateConstant.Checked = true;
+            radioButtonStreamingBitrateVariable.Checked = false;
+            radioButtonStreamingConstantQuality.Checked = false;
+            textBoxStreamVideoBitRateMax.Enabled = false;
+            textBoxStreamVideoBitRate.Enabled = true;
+        }
+
+        private void radioButtonStreamingVariableBitrate_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStreamingBitrateConstant.Checked = false;
+            radioButtonStreamingBitrateVariable.Checked = true;
+            radioButtonStreamingConstantQuality.Checked = false;
+            textBoxStreamVideoBitRateMax.Enabled = true;
+            textBoxStreamVideoBitRate.Enabled = true;
+        }
+
+        private void radioButtonStreamingConstantQuality_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStreamingBitrateConstant.Checked = false;
+            radioButtonStreamingBitrateVariable.Checked = false;
+            radioButtonStreamingConstantQuality.Checked = true;
+            textBoxStreamVideoBitRateMax.Enabled = false;
+            textBoxStreamVideoBitRate.Enabled = false;
+            numericUpDownStreamingQualityCRF.Enabled = true;
+        }
+
+        private void radioButtonStreamingCPUencoding_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStreamingCPUencoding.Checked = true;
+            radioButtonStreamingGPUencodingIntel.Checked = false;
+            radioButtonStreamingGPUencodingNvidia.Checked = false;
+        }
+
+        private void radioButtonStreamingGPUencodingIntel_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStreamingCPUencoding.Checked = false;
+            radioButtonStreamingGPUencodingIntel.Checked = true;
+            radioButtonStreamingGPUencodingNvidia.Checked = false;
+        }
+
+        private void radioButtonStreamingGPUencodingNvidia_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStreamingCPUencoding.Checked = false;
+            radioButtonStreamingGPUencodingIntel.Checked = false;
+            radioButtonStreamingGPUencodingNvidia.Checked = true;
+        }
+
+        private void radioButtonStreamingFormatHLS_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStreamingFormatHLS.Checked = true;
+            radioButtonStreamingMP4.Checked = false;
+            panelStreamingHLS.Visible = true;
+            // HLS is written to files only, so the output is forced to file-only and the stream
+            // destinations are disabled, as on entering the tab.
+            panelStreamingDVR.Visible = false;
+            radioButtonYoutubeStreamToFileOnly.Checked = true;
+            radioButtonYoutubeStream1only.Checked = false;
+            radioButtonYoutubeStream1and2.Checked = false;
+            radioButtonYoutubeStream1andFile.Checked = false;
+            radioButtonYoutubeStream1and2andFile.Checked = false;
+            panelStreamingDestination_1.Enabled = false;
+            panelStreamingDestination_2.Enabled = false;
+        }
+
+        private void radioButtonStreamingMP4_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStreamingFormatHLS.Checked = false;
+            radioButtonStreamingMP4.Checked = true;
+            panelStreamingHLS.Visible = false;
+            panelStreamingDVR.Visible = true;
+            panelStreamingDestination_1.Enabled = true;
+            panelStreamingDestination_2.Enabled = true;
         }
 
         private void checkBoxYoutubeStreaming_PassThroughCopyEncoding_MouseUp(object sender, MouseEventArgs e)

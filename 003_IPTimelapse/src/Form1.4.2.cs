@@ -221,6 +221,120 @@ namespace IPTimelapse
                 return weather;
             }
         }
+
+        /// <summary>
+        /// NWS METAR text for the station typed in the METAR box, read from NOAA's FTP server by
+        /// FTPmetar. "verify" shows the station's report; other calls keep to the update frequency.
+        /// </summary>
+        private string TEXTmetar(string requestType)
+        {
+            return FTPmetar(requestType.Equals("verify"));
+        }
+
+        /// <summary>
+        /// Reads the latest water level and water temperature of the NOAA Tides and Currents station
+        /// typed in the METAR box (a 7-digit ID). Same contract as FTPmetar: "verify" shows the
+        /// result, other calls keep to the update frequency; the text goes to LASTWEATHERSTRING.
+        /// </summary>
+        private string TEXT_TidesAndCurrents(string requestType)
+        {
+            bool verify = requestType.Equals("verify");
+            int weatherFrequency;
+            string weather;
+
+            DateTime RIGHTNOW = DateTime.Now;
+            int minutesBetween = (int)TimeSpan.FromTicks(RIGHTNOW.Ticks - LASTWEATHERTIME.Ticks).TotalMinutes;
+
+            if (!verify)
+            {
+                if (radioButtonWeatherUpdateFrequency0minutes.Checked) { weatherFrequency = 0; }
+                else if (radioButtonWeatherUpdateFrequency1minutes.Checked) { weatherFrequency = 1; }
+                else if (radioButtonWeatherUpdateFrequency5minutes.Checked) { weatherFrequency = 5; }
+                else if (radioButtonWeatherUpdateFrequency10minutes.Checked) { weatherFrequency = 10; }
+                else if (radioButtonWeatherUpdateFrequency15minutes.Checked) { weatherFrequency = 15; }
+                else if (radioButtonWeatherUpdateFrequency30minutes.Checked) { weatherFrequency = 30; }
+                else weatherFrequency = 60;
+
+                if (minutesBetween <= weatherFrequency)
+                {
+                    return LASTWEATHERSTRING;
+                }
+            }
+
+            weather = "---";
+            try
+            {
+                // The second line of each answer is the latest reading: "date time,value,...".
+                string[] level = TidesAndCurrents(textBoxWeatherMETAR.Text, "water_level", "date=latest")[1].Split(',');
+                string[] water = TidesAndCurrents(textBoxWeatherMETAR.Text, "water_temperature", "date=latest")[1].Split(',');
+                double feet = Convert.ToDouble(level[1], System.Globalization.CultureInfo.InvariantCulture);
+                double fahrenheit = Convert.ToDouble(water[1], System.Globalization.CultureInfo.InvariantCulture);
+                if (radioButtonWeatherNWSMKS.Checked)
+                    weather = "Water Level: " + (feet * 0.3048).ToString("0.00") + " m, Water Temp: " + ((fahrenheit - 32.0) / 1.8).ToString("##0.0") + "°C";
+                else
+                    weather = "Water Level: " + feet.ToString("0.00") + " ft, Water Temp: " + fahrenheit.ToString("##0.0") + "°F";
+            }
+            catch
+            {
+                if (verify) MessageBox.Show("Tides and Currents station presently not available or invalid ID");
+                LASTWEATHERSTRING = "";
+                LASTWEATHERTIME = DateTime.Now;
+                return weather;
+            }
+            if (verify)
+            {
+                MessageBox.Show(weather);
+                LASTWEATHERSTRING = weather;
+                LASTWEATHERTIME = DateTime.Now.AddMinutes(-61);
+            }
+            else
+            {
+                LASTWEATHERSTRING = weather;
+                LASTWEATHERTIME = System.DateTime.Now;
+            }
+            return weather;
+        }
+
+        /// <summary>
+        /// The next high or low tide predicted for the station in the tides box, for example "Next
+        /// High Tide: 19:35, 4.98 ft". Empty when the station gives none or is not available.
+        /// </summary>
+        private string TEXT_TidesAndCurrents_HI_LOW_TIDE(string requestType)
+        {
+            string tide = "";
+            try
+            {
+                string[] predictions = TidesAndCurrents(textBoxWeatherTidesAndCurrents.Text, "predictions", "interval=hilo&begin_date=" + DateTime.Now.ToString("yyyyMMdd") + "&range=48");
+                for (int i = 1; i < predictions.Length; i++)
+                {
+                    // "date time,height,H" or "...,L"
+                    string[] prediction = predictions[i].Split(',');
+                    DateTime when = DateTime.ParseExact(prediction[0], "yyyy-MM-dd HH:mm", System.Globalization.CultureInfo.InvariantCulture);
+                    if (when > DateTime.Now)
+                    {
+                        double feet = Convert.ToDouble(prediction[1], System.Globalization.CultureInfo.InvariantCulture);
+                        tide = "Next " + (prediction[2].Trim() == "H" ? "High" : "Low") + " Tide: " + when.ToString("HH:mm") + ", ";
+                        if (radioButtonWeatherNWSMKS.Checked)
+                            tide = tide + (feet * 0.3048).ToString("0.00") + " m";
+                        else
+                            tide = tide + feet.ToString("0.00") + " ft";
+                        break;
+                    }
+                }
+            }
+            catch
+            {
+            }
+            return tide;
+        }
+
+        // The lines of NOAA Tides and Currents' CSV answer for a station and product.
+        private string[] TidesAndCurrents(string station, string product, string dates)
+        {
+            Chilkat.Http http = new Chilkat.Http();
+            string url = "https://api.tidesandcurrents.noaa.gov/api/prod/datagetter?station=" + station.Trim() + "&product=" + product + "&" + dates + "&datum=MLLW&units=english&time_zone=lst_ldt&format=csv&application=IPTimelapse";
+            return http.QuickGetStr(url).Trim().Split('\n');
+        }
     }
 
 }

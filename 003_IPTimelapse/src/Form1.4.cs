@@ -1,20 +1,11 @@
 using System;
 using System.Security.Cryptography;
 using Microsoft.VisualBasic;
-using AForge.Imaging;
 using System.Management;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.XPath;
-using AForge.Video;
 using System.Drawing.Imaging;
-using MailKit;
-using Google.Apis.Auth.OAuth2;
-using Google.Apis.Util.Store;
-using Google.Apis.YouTube.v3;
-using Google.Apis.Services;
-using Google.Apis.Upload;
-using Google.Apis.YouTube.v3.Data;
 
 namespace IPTimelapse
 {

@@ -3,14 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Timers;
 
-using KalikoCam;
-using AirCam;
-using Google.Apis.YouTube.v3.Data;
-using Google.Apis.YouTube.v3;
-using Google.Apis.Services;
-using Google.Apis.Auth.OAuth2;
-using JWCameraControl_32Clip;
-using calderalib;
 
 namespace IPTimelapse
 {

@@ -1,10 +1,4 @@
-using DirectShowLib;
-using Google.Apis.Http;
-using Kaliko.ImageLibrary;
-using Kaliko.ImageLibrary.Filters;
-using MailKit.Security;
 using Microsoft.VisualBasic.Devices;
-using MimeKit;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -14,7 +8,6 @@ using System.Net.Http;
 using System.Net.NetworkInformation;
 using System.Text;
 using System.Windows.Forms;
-using Tweetinvi.Models;
 
 namespace IPTimelapse
 {

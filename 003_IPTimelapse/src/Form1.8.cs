@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using AirCam;
-using static IPTimelapse.CForm_Utilities;
 
 
 namespace IPTimelapse

@@ -655,6 +655,278 @@ namespace IPTimelapse
             finally { pictureBox1.Refresh(); }
         }
         /// <summary>
+        /// One frame from a camera URL, or null when none could be had (callers count null as a failed
+        /// capture). RTSP/RTMP and HLS (.m3u8) streams, and MJPEG streams, are read through ffmpeg; with the
+        /// camera login on, the snapshot comes through AirCam (login by form post, session cookie); otherwise
+        /// the URL is downloaded as one image.
+        /// </summary>
+        private System.Drawing.Image readImage(string url)
+        {
+            try
+            {
+                string urlLower = url.ToLower();
+                if (urlLower.StartsWith("rtsp") || urlLower.StartsWith("rtmp") || urlLower.Contains(".m3u8") || checkBoxMJPEG.Checked)
+                {
+                    return rtspSnapshot(url, (int)numericUpDownRTSPtimeout.Value);
+                }
+                if (checkBoxIPcamLogin.Checked)
+                {
+                    // AirCam asks the camera's own snapshot.cgi, so it gets the address without the path.
+                    cam1 = new AirCamImageGrabber.AirCam(textBoxIPCamUsername.Text, textBoxIPcamPassword.Text, new Uri(url).GetLeftPart(UriPartial.Authority), 0);
+                    return cam1.GetImage(AirCamImageGrabber.AirCam.AspectRatioFix.LeaveAlone);
+                }
+                using (WebClient client = new WebClient())
+                {
+                    return System.Drawing.Image.FromStream(new MemoryStream(client.DownloadData(url)));
+                }
+            }
+            catch
+            {
+                return null;
+            }
+        }
+
+        private async System.Threading.Tasks.Task PutTaskDelay(int milliseconds)
+        {
+            await System.Threading.Tasks.Task.Delay(milliseconds);
+        }
+
+        /// <summary>
+        /// True when the cached YouTube playlist address must be fetched again (yt.getM3U8): there is
+        /// none, youtube-dl failed ("failed", "nothing"), or the expiry time the address carries
+        /// ("/expire/UNIXTIME/" or "expire=UNIXTIME") has passed.
+        /// </summary>
+        private bool m3u8Expired(string m3u8Url)
+        {
+            if (String.IsNullOrEmpty(m3u8Url) || m3u8Url.Contains("failed") || m3u8Url.Contains("nothing"))
+            {
+                return true;
+            }
+            System.Text.RegularExpressions.Match expire = System.Text.RegularExpressions.Regex.Match(m3u8Url, @"expire[/=](\d+)");
+            if (!expire.Success)
+            {
+                return false;
+            }
+            return DateTimeOffset.FromUnixTimeSeconds(Convert.ToInt64(expire.Groups[1].Value)) <= DateTimeOffset.UtcNow;
+        }
+
+        private System.Drawing.Bitmap ConvertTo24bpp(System.Drawing.Image img)
+        {
+            System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(img.Width, img.Height, PixelFormat.Format24bppRgb);
+            using (Graphics gr = Graphics.FromImage(bmp))
+            {
+                gr.DrawImage(img, new Rectangle(0, 0, img.Width, img.Height));
+            }
+            return bmp;
+        }
+
+        /// <summary>
+        /// The pixels of a bitmap as 24 bpp rows of B, G, R bytes, stride bytes apart.
+        /// </summary>
+        private static byte[] pixels24bpp(System.Drawing.Bitmap bmp, out int stride)
+        {
+            BitmapData data = bmp.LockBits(new Rectangle(0, 0, bmp.Width, bmp.Height), ImageLockMode.ReadOnly, PixelFormat.Format24bppRgb);
+            stride = data.Stride;
+            byte[] bytes = new byte[data.Stride * bmp.Height];
+            System.Runtime.InteropServices.Marshal.Copy(data.Scan0, bytes, 0, bytes.Length);
+            bmp.UnlockBits(data);
+            return bytes;
+        }
+
+        private static System.Drawing.Bitmap bitmap24bpp(byte[] bytes, int width, int height)
+        {
+            System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(width, height, PixelFormat.Format24bppRgb);
+            BitmapData data = bmp.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.WriteOnly, PixelFormat.Format24bppRgb);
+            System.Runtime.InteropServices.Marshal.Copy(bytes, 0, data.Scan0, Math.Min(bytes.Length, data.Stride * height));
+            bmp.UnlockBits(data);
+            return bmp;
+        }
+
+        /// <summary>
+        /// Mean R, G and B (0-255), the red and green shares of their sum (ri, gi), and the scene average:
+        /// the mean of the three (0-255), which the stacking and aurora thresholds compare against.
+        /// </summary>
+        private double[] meanBrightness(System.Drawing.Bitmap bmp)
+        {
+            int stride;
+            byte[] px = pixels24bpp(bmp, out stride);
+            double sumR = 0, sumG = 0, sumB = 0;
+            for (int y = 0; y < bmp.Height; y++)
+            {
+                int row = y * stride;
+                for (int x = 0; x < bmp.Width; x++)
+                {
+                    sumB += px[row + 3 * x];
+                    sumG += px[row + 3 * x + 1];
+                    sumR += px[row + 3 * x + 2];
+                }
+            }
+            double n = (double)bmp.Width * bmp.Height;
+            double[] result = new double[6];
+            result[0] = sumR / n;
+            result[1] = sumG / n;
+            result[2] = sumB / n;
+            double sum = result[0] + result[1] + result[2];
+            if (sum > 0)
+            {
+                result[3] = result[0] / sum;
+                result[4] = result[1] / sum;
+            }
+            result[5] = sum / 3;
+            return result;
+        }
+
+        /// <summary>
+        /// Colour of the sky: the top part of the frame, numericUpDownAuroraPercentSkyVisible percent of its
+        /// height. Rav, Gav, Bav are the mean channel brightness as 0-1; ri, gi, bi each channel's share of
+        /// their sum.
+        /// </summary>
+        private void getSkyColor(System.Drawing.Bitmap bmp, out double ri, out double gi, out double bi, out double Gav, out double Rav, out double Bav)
+        {
+            int stride;
+            byte[] px = pixels24bpp(bmp, out stride);
+            int skyRows = Math.Max(1, (int)(bmp.Height * (double)numericUpDownAuroraPercentSkyVisible.Value / 100));
+            double sumR = 0, sumG = 0, sumB = 0;
+            for (int y = 0; y < skyRows; y++)
+            {
+                int row = y * stride;
+                for (int x = 0; x < bmp.Width; x++)
+                {
+                    sumB += px[row + 3 * x];
+                    sumG += px[row + 3 * x + 1];
+                    sumR += px[row + 3 * x + 2];
+                }
+            }
+            double n = (double)skyRows * bmp.Width * 255;
+            Rav = sumR / n;
+            Gav = sumG / n;
+            Bav = sumB / n;
+            double sum = Rav + Gav + Bav;
+            ri = sum > 0 ? Rav / sum : 0;
+            gi = sum > 0 ? Gav / sum : 0;
+            bi = sum > 0 ? Bav / sum : 0;
+        }
+
+        /// <summary>
+        /// Combines the first count frames of the stack pixel by pixel: median, average or sum (clipped at
+        /// 255) as the stacking method buttons say. Frames of another size than the first are left out.
+        /// </summary>
+        private System.Drawing.Bitmap stackImages(System.Drawing.Bitmap[] stack, int count)
+        {
+            int width = stack[0].Width;
+            int height = stack[0].Height;
+            int stride = 0;
+            List<byte[]> frames = new List<byte[]>();
+            for (int i = 0; i < count; i++)
+            {
+                if (stack[i] != null && stack[i].Width == width && stack[i].Height == height)
+                {
+                    frames.Add(pixels24bpp(stack[i], out stride));
+                }
+            }
+            byte[] result = new byte[frames[0].Length];
+            int[] values = new int[frames.Count];
+            for (int j = 0; j < result.Length; j++)
+            {
+                int sum = 0;
+                for (int k = 0; k < frames.Count; k++)
+                {
+                    values[k] = frames[k][j];
+                    sum += values[k];
+                }
+                if (radioButtonStackingMedian.Checked)
+                {
+                    Array.Sort(values);
+                    result[j] = (byte)values[values.Length / 2];
+                }
+                else if (radioButtonStackingSumImages.Checked)
+                {
+                    result[j] = (byte)Math.Min(255, sum);
+                }
+                else
+                {
+                    result[j] = (byte)(sum / frames.Count);
+                }
+            }
+            return bitmap24bpp(result, width, height);
+        }
+
+        /// <summary>
+        /// The picture adjustments: brightness and contrast (-5..5, 0 leaves the image alone), saturation in
+        /// percent (0 leaves it alone, 100 is unchanged, 200 doubles it) and, when ticked, an unsharp mask
+        /// (amount = sharpen slider / 10, Gaussian radius, threshold in grey levels).
+        /// </summary>
+        private System.Drawing.Bitmap filter(System.Drawing.Bitmap bmp)
+        {
+            int brightness = trackBarBrightness.Value;
+            int contrast = trackBarContrast.Value;
+            int saturation = trackBarSaturation.Value;
+            if (brightness == 0 && contrast == 0 && saturation == 0 && !checkBoxUseUnsharpMask.Checked) return bmp;
+
+            int stride;
+            byte[] px = pixels24bpp(bmp, out stride);
+            double contrastFactor = 1 + contrast / 10.0;
+            double saturationFactor = saturation / 100.0;
+            double[] v = new double[px.Length];
+            for (int y = 0; y < bmp.Height; y++)
+            {
+                for (int x = 0; x < bmp.Width; x++)
+                {
+                    int i = y * stride + 3 * x;
+                    double b = px[i], g = px[i + 1], r = px[i + 2];
+                    if (saturation != 0)
+                    {
+                        double grey = 0.299 * r + 0.587 * g + 0.114 * b;
+                        r = grey + (r - grey) * saturationFactor;
+                        g = grey + (g - grey) * saturationFactor;
+                        b = grey + (b - grey) * saturationFactor;
+                    }
+                    v[i] = (b - 128) * contrastFactor + 128 + brightness * 10;
+                    v[i + 1] = (g - 128) * contrastFactor + 128 + brightness * 10;
+                    v[i + 2] = (r - 128) * contrastFactor + 128 + brightness * 10;
+                }
+            }
+            if (checkBoxUseUnsharpMask.Checked)
+            {
+                double sigma = (double)nudUnsharpRadius.Value;
+                double amount = trackBarSharpen.Value / 10.0;
+                int threshold = (int)nudUnsharpThreshold.Value;
+                int kr = (int)Math.Ceiling(3 * sigma);
+                double[] kernel = new double[2 * kr + 1];
+                double ksum = 0;
+                for (int k = -kr; k <= kr; k++) { kernel[k + kr] = Math.Exp(-k * k / (2 * sigma * sigma)); ksum += kernel[k + kr]; }
+                for (int k = 0; k < kernel.Length; k++) kernel[k] /= ksum;
+                // Separable Gaussian blur, rows then columns, edges clamped.
+                double[] rows = new double[v.Length];
+                double[] blur = new double[v.Length];
+                for (int y = 0; y < bmp.Height; y++)
+                    for (int x = 0; x < bmp.Width; x++)
+                        for (int c = 0; c < 3; c++)
+                        {
+                            double acc = 0;
+                            for (int k = -kr; k <= kr; k++)
+                                acc += kernel[k + kr] * v[y * stride + 3 * Math.Min(bmp.Width - 1, Math.Max(0, x + k)) + c];
+                            rows[y * stride + 3 * x + c] = acc;
+                        }
+                for (int y = 0; y < bmp.Height; y++)
+                    for (int x = 0; x < bmp.Width; x++)
+                        for (int c = 0; c < 3; c++)
+                        {
+                            double acc = 0;
+                            for (int k = -kr; k <= kr; k++)
+                                acc += kernel[k + kr] * rows[Math.Min(bmp.Height - 1, Math.Max(0, y + k)) * stride + 3 * x + c];
+                            blur[y * stride + 3 * x + c] = acc;
+                        }
+                for (int y = 0; y < bmp.Height; y++)
+                    for (int i = y * stride; i < y * stride + 3 * bmp.Width; i++)
+                        if (Math.Abs(v[i] - blur[i]) > threshold) v[i] += amount * (v[i] - blur[i]);
+            }
+            byte[] result = new byte[px.Length];
+            for (int i = 0; i < px.Length; i++) result[i] = (byte)Math.Max(0, Math.Min(255, Math.Round(v[i])));
+            return bitmap24bpp(result, bmp.Width, bmp.Height);
+        }
+
+        /// <summary>
         /// Duplicate test by byte sum of the encoded image. It returns false when the sum equals
         /// the previous call's sum and always stores the new sum. Two different frames with equal
         /// sums are also reported as duplicates.

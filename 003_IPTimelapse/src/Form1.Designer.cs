@@ -505,6 +505,7 @@ namespace IPTimelapse
             linkLabelWeatherDisplay = new System.Windows.Forms.LinkLabel();
             textBoxWeatherDisplay = new System.Windows.Forms.TextBox();
             buttonWeatherDisplay = new System.Windows.Forms.Button();
+            buttonWeatherQuarivo = new System.Windows.Forms.Button();
             groupBoxWeatherAdruino = new System.Windows.Forms.GroupBox();
             label181 = new System.Windows.Forms.Label();
             linkLabel2 = new System.Windows.Forms.LinkLabel();
@@ -642,6 +643,7 @@ namespace IPTimelapse
             radioButtonWeatherDisplay = new System.Windows.Forms.RadioButton();
             radioButtonWeatherSelectCrestlineSoaring = new System.Windows.Forms.RadioButton();
             radioButtonWeatherSelectPWS = new System.Windows.Forms.RadioButton();
+            radioButtonWeatherSelectQuariVo = new System.Windows.Forms.RadioButton();
             radioButtonWeatherSelectOpenWeatherMap = new System.Windows.Forms.RadioButton();
             radioButtonWeatherSelectNone = new System.Windows.Forms.RadioButton();
             radioButtonWeatherSelectWunderground = new System.Windows.Forms.RadioButton();

@@ -1,18 +1,5 @@
-using Google.Apis.Auth.OAuth2;
-using Google.Apis.Services;
-using Google.Apis.Upload;
-using Google.Apis.YouTube.v3;
 using IPTimelapse.Properties;
-using IPTimelapseTwitter;
 using Infralution.Licensing;
-using Infralution.Licensing.Forms;
-using JSB_CL;
-using Kaliko.ImageLibrary;
-using Kaliko.ImageLibrary.Filters;
-using MailKit.Net.Smtp;
-using MimeKit;
-using Newtonsoft.Json;
-using NReco.VideoConverter;
 using Rectangle1;
 using System;
 using System.ComponentModel;
@@ -28,24 +15,16 @@ using System.Security.Principal;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Tweetinvi;
-using Tweetinvi.Parameters;
 namespace IPTimelapse
 {
 	public partial class Form1 : Form
 	{
 		/// <summary>
-		/// The field has the same name as the namespace or type that qualifies its own type. The
-		/// declaration compiles because a type name lookup skips fields. In an expression, though,
-		/// jwControlApi.X inside this class resolves to this field. Other members of jwControlApi
-		/// then need a global:: or fully qualified path.
-		/// </summary>
-		private jwControlApi.jwControlInterface jwControlApi;
-		/// <summary>
 		/// Static, so the value is shared by all Form1 instances in the process. It stays null
 		/// until it is assigned.
 		/// </summary>
 		private static string g_strSerialNumber;
+		public static string VIDEOINPUTTEXT;
 		/// <summary>
 		/// A byte holds 0 to 255. Arithmetic on it yields int, so storing a result back needs a
 		/// cast. Under unchecked arithmetic that cast wraps, so 255 + 1 becomes 0.
@@ -110,6 +89,7 @@ namespace IPTimelapse
 		private LinkLabel linkLabel2;
 		private Label label181;
 		private Button buttonWeatherDisplay;
+		private Button buttonWeatherQuarivo;
 		private GroupBox groupBoxWeatherDisplay;
 		private Label label182;
 		private LinkLabel linkLabelWeatherDisplay;
@@ -455,6 +435,9 @@ namespace IPTimelapse
 		/// </summary>
 		private DateTime LASTWEATHERTIME;
 		private DateTime LASTTWEETTIME;
+		/// <summary>
+		/// Printed as the capture time in the caption by addText.
+		/// </summary>
 		private DateTime CAPTURETIME;
 		/// <summary>
 		/// An int defaults to 0, which is also a valid second of the minute, so the unset state
@@ -468,12 +451,6 @@ namespace IPTimelapse
 		/// </summary>
 		private MemoryStream FS;
 		private AirCamImageGrabber.AirCam cam1;
-		/// <summary>
-		/// Inside Form1 the simple name IPTimelapse binds to this field, not to the namespace of
-		/// the same name. Code in this class that needs the namespace has to write
-		/// global::IPTimelapse. The array may be empty, so check its length before indexing.
-		/// </summary>
-		private System.Diagnostics.Process[] IPTimelapse;
 		private ToolStripMenuItem aboutToolStripMenuItem;
 		private ToolStripMenuItem registerToolStripMenuItem;
 		private Button buttonRegistrationEnter;
@@ -1704,6 +1681,7 @@ namespace IPTimelapse
 		private Label label372;
 		private Label label188;
 		private RadioButton radioButtonWeatherSelectPWS;
+		private RadioButton radioButtonWeatherSelectQuariVo;
 		private RadioButton radioButtonWeatherHTMLgraphic;
 		private RadioButton radioButtonWeatherHTMLtext;
 		private GroupBox groupBox68;

@@ -87,7 +87,7 @@ namespace IPTimelapse
                 Process proc2 = new System.Diagnostics.Process
                 {
                     StartInfo = {
-                        FileName = appPath2,
+                        FileName = appPath2.Trim('"'),
                         Arguments = args,
                         CreateNoWindow = true,
                         UseShellExecute = false },
@@ -658,5 +658,206 @@ namespace IPTimelapse
             return blCreated;
         }
 
+        private void buttonMakeVideoNow_Click(object sender, EventArgs e)
+        {
+            // A click while a video is being made is ignored.
+            if (backgroundWorkerVideo.IsBusy != true)
+            {
+                backgroundWorkerVideo.RunWorkerAsync();
+            }
+        }
+
+        /// <summary>
+        /// Makes the full-day video on the worker thread. The year, month and day are kept for the
+        /// FTP upload, which files the video under year and month folders.
+        /// </summary>
+        private void backgroundWorkerVideo_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            DateTime dtNow;
+            if (checkBoxTimeZone.Checked)
+            {
+                dtNow = specialTimeZone(DateTime.Now);
+            }
+            else
+            {
+                dtNow = DateTime.Now;
+            }
+            GlobalClass.VIDEOMAKEYEARMONTHDAY = new string[] { dtNow.ToString("yyyy"), dtNow.ToString("MM"), dtNow.ToString("dd") };
+
+            e.Result = MakeVideoNow_fullday();
+            e.Cancel = backgroundWorkerVideo.CancellationPending;
+        }
+
+        private void backgroundWorkerVideo_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            buttonMakeVideoNow.Enabled = true;
+            buttonCancelVideo.Enabled = false;
+            GlobalClass.ISMAKINGVIDEO = false;
+
+            if (statusStrip.Visible)
+            {
+                // A video not made has its reason in the status text already.
+                if (e.Cancelled)
+                {
+                    statusLabelVideo.Text = "| Video cancelled";
+                }
+                else if (e.Error != null)
+                {
+                    statusLabelVideo.Text = "| Video failed: " + e.Error.Message;
+                }
+                else if ((bool)e.Result)
+                {
+                    statusLabelVideo.Text = "| Video done";
+                }
+            }
+        }
+
+        private void buttonCancelVideo_Click(object sender, EventArgs e)
+        {
+            backgroundWorkerVideo.CancelAsync();
+
+            // Whichever ffmpeg run is going, the extraction from an MP4 or the encoder, is
+            // stopped. One that has ended (or never started) throws, and is passed over.
+            try
+            {
+                GlobalClass.PROCTIMELAPSEMP4.Kill();
+            }
+            catch
+            {
+            }
+            try
+            {
+                GlobalClass.PROCVIDEO.Kill();
+            }
+            catch
+            {
+            }
+
+            buttonCancelVideo.Enabled = false;
+            if (statusStrip.Visible)
+            {
+                statusLabelVideo.Text = "| Video cancelled";
+            }
+        }
+
+        private void buttonTimelapseMp4sourceVideo_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "MP4 video (*.mp4)|*.mp4|" + "All files (*.*)|*.*";
+            openFileDialog1.Title = "Select a video to make the timelapse from.";
+            openFileDialog1.ShowDialog();
+            textBoxTimelapseMP4sourceVideo.Text = openFileDialog1.FileName.ToString();
+        }
+
+        private void buttonTimelapseMP4ImagesWorkingFolder_Click(object sender, EventArgs e)
+        {
+            folderBrowserDialog1.ShowDialog();
+            textBoxTimelapseMP4imagesWorkngFolder.Text = folderBrowserDialog1.SelectedPath.ToString();
+        }
+
+        private void checkBoxTimelapseMP4extract2Folder_CheckedChanged(object sender, EventArgs e)
+        {
+            // The working folder is chosen only when frames are extracted to a folder of the
+            // user's; otherwise a temp folder is used.
+            if (checkBoxTimelapseMP4extract2Folder.Checked)
+            {
+                panelTimelapseMP4imagesFolder.Visible = true;
+            }
+            else
+            {
+                panelTimelapseMP4imagesFolder.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// Checks the video schedule at the start of each minute: the full-day video on the chosen
+        /// weekdays at the set time, at the end of the day or when the video's time window ends,
+        /// and the intraday video every N hours at the offset minute.
+        /// </summary>
+        private void timerMakeVideoEveryDay_Tick(object sender, EventArgs e)
+        {
+            DateTime timestamp;
+            if (checkBoxTimeZone.Checked)
+            {
+                timestamp = specialTimeZone(DateTime.Now);
+            }
+            else
+            {
+                timestamp = DateTime.Now;
+            }
+
+            int hour = Convert.ToInt32(timestamp.ToString("HH"));
+            int minute = Convert.ToInt32(timestamp.ToString("mm"));
+            int second = Convert.ToInt32(timestamp.Second);
+            if (second != 0)
+            {
+                return;
+            }
+
+            String dayofweek = timestamp.DayOfWeek.ToString();
+            bool dayFlag;
+            if (dayofweek == "Sunday" && checkBoxVideoMakeSun.Checked == true)
+            {
+                dayFlag = true;
+            }
+            else if (dayofweek == "Monday" && checkBoxVideoMakeMon.Checked == true)
+            {
+                dayFlag = true;
+            }
+            else if (dayofweek == "Tuesday" && checkBoxVideoMakeTue.Checked == true)
+            {
+                dayFlag = true;
+            }
+            else if (dayofweek == "Wednesday" && checkBoxVideoMakeWed.Checked == true)
+            {
+                dayFlag = true;
+            }
+            else if (dayofweek == "Thursday" && checkBoxVideoMakeThu.Checked == true)
+            {
+                dayFlag = true;
+            }
+            else if (dayofweek == "Friday" && checkBoxVideoMakeFri.Checked == true)
+            {
+                dayFlag = true;
+            }
+            else if (dayofweek == "Saturday" && checkBoxVideoMakeSat.Checked == true)
+            {
+                dayFlag = true;
+            }
+            else
+            {
+                dayFlag = false;
+            }
+
+            if (dayFlag)
+            {
+                bool makeVideo = false;
+                if (checkBoxVideoEveryDay.Checked && hour == nudVideoEveryDayHour.Value && minute == nudVideoEveryDayMinute.Value)
+                {
+                    makeVideo = true;
+                }
+                // The last minute of the day, when all of the day's images are in.
+                if (checkBoxVideoMakeEndofday.Checked && hour == 23 && minute == 59)
+                {
+                    makeVideo = true;
+                }
+                // The end of the video's time window (set from the sun times when they are used).
+                if (checkBoxVideoMakeAfterLastPicture.Checked && hour == numericUpDownVideoStopHour.Value && minute == numericUpDownVideoStopMinute.Value)
+                {
+                    makeVideo = true;
+                }
+                if (makeVideo && !backgroundWorkerVideo.IsBusy)
+                {
+                    backgroundWorkerVideo.RunWorkerAsync();
+                }
+            }
+
+            if (checkBoxVideoEveryHour.Checked && hour % Convert.ToInt32(nudVideoEveryNhours.Value) == 0 && minute == nudVideoEveryNhoursOffsetMinutes.Value)
+            {
+                if (!backgroundWorkerVideoIntraday.IsBusy)
+                {
+                    backgroundWorkerVideoIntraday.RunWorkerAsync();
+                }
+            }
+        }
     }
 }

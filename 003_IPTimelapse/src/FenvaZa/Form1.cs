@@ -4,35 +4,67 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
-using Chilkat;
 using System.Threading;
 using Microsoft.VisualBasic.Devices; // Microsoft.VisualBasic
 using System.Net.Http;
 using System.Collections.Specialized; //for NameValueCollection
-using DirectShowLib;
-using Kaliko.ImageLibrary;
-using Kaliko.ImageLibrary.Scaling;
-using NReco.VideoConverter;
 using System.Net.Sockets;
-using Infralution.Licensing;
-using ConvertLicense;
 using System.Runtime.CompilerServices;
-using GoogleAuthNamespace;
-using Google.Apis.YouTube.v3;
 using System.Management;
-using jwControlCtl;
-using AForge.Video.DirectShow;
-using MailKit.Security;
-using MimeKit;
-using MailKit.Net.Smtp;
-using Tweetinvi;
-using AForge.Imaging.Filters;
-using System.Windows;
 
-namespace FenvaZa
+namespace IPTimelapse
 {
     public partial class Form1 : Form
     {
+        // One snapshot per run: doitSimpleFTP and doitSimpleFTP_precisetiming start this worker and wait
+        // while it is busy. getPictureHTTP works on the form's controls (and awaits on the UI thread), so it
+        // runs there; the worker stays busy until it returns.
+        private void backgroundWorkerCapture_DoWork(object sender, DoWorkEventArgs e)
+        {
+            this.Invoke((MethodInvoker)delegate () { getPictureHTTP(); });
+        }
+
+        private void backgroundWorkerCaptureHTTP_DoWork(object sender, DoWorkEventArgs e)
+        {
+            backgroundWorkerCapture_DoWork(sender, e);
+        }
+
+        // Interval capture started by buttonStart_Click: the loop runs in this worker until Stop.
+        private void backgroundWorkerImageFTP_DoWork(object sender, DoWorkEventArgs e)
+        {
+            doitSimpleFTP();
+        }
+
+        // The same loop when images go up by SFTP: it starts backgroundWorkerUploadImageSFTP instead.
+        private void backgroundWorkerImageSFTP_DoWork(object sender, DoWorkEventArgs e)
+        {
+            doitSimpleFTP();
+        }
+
+        // Ticks every second while precise timing runs. A capture is due when the time of day, counted in
+        // seconds from the start minute:second of the day's first hour, is a whole number of capture
+        // intervals: start 00:30 with an interval of 60 captures at hh:mm:30.
+        private void timerPreciseTiming_Tick(object sender, EventArgs e)
+        {
+            if (STOPUPLOAD == true)
+            {
+                timerPreciseTiming.Stop();
+                return;
+            }
+            DateTime now;
+            if (checkBoxTimeZone.Checked == true)
+            { now = specialTimeZone(DateTime.Now); }
+            else
+            { now = DateTime.Now; }
+            int interval = Convert.ToInt32(textBoxCaptureInterval.Text);
+            int seconds = (int)now.TimeOfDay.TotalSeconds - ((int)nudPreciseStartMinute.Value * 60 + (int)nudPreciseStartSecond.Value);
+            if (interval > 0 && ((seconds % interval) + interval) % interval == 0)
+            {
+                // doitSimpleFTP_precisetiming waits for the capture worker, which needs the UI thread.
+                System.Threading.Tasks.Task.Run(() => doitSimpleFTP_precisetiming());
+            }
+        }
+
         //Executes at specific points in time
         public void doitSimpleFTP_precisetiming()
         {
@@ -54,9 +86,10 @@ namespace FenvaZa
                 }
                 // Same upload conditions as the interval loop: no upload in progress, a new image,
                 // FTP selected and the counter at the chosen value.
-                if (backgroundWorkerUploadImageFTP.IsBusy == false && ISNEWIMAGE == true && radioButtonFTPupload.Checked == true && UPLOAD_COUNTER == Convert.ToInt32(nudUploadAfterEvery.Value))
+                BackgroundWorker uploadWorker = checkBoxSecureFTP.Checked ? backgroundWorkerUploadImageSFTP : backgroundWorkerUploadImageFTP;
+                if (uploadWorker.IsBusy == false && ISNEWIMAGE == true && radioButtonFTPupload.Checked == true && UPLOAD_COUNTER == Convert.ToInt32(nudUploadAfterEvery.Value))
                 {
-                    backgroundWorkerUploadImageFTP.RunWorkerAsync();
+                    uploadWorker.RunWorkerAsync();
                 }
                 this.Invoke((MethodInvoker)delegate () { statusWaiting(); });
                 // In capture-on-file-change mode one capture is taken, the timed run is stopped
@@ -129,10 +162,11 @@ namespace FenvaZa
                     // capture produced a new image, FTP upload is selected and the upload counter
                     // has reached the "upload after every" value; otherwise this pass only
                     // captures.
-                    if (backgroundWorkerUploadImageFTP.IsBusy == false && ISNEWIMAGE == true && radioButtonFTPupload.Checked == true && UPLOAD_COUNTER == Convert.ToInt32(nudUploadAfterEvery.Value))
+                    BackgroundWorker uploadWorker = checkBoxSecureFTP.Checked ? backgroundWorkerUploadImageSFTP : backgroundWorkerUploadImageFTP;
+                    if (uploadWorker.IsBusy == false && ISNEWIMAGE == true && radioButtonFTPupload.Checked == true && UPLOAD_COUNTER == Convert.ToInt32(nudUploadAfterEvery.Value))
                     {
                         stopWatchtotalCapture.Start();
-                        backgroundWorkerUploadImageFTP.RunWorkerAsync();
+                        uploadWorker.RunWorkerAsync();
                     }
 
                     stopWatchtotalCapture.Reset();
@@ -710,6 +744,230 @@ namespace FenvaZa
                 if (ftp.IsConnected == true) { ftp.Disconnect(); }
                 ftp.Dispose();
             }
+        }
+
+        //SFTP twin of backgroundWorkerUploadImageFTP_DoWork, started by the capture loops when Secure FTP is
+        //on. SFTP goes to the primary server only (the FTP 1 settings with the SFTP port, as the video and
+        //HTML SFTP uploads do) and sends the snapshot and thumbnail files the capture wrote. Each file is
+        //written straight to its final name (an older one is removed first), with no rename step.
+        private void backgroundWorkerUploadImageSFTP_DoWork(object sender, DoWorkEventArgs e)
+        {
+            while (backgroundWorkerCapture.IsBusy == true)
+            { Thread.Sleep(200); }  //wait for capture image to complete
+
+            //LOCATIONS OF LOCAL FILES
+            string inputdirectory = textBoxDownloadDirectory.Text.TrimEnd(new Char[] { '\\', '/' });
+            string localFilePath = inputdirectory + "\\" + "snapshot" + labelCamNum.Text + ".jpg";
+            string[] localthumbs = { inputdirectory + "\\" + "thumb_1" + labelCamNum.Text + ".jpg", inputdirectory + "\\" + "thumb_2" + labelCamNum.Text + ".jpg", inputdirectory + "\\" + "thumb_3" + labelCamNum.Text + ".jpg" };
+            bool[] uploadthumbs = { checkBoxUploadThumbnail_1.Checked, checkBoxUploadThumbnail_2.Checked, checkBoxUploadThumbnail_3.Checked };
+            string SFTPfilename = textBoxFTPfilename.Text;
+            string[] SFTPfilenameThumbs = { textBoxThumbnailName_1.Text, textBoxThumbnailName_2.Text, textBoxThumbnailName_3.Text };
+            if (checkBoxFileDownloadFTPOnly.Checked == true)
+            {
+                checkBoxFTP1ThumbnailOnly.Checked = false;
+                localFilePath = inputdirectory + "\\" + "snapshot" + labelCamNum.Text + Path.GetExtension(textBoxHTTPCam.Text);
+            }
+            if (radioButtonFTPuploadObfuscate.Checked == true)
+            {
+                SFTPfilename = OBSSTRING + SFTPfilename;
+                for (int i = 0; i < 3; i++) { SFTPfilenameThumbs[i] = OBSSTRING + SFTPfilenameThumbs[i]; }
+            }
+            DateTime myTime;
+            if (checkBoxTimeZone.Checked == true)
+            { myTime = specialTimeZone(DateTime.Now); }
+            else
+            { myTime = DateTime.Now; }
+            if (radioButtonFTPuploadyymmddhhmmss.Checked == true)
+            {
+                DateTime nameTime = myTime;
+                if (myTime.IsDaylightSavingTime() == true && checkBoxStandardTime.Checked == true) { nameTime = myTime.AddHours(-1); }
+                if (checkBoxFileDownloadFTPOnly.Checked == true)
+                { SFTPfilename = nameTime.ToString("yyyyMMddHHmmss") + Path.GetExtension(textBoxHTTPCam.Text); }
+                else
+                { SFTPfilename = nameTime.ToString("yyyyMMddHHmmss") + ".jpg"; }
+            }
+            //DESTINATION folder: thumbnails and text files go to the FTP folder, the image to its daily
+            //subfolder when that option is on
+            string remoteFolder = textBoxFTPfolder.Text.Trim(new Char[] { '\\', '/' });
+            if (remoteFolder.Length > 0) { remoteFolder = remoteFolder + "/"; }
+            string imageFolder = remoteFolder;
+
+            ///CONNECT TO SFTP SITE
+            Chilkat.SFtp sftp = new Chilkat.SFtp();
+            sftp.IdleTimeoutMs = 60000;
+            bool blnSuccess = sftp.Connect(textBoxFTPserverIP.Text, Convert.ToInt32(textBoxSFTPport.Text));
+            if (blnSuccess == true)
+            {
+                if (checkBoxSFTPuseKey.Checked == true)
+                {
+                    // The key file holds the private key in OpenSSH or PEM form.
+                    Chilkat.SshKey key = new Chilkat.SshKey();
+                    string privateKeyText = key.LoadText(textBoxSFTP_keyfile.Text);
+                    blnSuccess = privateKeyText != null && privateKeyText.Length > 0 && key.FromOpenSshPrivateKey(privateKeyText) && sftp.AuthenticatePk(textBoxFTPusername.Text, key);
+                }
+                else
+                { blnSuccess = sftp.AuthenticatePw(textBoxFTPusername.Text, textBoxFTPpassword.Text); }
+                if (blnSuccess == true) { blnSuccess = sftp.InitializeSftp(); }
+            }
+            if (blnSuccess == false)
+            {
+                try
+                {
+                    if (statusStrip.Visible == true)
+                    { statusLabelFTP.Text = "SFTP Connect failed.  Check Username, Password or key file |"; Thread.Sleep(5000); }
+                }
+                catch { }
+            }
+            else
+            {
+                try
+                {
+                    if (statusStrip.Visible == true)
+                    { statusLabelFTP.Text = "SFTP Connected OK | "; }
+                }
+                catch { }
+                //yearmonthday subfolder, created on the first upload of a day
+                if (CheckboxFTPyy_mm_ddFolders.Checked == true)
+                {
+                    imageFolder = remoteFolder + DateTime.Now.ToString("yyyy_MM_dd");
+                    if (sftp.OpenDir(imageFolder) == null) { sftp.CreateDir(imageFolder); }
+                    imageFolder = imageFolder + "/";
+                }
+                if (sftp.OpenDir(imageFolder.TrimEnd('/')) == null)
+                {
+                    blnSuccess = false;
+                    try
+                    {
+                        if (statusStrip.Visible == true)
+                        { statusLabelFTP.Text = "SFTP upload failed. Check remote folder name |"; }
+                    }
+                    catch { }
+                }
+                else
+                {
+                    // With thumbnail-only set the main image is skipped and treated as sent.
+                    if (checkBoxFTP1ThumbnailOnly.Checked == false)
+                    {
+                        try
+                        {
+                            if (statusStrip.Visible == true)
+                            { statusLabelFTP.Text = "SFTP upload in progress... |"; }
+                        }
+                        catch { }
+                        sftp.RemoveFile(imageFolder + SFTPfilename);
+                        blnSuccess = sftp.UploadFileByName(imageFolder + SFTPfilename, localFilePath);
+                    }
+                    if (blnSuccess == false)
+                    {
+                        try
+                        {
+                            if (statusStrip.Visible == true)
+                            { statusLabelFTP.Text = "SFTP upload failed |"; Thread.Sleep(5000); }
+                        }
+                        catch { }
+                    }
+                    else
+                    {
+                        try
+                        {
+                            if (statusStrip.Visible == true)
+                            { statusLabelFTP.Text = "SFTP upload OK |"; }
+                        }
+                        catch { }
+                        //Upload thumbnails
+                        for (int i = 0; i < 3; i++)
+                        {
+                            if (uploadthumbs[i] == true)
+                            {
+                                sftp.RemoveFile(remoteFolder + SFTPfilenameThumbs[i]);
+                                blnSuccess = sftp.UploadFileByName(remoteFolder + SFTPfilenameThumbs[i], localthumbs[i]);
+                                try
+                                {
+                                    if (statusStrip.Visible == true)
+                                    {
+                                        if (blnSuccess == false) { statusLabelFTP.Text = "SFTP upload failed. |"; Thread.Sleep(2000); }
+                                        else { statusLabelFTP.Text = "SFTP upload OK |"; }
+                                    }
+                                }
+                                catch { }
+                            }
+                        }
+                        //AuroraFTP: SFTP sends files, so the status text is written beside the snapshot first
+                        if (checkBoxAuroraFTPstatusMessage.Checked == true)
+                        {
+                            File.WriteAllText(inputdirectory + "\\" + "aurora.txt", labelAuroraReport.Text + ", " + myTime.ToString());
+                            sftp.RemoveFile(remoteFolder + "aurora.txt");
+                            blnSuccess = sftp.UploadFileByName(remoteFolder + "aurora.txt", inputdirectory + "\\" + "aurora.txt");
+                        }
+                    }
+                    // Obfuscated names: once per loop the new names go into fenvaza.com_fileN.txt and the
+                    // files under the prior names are deleted
+                    if (radioButtonFTPuploadObfuscate.Checked == true && NEWOBSSTRING == true)
+                    {
+                        NEWOBSSTRING = false;
+                        string[] names = { SFTPfilename, SFTPfilenameThumbs[0], SFTPfilenameThumbs[1], SFTPfilenameThumbs[2] };
+                        bool[] sent = { checkBoxFTP1ThumbnailOnly.Checked == false, uploadthumbs[0], uploadthumbs[1], uploadthumbs[2] };
+                        string[] priors = { OBSNAME0_PRIOR, OBSNAME1_PRIOR, OBSNAME2_PRIOR, OBSNAME3_PRIOR };
+                        for (int i = 0; i < 4; i++)
+                        {
+                            if (sent[i] == true)
+                            {
+                                string remotefile = "fenvaza.com_file" + i.ToString() + ".txt";
+                                File.WriteAllText(inputdirectory + "\\" + remotefile, names[i]);
+                                sftp.RemoveFile(remoteFolder + remotefile);
+                                sftp.UploadFileByName(remoteFolder + remotefile, inputdirectory + "\\" + remotefile);
+                                sftp.RemoveFile(remoteFolder + priors[i]); //delete prior
+                                priors[i] = names[i];
+                            }
+                        }
+                        OBSNAME0_PRIOR = priors[0]; OBSNAME1_PRIOR = priors[1]; OBSNAME2_PRIOR = priors[2]; OBSNAME3_PRIOR = priors[3];
+                    }
+                }
+            }
+            if (sftp.IsConnected == true) { sftp.Disconnect(); }
+            sftp.Dispose();
+        }
+
+        //Dial-up (checkBoxDialup, started by buttonStart_Click when images go up by FTP): while capturing,
+        //asks Windows once a minute to open the Internet connection, which dials the default dial-up
+        //connection when the line is down. A machine without wininet.dll (Linux/Mono) has no dial-up: the
+        //status strip says so and the worker ends.
+        private void backgroundWorkerDialup_DoWork(object sender, DoWorkEventArgs e)
+        {
+            do
+            {
+                int result;
+                try
+                {
+                    result = InternetAttemptConnect(0);
+                }
+                catch (Exception) //DllNotFoundException or EntryPointNotFoundException
+                {
+                    try
+                    {
+                        if (statusStrip.Visible == true)
+                        { statusLabelFTP.Text = "Dial-up not available on this machine |"; }
+                    }
+                    catch { }
+                    return;
+                }
+                if (result != 0)
+                {
+                    try
+                    {
+                        if (statusStrip.Visible == true)
+                        { statusLabelFTP.Text = "Dial-up connect failed.  Error Code: " + result.ToString() + " |"; }
+                    }
+                    catch { }
+                }
+                // Start sets STOPUPLOAD=false after starting this worker, so it is read after the first pause.
+                for (int j = 0; j < 60; j++)
+                {
+                    Thread.Sleep(1000);
+                    if (STOPUPLOAD == true) { j = 60; }
+                }
+            }
+            while (STOPUPLOAD == false);
         }
     }
 }

@@ -9,7 +9,7 @@ using DirectShowLib;
 using System.Diagnostics;
 using System.Text.RegularExpressions;
 
-namespace FenvaZa
+namespace IPTimelapse
 {
     public class videoinput : Form
     {

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 using System.Net.Http;
 
 
-namespace FenvaZa
+namespace IPTimelapse
 {
     class youtube
     {
@@ -163,7 +163,7 @@ namespace FenvaZa
         public Process youtubeDLProcess(string myCommand, string myArguments, bool createNoWindow)
         {
             var proc = new Process();
-            proc.StartInfo.FileName = myCommand;
+            proc.StartInfo.FileName = myCommand.Trim('"');
 
             proc.StartInfo.Arguments = myArguments;
             proc.StartInfo.CreateNoWindow = createNoWindow;
@@ -389,7 +389,7 @@ namespace FenvaZa
 
         private void buttonSaveSettings_Click(object sender, EventArgs e)
         {
-            FenvaZa.Properties.Settings.Default.Save();
+            IPTimelapse.Properties.Settings.Default.Save();
         }
     }
 }
