@@ -120,6 +120,43 @@ namespace IPTimelapse
             }
         }
 
+        private void buttonSelectScriptFile_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "All files (*.*)|*.*";
+            openFileDialog1.Title = "Select the script to run after every N captures.";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                textBoxScriptFileName.Text = openFileDialog1.FileName;
+            }
+        }
+
+        private void buttonSelectScriptFileStartofDay_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "All files (*.*)|*.*";
+            openFileDialog1.Title = "Select the start of day script.";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                textBoxScriptFileNameStartofDay.Text = openFileDialog1.FileName;
+            }
+        }
+
+        private void buttonSelectScriptFileEndofDay_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "All files (*.*)|*.*";
+            openFileDialog1.Title = "Select the end of day script.";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                textBoxScriptFileNameEndofDay.Text = openFileDialog1.FileName;
+            }
+        }
+
+        // The start of day script is picked only when it is to run.
+        private void checkBoxRunScriptStartofDay_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxScriptFileNameStartofDay.Enabled = checkBoxRunScriptStartofDay.Checked;
+            buttonSelectScriptFileStartofDay.Enabled = checkBoxRunScriptStartofDay.Checked;
+        }
+
         /// <summary>
         /// Image.FromStream needs its stream for as long as the image lives, so the MemoryStream is
         /// left open here. Disposing it first can make later drawing or saving of the image fail.
@@ -243,7 +280,12 @@ namespace IPTimelapse
         {
             var encoderParameters = new EncoderParameters(1);
             encoderParameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, quality);
-            workBitmap.Save(path, GetEncoder(System.Drawing.Imaging.ImageFormat.Jpeg), encoderParameters);
+            // Saved through a FileStream so that the path goes through the runtime's file name mapping (under
+            // Mono, libgdiplus would take the backslashes of path as part of the file name).
+            using (FileStream file = File.Create(path))
+            {
+                workBitmap.Save(file, GetEncoder(System.Drawing.Imaging.ImageFormat.Jpeg), encoderParameters);
+            }
 
             // File times come from the moment of saving, passed through specialTimeZone, not from
             // CAPTURETIME.
@@ -354,6 +396,129 @@ namespace IPTimelapse
             g.Dispose();
 
             return b;
+        }
+
+        private void buttonSelectFont_Click(object sender, EventArgs e)
+        {
+            if (fontDialog1.ShowDialog() == DialogResult.OK)
+            {
+                textBoxFontName.Text = fontDialog1.Font.Name;
+                textBoxFontSize.Text = fontDialog1.Font.Size.ToString();
+                textBoxFontStyle.Text = fontDialog1.Font.Style.ToString();
+            }
+        }
+
+        private void buttonSelectFileForImageText_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
+            openFileDialog1.Title = "Select the file with the text for the image.";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                textBoxImageTextFromFile.Text = openFileDialog1.FileName;
+            }
+        }
+
+        private void buttonDarkFrameSelect_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
+            openFileDialog1.Title = "Select the dark frame image.";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                textBoxDarkFrameImage.Text = openFileDialog1.FileName;
+            }
+        }
+
+        private void buttonWatermark1_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
+            openFileDialog1.Title = "Select the watermark image.";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                textBoxWatermark1.Text = openFileDialog1.FileName;
+            }
+        }
+
+        private void buttonWatermark2_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
+            openFileDialog1.Title = "Select the watermark image.";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                textBoxWatermark2.Text = openFileDialog1.FileName;
+            }
+        }
+
+        private void buttonWatermark3_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
+            openFileDialog1.Title = "Select the watermark image.";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                textBoxWatermark3.Text = openFileDialog1.FileName;
+            }
+        }
+
+        // The angle and the keep-size option apply only with fine rotation on.
+        private void checkBoxFineRotation_MouseUp(object sender, MouseEventArgs e)
+        {
+            numericUpDownRotateFineTune.Enabled = checkBoxFineRotation.Checked;
+            checkBoxFineRotationKeepOriginalSize.Enabled = checkBoxFineRotation.Checked;
+        }
+
+        // When to stack: always, below a scene average, or on/off with hysteresis.
+        private void radioButtonStackAlways_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStackAlways.Checked = true;
+            radioButtonStackWhenSceneAvgBelowThreshold.Checked = false;
+            radioButtonStackOnOffThreholdEnabled.Checked = false;
+        }
+
+        private void radioButtonStackWhenSceneAvgBelowThreshold_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStackAlways.Checked = false;
+            radioButtonStackWhenSceneAvgBelowThreshold.Checked = true;
+            radioButtonStackOnOffThreholdEnabled.Checked = false;
+            numericUpDownStackingThreshold.Enabled = true;
+        }
+
+        private void radioButtonStackOnOffThreholdEnabled_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStackAlways.Checked = false;
+            radioButtonStackWhenSceneAvgBelowThreshold.Checked = false;
+            radioButtonStackOnOffThreholdEnabled.Checked = true;
+            numericUpDownStarlightOnThreshold.Enabled = true;
+        }
+
+        // How to stack: median, average or sum.
+        private void radioButtonStackingMedian_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStackingMedian.Checked = true;
+            radioButtonStackingAverageAllImages.Checked = false;
+            radioButtonStackingSumImages.Checked = false;
+        }
+
+        private void radioButtonStackingAverageAllImages_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStackingMedian.Checked = false;
+            radioButtonStackingAverageAllImages.Checked = true;
+            radioButtonStackingSumImages.Checked = false;
+        }
+
+        private void radioButtonStackingSumImages_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonStackingMedian.Checked = false;
+            radioButtonStackingAverageAllImages.Checked = false;
+            radioButtonStackingSumImages.Checked = true;
+        }
+
+        // The slider is bound to its setting; filter() reads it at each capture.
+        private void trackBarBrightness_Scroll(object sender, EventArgs e)
+        {
+        }
+
+        // The slider is bound to its setting.
+        private void trackBarResolution_Scroll(object sender, EventArgs e)
+        {
         }
 
         /// <summary>
@@ -674,6 +839,9 @@ namespace IPTimelapse
                 }
 
                 Bitmap bitmap = new Bitmap(myImage);
+                // Under Mono (libgdiplus) a new bitmap has no resolution, where GDI+ gives it 96 dpi; the text's
+                // lines would be 0 px high and drawn below the image.
+                bitmap.SetResolution(96, 96);
                 Font font = new Font(fontname, font_size);
                 int y;
                 // y marks where the shading band begins (bottom) or ends (top). At the bottom the

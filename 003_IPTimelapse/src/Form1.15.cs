@@ -926,6 +926,57 @@ namespace IPTimelapse
             }
         }
 
+        private void radioButtonCaptureLatNorth_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonCaptureLatNorth.Checked = true;
+            radioButtonCapturelatSouth.Checked = false;
+        }
+
+        private void radioButtonCapturelatSouth_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonCaptureLatNorth.Checked = false;
+            radioButtonCapturelatSouth.Checked = true;
+        }
+
+        private void radioButtonCaptureLongEast_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonCaptureLongEast.Checked = true;
+            radioButtonCaptureLongWest.Checked = false;
+        }
+
+        private void radioButtonCaptureLongWest_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonCaptureLongEast.Checked = false;
+            radioButtonCaptureLongWest.Checked = true;
+        }
+
+        // In the sunrise/sunset modes the stop offset moves the window shown and used at once.
+        private void nudCSVstopAddMinutes_ValueChanged(object sender, EventArgs e)
+        {
+            if (radioButtonStartStopSunriseOnly.Checked || radioButtonStartStopSunriseSunset.Checked || radioButtonStartStopSunsetOnly.Checked)
+            {
+                setCaptureSunriseSunsetTimes();
+            }
+        }
+
+        // The start/stop table replaces the time grid.
+        private void checkBoxEnableByMonth_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxStartStopTableFilename.Enabled = checkBoxEnableTableInput.Checked;
+            buttonOpenStartStopTableFile.Enabled = checkBoxEnableTableInput.Checked;
+            panelHideAll.Visible = !checkBoxEnableTableInput.Checked;
+        }
+
+        private void buttonOpenStartStopTableFile_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "Start/stop table (*.csv)|*.csv|All files (*.*)|*.*";
+            openFileDialog1.Title = "Select the start/stop table.";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                textBoxStartStopTableFilename.Text = openFileDialog1.FileName;
+            }
+        }
+
         private void buttonCaptureSunriseSunsetVerify_Click(object sender, EventArgs e)
         {
             DateTime timestamp;
@@ -1181,6 +1232,44 @@ namespace IPTimelapse
 
         #endregion
         
+        #region Image Folder Controls
+
+        // Opens the image folder.
+        private void button6_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start(textBoxDownloadDirectory.Text);
+        }
+
+        private void buttonFolderBrowser_Click_1(object sender, EventArgs e)
+        {
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                textBoxDownloadDirectory.Text = folderBrowserDialog1.SelectedPath.ToString();
+            }
+        }
+
+        // The age and its unit apply only when old images are deleted.
+        private void checkBoxDeleteImagesOlderThan_CheckedChanged(object sender, EventArgs e)
+        {
+            nudDeleteImagesOlderThan.Enabled = checkBoxDeleteImagesOlderThan.Checked;
+            radioButtonImagesDeleteDays.Enabled = checkBoxDeleteImagesOlderThan.Checked;
+            radioButtonImagesDeleteHours.Enabled = checkBoxDeleteImagesOlderThan.Checked;
+        }
+
+        private void radioButtonImagesDeleteDays_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonImagesDeleteDays.Checked = true;
+            radioButtonImagesDeleteHours.Checked = false;
+        }
+
+        private void radioButtonImagesDeleteHours_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonImagesDeleteDays.Checked = false;
+            radioButtonImagesDeleteHours.Checked = true;
+        }
+
+        #endregion
+
         #region Update Windows Controls
 
         /// <summary>

@@ -356,6 +356,81 @@ namespace IPTimelapse
             lblCameraName.Text = cameras[0].Name;
         }
 
+        // Zoom and focus are kept with the settings (the sliders are bound); the zoom value is shown.
+        private void sldZoom_Scroll(object sender, EventArgs e)
+        {
+            labelZoomValue.Text = sldZoom.Value.ToString();
+        }
+
+        private void sldFocus_Scroll(object sender, EventArgs e)
+        {
+        }
+
+        // Focus mode 0 is automatic, 1 manual: the focus slider works only in manual.
+        private void trackBarFocusMode_Scroll(object sender, EventArgs e)
+        {
+            sldFocus.Enabled = trackBarFocusMode.Value == 1;
+        }
+
+        // Fast capture takes video frames (the interval counts frames) with the ffmpeg command shown.
+        private void CheckboxFastCapture_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (CheckboxFastCapture.Checked)
+            {
+                labelSeconds.Text = "Video frames";
+                textBoxStreamFFMPEGtext_fastcapture.Visible = true;
+            }
+            else
+            {
+                labelSeconds.Text = "Seconds";
+                textBoxStreamFFMPEGtext_fastcapture.Visible = false;
+            }
+        }
+
+        private void buttonVideoSource_Click(object sender, EventArgs e)
+        {
+            new videoinput().ShowDialog();
+            textBoxStreamingVideoSource.Text = VIDEOINPUTTEXT;
+        }
+
+        // Camera page: one picture from the local camera found by initializeCamera, at the chosen size.
+        private void btnCapture_Click_1(object sender, EventArgs e)
+        {
+            if (lblCameraName.Text == "")
+            {
+                initializeText.Text = "No local camera";
+                return;
+            }
+            System.Drawing.Image image = readJPEGfromVideoWebcam("-s " + lblResolution.Text + " -i video=\"" + lblCameraName.Text + "\"");
+            if (image == null)
+            {
+                initializeText.Text = "Capture failed";
+                return;
+            }
+            pictureBox1.Image = resizeImage(image, new System.Drawing.Size(640, 480));
+            initializeText.Text = "Capture OK";
+        }
+
+        // Camera page: the chosen size, flash and program mode become the camera's.
+        private void btnSaveSettings_Click_1(object sender, EventArgs e)
+        {
+            lblResolution.Text = cboResolution.Text;
+            lblFlash.Text = cboFlashMode.Text;
+            lblMode.Text = cboProgramMode.Text;
+        }
+
+        // Camera page: the last picture taken goes into the image folder, named by the time.
+        private void buttongetPicture_Click_1(object sender, EventArgs e)
+        {
+            if (pictureBox1.Image == null)
+            {
+                initializeText.Text = "No picture";
+                return;
+            }
+            saveJpeg(textBoxDownloadDirectory.Text.TrimEnd(new Char[] { '\\', '/' }) + "\\" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".jpg", new Bitmap(pictureBox1.Image), Convert.ToInt64(trackBarFileImageQuality.Value));
+            initializeText.Text = "Picture saved";
+        }
+
         private void buttonInitializeCamera_Click(object sender, EventArgs e)
         {
             initializeCamera();
@@ -376,7 +451,9 @@ namespace IPTimelapse
             int response;
             // Start the process
             var myprocess = new Process();
-            myprocess.StartInfo.FileName = myCommand;
+            // Callers quote the program path; Windows takes the quotes off, Mono looks for a file named
+            // with them.
+            myprocess.StartInfo.FileName = myCommand.Trim('"');
             myprocess.StartInfo.Arguments = myArguments;
             myprocess.StartInfo.CreateNoWindow = true;
             myprocess.StartInfo.UseShellExecute = false;

@@ -107,6 +107,22 @@ namespace IPTimelapse
                 MessageBox.Show("Cannot import settings file.");
             }
         }
+
+        private void buttonLoadSettings_Click(object sender, EventArgs e)
+        {
+            // The settings set saved under this camera number (backgroundWorkerSaveSettings keeps
+            // one per SettingsKey) goes back on the controls.
+            labelCamNum.Text = numericUpDownSettingsKey.Value.ToString();
+            Properties.Settings.Default.SettingsKey = labelCamNum.Text;
+            Properties.Settings.Default.Reload();
+            setProperties();
+        }
+
+        private void numericUpDownSettingsKey_ValueChanged(object sender, EventArgs e)
+        {
+            // The camera number names this instance's files and the settings set it saves.
+            labelCamNum.Text = numericUpDownSettingsKey.Value.ToString();
+        }
         // ----------- end of settings menu routines ---------------------------------
 
         private void radioButtonWeatherTempest1_MouseUp(object sender, MouseEventArgs e)
@@ -310,6 +326,96 @@ namespace IPTimelapse
                 // checked.
                 this.setupCaptureOnFileChange();
             }
+        }
+
+        private void SetupToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Setup is the first settings tab (the menu item is disabled while capturing).
+            tabControl1.SelectedTab = tabTimeLapsePage;
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // View shows or hides the camera box (zoom, focus, camera number and name), hidden at start.
+            gbZoomFocus.Visible = !gbZoomFocus.Visible;
+        }
+
+        private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void aboutToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            System.Version version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
+            MessageBox.Show(string.Format("IPTimelapse - version {0}\n{1}", version, _license == null ? "Unregistered" : "Registered"), "About IPTimelapse");
+        }
+
+        private void productInfoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("IPTimelapse takes pictures from IP cameras and webcams on a schedule, makes time-lapse videos of them with ffmpeg, uploads pictures and videos by FTP/SFTP and streams to YouTube.", "IPTimelapse");
+        }
+
+        private void iPCamURLHelperToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The camera list fills in the snapshot URL of the chosen camera type.
+            comboBoxIPcamlist.Focus();
+            comboBoxIPcamlist.DroppedDown = true;
+        }
+
+        private void expertToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // checkBoxExpert_CheckedChanged shows or hides the expert controls.
+            checkBoxExpert.Checked = !checkBoxExpert.Checked;
+        }
+
+        private void installToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("IPTimelapse runs ffmpeg (video, streaming, RTSP snapshots) and youtube-dl from its own folder:\n" + Path.GetDirectoryName(Application.ExecutablePath), "Install");
+        }
+
+        private void registerToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            groupBoxRegistration.Visible = true;
+        }
+
+        private void buttonRegistrationEnter_Click(object sender, EventArgs e)
+        {
+            string key = Interaction.InputBox("Enter your registration key", "IPTimelapse registration", "", -1, -1);
+            // The licence is authenticated with the licence parameters; a refused key leaves
+            // IPTimelapse unregistered.
+            _license = Infralution.Licensing.AuthenticatedLicense.Authenticate(LICENSE_PARAMETERS, key);
+            if (_license == null)
+            {
+                MessageBox.Show("The registration key was refused. IPTimelapse remains unregistered.", "IPTimelapse registration");
+                return;
+            }
+            groupBoxRegistration.Visible = false;
+        }
+
+        private void openNewCamToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // One new window per click: the menu item comes back when timerSuspendOpenNewCamera ticks.
+            openNewCamToolStripMenuItem.Enabled = false;
+            timerSuspendOpenNewCamera.Start();
+            if (!backgroundWorkerOpenNewGUI.IsBusy)
+                backgroundWorkerOpenNewGUI.RunWorkerAsync();
+        }
+
+        private void backgroundWorkerOpenNewGUI_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            // The next camera's window: this program again, given the next camera number (its
+            // settings key, taken by Form1_Load).
+            System.Diagnostics.Process.Start(Application.ExecutablePath, (numericUpDownSettingsKey.Value + 1).ToString());
+        }
+
+        private void timerSuspendOpenNewCamera_Tick(object sender, EventArgs e)
+        {
+            timerSuspendOpenNewCamera.Stop();
+            openNewCamToolStripMenuItem.Enabled = true;
+        }
+
+        private void checkBoxAutoOpenNextCamera_CheckedChanged(object sender, EventArgs e)
+        {
         }
 
         private void radioButtonWeatherRainCM_MouseUp(object sender, MouseEventArgs e)
@@ -568,6 +674,19 @@ namespace IPTimelapse
             comboBoxIPcamlist.Enabled = checkBoxIPCamera.Checked;
             checkBoxIPcamLogin.Enabled = checkBoxIPCamera.Checked;
             checkBoxMJPEG.Enabled = checkBoxIPCamera.Checked;
+        }
+
+        // User name and password are used only with the camera login on.
+        private void checkBoxIPcamLogin_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxIPCamUsername.Enabled = checkBoxIPcamLogin.Checked;
+            textBoxIPcamPassword.Enabled = checkBoxIPcamLogin.Checked;
+        }
+
+        // The chosen camera model is kept (saved with the settings) in labelIPcamTypeForComboBox.
+        private void comboBoxIPcamlist_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            labelIPcamTypeForComboBox.Text = comboBoxIPcamlist.Text;
         }
 
         private void checkBoxVideoUseLocalSunriseSunset_CheckedChanged(object sender, EventArgs e)

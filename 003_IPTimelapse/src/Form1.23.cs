@@ -207,6 +207,59 @@ namespace IPTimelapse
       buttonSFTPkeyfileSelect.Enabled = checkBoxSecureFTP.Checked;
     } // end of checkBoxSecureFTP_MouseUp
 
+    /// <summary>
+    /// Watched-folder capture: a file created or changed in the watched folder (filter, sub-folders as
+    /// set) triggers one capture.
+    /// </summary>
+    private void setupCaptureOnFileChange()
+    {
+      if (Directory.Exists(textBoxCaptureOnFileChangeDirectory.Text))
+      {
+        fileSystemWatcherCaptureOnFileChange.Path = textBoxCaptureOnFileChangeDirectory.Text;
+      }
+      fileSystemWatcherCaptureOnFileChange.Filter = textBoxWatchedFolderFileFilter.Text;
+      fileSystemWatcherCaptureOnFileChange.IncludeSubdirectories = checkBoxCaptureOnFileChangeIncludeSubdirectories.Checked;
+      fileSystemWatcherCaptureOnFileChange.NotifyFilter = NotifyFilters.FileName | NotifyFilters.LastWrite | NotifyFilters.CreationTime;
+      fileSystemWatcherCaptureOnFileChange.Created -= fileSystemWatcherCaptureOnFileChange_Changed;
+      fileSystemWatcherCaptureOnFileChange.Created += fileSystemWatcherCaptureOnFileChange_Changed;
+      fileSystemWatcherCaptureOnFileChange.Changed -= fileSystemWatcherCaptureOnFileChange_Changed;
+      fileSystemWatcherCaptureOnFileChange.Changed += fileSystemWatcherCaptureOnFileChange_Changed;
+      panelWatchedFolder.Visible = true;
+    }
+
+    // One capture per wait period, however many files arrive in it. The capture (with its upload) is
+    // the same one-shot run the precise timer makes; in watched-folder mode it hands back to the watcher.
+    private void fileSystemWatcherCaptureOnFileChange_Changed(object sender, FileSystemEventArgs e)
+    {
+      if ((DateTime.Now - GlobalClass.LASTWATCHFOLDERCHANGE).TotalSeconds < (double)numericUpDownWatchedFolderWaitSeconds.Value)
+      {
+        return;
+      }
+      GlobalClass.LASTWATCHFOLDERCHANGE = DateTime.Now;
+      System.Threading.Tasks.Task.Run(() => doitSimpleFTP_precisetiming());
+    }
+
+    private void textBoxCaptureOnFileChange_TextChanged(object sender, EventArgs e)
+    {
+      if (Directory.Exists(textBoxCaptureOnFileChangeDirectory.Text))
+      {
+        fileSystemWatcherCaptureOnFileChange.Path = textBoxCaptureOnFileChangeDirectory.Text;
+      }
+    }
+
+    private void buttonCaptureOnFileChangeSelectFolder_Click(object sender, EventArgs e)
+    {
+      if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+      {
+        textBoxCaptureOnFileChangeDirectory.Text = folderBrowserDialog1.SelectedPath.ToString();
+      }
+    }
+
+    // Bound to its setting; checkBoxCaptureOnFileChange_MouseUp does the work.
+    private void checkBoxCaptureOnFileChange_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
     private void buttonSFTPkeyfileSelect_Click (object sender, EventArgs e)
     {
       // open dialog to select the correct private key file

@@ -1055,6 +1055,63 @@ namespace IPTimelapse
 
         }
 
+        private void tweetMessage()
+        {
+            // Posts the tweet text, with the chosen image when "attach media" is ticked, as the user
+            // the four keys sign in. A failure is shown in place of the last tweet time, because this
+            // also runs from the timer.
+            try
+            {
+                TwitterStandIn.TwitterClient twitter = new TwitterStandIn.TwitterClient(textBoxTwitterConsumerKey.Text, textBoxTwitterConsumerSecret.Text, textBoxTwitterAccessToken.Text, textBoxTwitterAccessTokenSecret.Text);
+                string media = null;
+                if (checkBoxTwitterMedia.Checked) media = textBoxTwitterMedia.Text;
+                twitter.PublishTweet(richTextBoxTweet.Text, media);
+                LASTTWEETTIME = DateTime.Now;
+                labelLastTweetTime.Text = LASTTWEETTIME.ToString();
+            }
+            catch (Exception ex)
+            {
+                labelLastTweetTime.Text = "Tweet failed: " + ex.Message;
+            }
+        }
+
+        private void buttonTwitter_Click(object sender, EventArgs e)
+        {
+            tweetMessage();
+        }
+
+        private void buttonConnect2Twitter_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                TwitterStandIn.TwitterClient twitter = new TwitterStandIn.TwitterClient(textBoxTwitterConsumerKey.Text, textBoxTwitterConsumerSecret.Text, textBoxTwitterAccessToken.Text, textBoxTwitterAccessTokenSecret.Text);
+                MessageBox.Show("Connected to Twitter as " + twitter.GetAuthenticatedUser());
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void buttonOpenTwitterMedia_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
+            openFileDialog1.Title = "Select an image file to tweet.";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                textBoxTwitterMedia.Text = openFileDialog1.FileName;
+        }
+
+        private void richTextBoxTweet_TextChanged(object sender, EventArgs e)
+        {
+            // A tweet holds at most 280 characters; the count left shows when hovering over the text.
+            toolTip1.SetToolTip(richTextBoxTweet, (280 - richTextBoxTweet.Text.Length).ToString() + " characters left");
+        }
+
+        private void linkLabel1_LinkClicked_3(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            System.Diagnostics.Process.Start("https://developer.twitter.com/en/apps");
+        }
+
         private void textBoxTwitterConsumerKey_MouseEnter(object sender, EventArgs e)
         {
             //view password in plain text

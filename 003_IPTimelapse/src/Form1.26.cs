@@ -143,6 +143,35 @@ namespace IPTimelapse
         {
         }
 
+        // The aurora alert: the e-mail title and message of the e-mail settings (mirrored in the aurora
+        // box), sent the same way as the image e-mail. EMAILCOUNTER moves on with the next capture.
+        private void domyEmail()
+        {
+            SmtpClient client = new SmtpClient { Port = Convert.ToInt32(emailPortTextbox.Text), Host = emailSMTPhostTextbox.Text, EnableSsl = true, Timeout = 10000, DeliveryMethod = SmtpDeliveryMethod.Network, UseDefaultCredentials = false, Credentials = new System.Net.NetworkCredential(emailFromTextbox.Text, EPTextbox.Text) };
+            MailMessage mail = new MailMessage(emailFromTextbox.Text, emailtoTextbox.Text, emailTitleTextbox.Text, emailMessageTextbox.Text);
+            mail.BodyEncoding = System.Text.Encoding.UTF8;
+            client.Send(mail);
+            client.Dispose();
+        }
+
+        private void buttonSendTestEmail_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                domyEmail();
+                MessageBox.Show("Test e-mail sent to " + emailtoTextbox.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void buttonSendEmail_Click(object sender, EventArgs e)
+        {
+            buttonSendTestEmail_Click(sender, e);
+        }
+
         private void buttonVideoFFMPEG_ChooseWatermarkImage_Click(object sender, EventArgs e)
         {
             openFileDialog1.Filter = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
@@ -959,12 +988,86 @@ namespace IPTimelapse
             catch { }
         }
 
+
+        // Whether relaySwitch last switched the relays on (null until it first switches them).
+        private bool? RELAYON = null;
+
+        private void relaySwitch()
+        {
+            // With the relay option ticked, the camera power relay and the USB switch are closed (on)
+            // while the capture window is open and opened (off) outside it, and so is relay 1 of the jw
+            // relay module whose serial number is set. This runs on every pass of the capture loops, so
+            // the commands go out only when the window opens or closes.
+            if (checkBoxRelayUSB.Checked == false) return;
+            bool on = checkEnableTime();
+            if (RELAYON == on) return;
+            RELAYON = on;
+            if (on)
+            {
+                CameraRelaySerialPort_Close();
+                USBswitchSerialPort_Close();
+            }
+            else
+            {
+                CameraRelaySerialPort_Open();
+                USBswitchSerialPort_Open();
+            }
+            if (textBoxUSBSerialNumberRelay.Text != "") jwControl.Relay.SetRelayState(textBoxUSBSerialNumberRelay.Text, 1, on);
+            // The serial commands fail silently; a port that did not open is named in the status bar.
+            string missing = "";
+            if (!serialPortRelay2.IsOpen) missing += " " + serialPortRelay2.PortName;
+            if (!serialPortRelay1.IsOpen) missing += " " + serialPortRelay1.PortName;
+            if (textBoxUSBSerialNumberRelay.Text != "" && jwControl.Info.LastStatus() != jwControl.Info.StatusOk) missing += " " + textBoxUSBSerialNumberRelay.Text;
+            if (missing != "") try { if (statusStrip.Visible) statusLabelCamera.Text = "Relay not found:" + missing; } catch { }
+        }
+
+        private void buttonRelayUSB_Click(object sender, EventArgs e)
+        {
+            if (backgroundWorkerRelayUSB.IsBusy == false) backgroundWorkerRelayUSB.RunWorkerAsync();
+        }
+
+        private void backgroundWorkerRelayUSB_DoWork(object sender, DoWorkEventArgs e)
+        {
+            // Power-cycles the USB camera: the USB switch (and relay 1 of the named jw relay module)
+            // off, five seconds for the camera to lose power, then on again.
+            USBswitchSerialPort_Open();
+            if (textBoxUSBSerialNumberRelay.Text != "") jwControl.Relay.SetRelayOff(textBoxUSBSerialNumberRelay.Text, 1);
+            string missing = "";
+            if (!serialPortRelay1.IsOpen) missing += " " + serialPortRelay1.PortName;
+            if (textBoxUSBSerialNumberRelay.Text != "" && jwControl.Info.LastStatus() != jwControl.Info.StatusOk) missing += " " + textBoxUSBSerialNumberRelay.Text;
+            if (missing != "") try { if (statusStrip.Visible) statusLabelCamera.Text = "Relay not found:" + missing; } catch { }
+            Thread.Sleep(5000);
+            USBswitchSerialPort_Close();
+            if (textBoxUSBSerialNumberRelay.Text != "") jwControl.Relay.SetRelayOn(textBoxUSBSerialNumberRelay.Text, 1);
+        }
+
+        private void backgroundWorkerRelayUSBPreview_DoWork(object sender, DoWorkEventArgs e)
+        {
+            backgroundWorkerRelayUSB_DoWork(sender, e);
+        }
+
         private void groupBoxWeatherUnderground_Enter(object sender, EventArgs e)
         {
 
         }
 
         #endregion
+
+        private void label64_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label65_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label66_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label67_Click(object sender, EventArgs e)
+        {
+        }
 
         private void nudJanStartHr_MouseUp(object sender, MouseEventArgs e)
         {

@@ -747,5 +747,111 @@ namespace IPTimelapse
             this.label363.Name = "label363";
             resources.ApplyResources(this.label364, "label364");
         }
+
+        // Crop tab: the last picture of this camera, stretched over pictureBoxCrop, with the crop
+        // rectangle (numericUpDownCropX/Y/W/H, in picture pixels) drawn on it to drag and size.
+        private void tabCrop_Enter(object sender, EventArgs e)
+        {
+            pictureBoxCrop.SizeMode = PictureBoxSizeMode.StretchImage;
+            if (rect == null)
+            {
+                rect = new Rectangle1.UserRect(new Rectangle(0, 0, pictureBoxCrop.ClientSize.Width, pictureBoxCrop.ClientSize.Height));
+                rect.SetPictureBox(pictureBoxCrop);
+            }
+            buttonCropLoad_Click(sender, e);
+        }
+
+        private void buttonCropLoad_Click(object sender, EventArgs e)
+        {
+            // The latest picture saved by the capture (snapshot<camera number>.jpg).
+            string snapshot = textBoxDownloadDirectory.Text.TrimEnd(new char[] { '\\', '/' }) + "\\snapshot" + labelCamNum.Text + ".jpg";
+            if (System.IO.File.Exists(snapshot))
+            {
+                labelCropImageName.Text = snapshot;
+                pictureBoxCrop.LoadAsync(snapshot);
+            }
+        }
+
+        private void buttonCropOpenFile_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.Filter = "Images (*.jpg;*.jpeg;*.png;*.bmp)|*.jpg;*.jpeg;*.png;*.bmp|All files (*.*)|*.*";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                labelCropImageName.Text = openFileDialog1.FileName;
+                pictureBoxCrop.LoadAsync(openFileDialog1.FileName);
+            }
+        }
+
+        private void pictureBoxCrop_LoadCompleted(object sender, AsyncCompletedEventArgs e)
+        {
+            if (e.Error != null || pictureBoxCrop.Image == null)
+                return;
+            // picture pixels per picture-box pixel
+            double zoomX = (double)pictureBoxCrop.Image.Width / pictureBoxCrop.ClientSize.Width;
+            double zoomY = (double)pictureBoxCrop.Image.Height / pictureBoxCrop.ClientSize.Height;
+            Rectangle box = new Rectangle(0, 0, pictureBoxCrop.ClientSize.Width, pictureBoxCrop.ClientSize.Height);
+            Rectangle crop = new Rectangle((int)((double)numericUpDownCropX.Value / zoomX), (int)((double)numericUpDownCropY.Value / zoomY),
+                (int)((double)numericUpDownCropW.Value / zoomX), (int)((double)numericUpDownCropH.Value / zoomY));
+            crop.Intersect(box);
+            // no crop set yet (or none on this picture): the rectangle starts as the whole picture
+            rect.rect = crop.Width > 0 && crop.Height > 0 ? crop : box;
+            pictureBoxCrop.Invalidate();
+        }
+
+        private void buttonCropApply_Click(object sender, EventArgs e)
+        {
+            if (pictureBoxCrop.Image == null || rect == null)
+                return;
+            double zoomX = (double)pictureBoxCrop.Image.Width / pictureBoxCrop.ClientSize.Width;
+            double zoomY = (double)pictureBoxCrop.Image.Height / pictureBoxCrop.ClientSize.Height;
+            int width = (int)Math.Round(rect.rect.Width * zoomX);
+            int height = (int)Math.Round(rect.rect.Height * zoomY);
+            if (radioButton4x3.Checked) height = width * 3 / 4;
+            if (radioButton16x9.Checked) height = width * 9 / 16;
+            numericUpDownCropX.Value = (int)Math.Round(rect.rect.X * zoomX);
+            numericUpDownCropY.Value = (int)Math.Round(rect.rect.Y * zoomY);
+            numericUpDownCropW.Value = width;
+            numericUpDownCropH.Value = height;
+        }
+
+        // 4:3 and 16:9 give the rectangle that shape on the picture (its width kept); Apply keeps it.
+        private void radioButton4x3_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton4x3.Checked && rect != null && pictureBoxCrop.Image != null)
+            {
+                rect.rect.Height = Math.Min(rect.rect.Width * 3 * pictureBoxCrop.Image.Width * pictureBoxCrop.ClientSize.Height / (4 * pictureBoxCrop.Image.Height * pictureBoxCrop.ClientSize.Width), pictureBoxCrop.ClientSize.Height - rect.rect.Y);
+                pictureBoxCrop.Invalidate();
+            }
+        }
+
+        private void radioButton16x9_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton16x9.Checked && rect != null && pictureBoxCrop.Image != null)
+            {
+                rect.rect.Height = Math.Min(rect.rect.Width * 9 * pictureBoxCrop.Image.Width * pictureBoxCrop.ClientSize.Height / (16 * pictureBoxCrop.Image.Height * pictureBoxCrop.ClientSize.Width), pictureBoxCrop.ClientSize.Height - rect.rect.Y);
+                pictureBoxCrop.Invalidate();
+            }
+        }
+
+        private void radioButtonCropCameraImages_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonCropCameraImages.Checked = true;
+            radioButtonCropNoCropping.Checked = false;
+            radioButtonCropTimelapseVideo.Checked = false;
+        }
+
+        private void radioButtonCropNoCropping_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonCropNoCropping.Checked = true;
+            radioButtonCropCameraImages.Checked = false;
+            radioButtonCropTimelapseVideo.Checked = false;
+        }
+
+        private void radioButtonCropTimelapseVideo_MouseUp(object sender, MouseEventArgs e)
+        {
+            radioButtonCropTimelapseVideo.Checked = true;
+            radioButtonCropCameraImages.Checked = false;
+            radioButtonCropNoCropping.Checked = false;
+        }
     }
 }
