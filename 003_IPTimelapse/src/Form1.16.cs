@@ -356,6 +356,48 @@ namespace IPTimelapse
             lblCameraName.Text = cameras[0].Name;
         }
 
+        // Camera page: the cameras of the RyeNET camera library, which calls back when a camera
+        // attaches (with its transfer counters) and when it is removed.
+        private Minoza.TELRIVAN.RyeNET.CRyeNET RYENET;
+        private readonly System.Collections.Generic.List<int> RYENETCAMERAS = new System.Collections.Generic.List<int>();
+
+        private void tabCamerasPage_Enter(object sender, EventArgs e)
+        {
+            if (RYENET == null)
+            {
+                RYENET = new Minoza.TELRIVAN.RyeNET.CRyeNET();
+                RYENET.TransferProgressEvent += RYENET_TransferProgressEvent;
+                RYENET.CommandDoneEvent += RYENET_CommandDoneEvent;
+            }
+            showRyeNETCameras();
+        }
+
+        private void RYENET_TransferProgressEvent(object sender, Minoza.TELRIVAN.RyeNET.CRyeNETEventArgs e)
+        {
+            if (!RYENETCAMERAS.Contains(e.Camera))
+                RYENETCAMERAS.Add(e.Camera);
+            lblMemory.Text = e.BytesTransferred + "/" + e.TotalBytes + " bytes";
+            showRyeNETCameras();
+        }
+
+        private void RYENET_CommandDoneEvent(object sender, Minoza.TELRIVAN.RyeNET.CRyeNETEventArgs e)
+        {
+            RYENETCAMERAS.Remove(e.Camera);
+            showRyeNETCameras();
+        }
+
+        private void showRyeNETCameras()
+        {
+            lstCameras.Items.Clear();
+            foreach (int camera in RYENETCAMERAS)
+            {
+                RYENET.CurrentCamera = camera;
+                lstCameras.Items.Add("Camera " + camera + (RYENET.CameraReady ? " ready" : " busy"));
+            }
+            if (lstCameras.Items.Count == 0)
+                lstCameras.Items.Add("No camera");
+        }
+
         // Zoom and focus are kept with the settings (the sliders are bound); the zoom value is shown.
         private void sldZoom_Scroll(object sender, EventArgs e)
         {
@@ -401,7 +443,8 @@ namespace IPTimelapse
                 initializeText.Text = "No local camera";
                 return;
             }
-            System.Drawing.Image image = readJPEGfromVideoWebcam("-s " + lblResolution.Text + " -i video=\"" + lblCameraName.Text + "\"");
+            string size = cboResolution.Text != "" ? "-s " + cboResolution.Text + " " : "";
+            System.Drawing.Image image = readJPEGfromVideoWebcam(size + "-i video=\"" + lblCameraName.Text + "\"");
             if (image == null)
             {
                 initializeText.Text = "Capture failed";

@@ -1012,7 +1012,8 @@ namespace IPTimelapse
                 CameraRelaySerialPort_Open();
                 USBswitchSerialPort_Open();
             }
-            if (textBoxUSBSerialNumberRelay.Text != "") jwControl.Relay.SetRelayState(textBoxUSBSerialNumberRelay.Text, 1, on);
+            // NumberOfChannels opens the module, which the relay calls need first.
+            if (textBoxUSBSerialNumberRelay.Text != "" && jwControl.Relay.NumberOfChannels(textBoxUSBSerialNumberRelay.Text) > 0) jwControl.Relay.SetRelayState(textBoxUSBSerialNumberRelay.Text, 1, on);
             // The serial commands fail silently; a port that did not open is named in the status bar.
             string missing = "";
             if (!serialPortRelay2.IsOpen) missing += " " + serialPortRelay2.PortName;
@@ -1031,14 +1032,14 @@ namespace IPTimelapse
             // Power-cycles the USB camera: the USB switch (and relay 1 of the named jw relay module)
             // off, five seconds for the camera to lose power, then on again.
             USBswitchSerialPort_Open();
-            if (textBoxUSBSerialNumberRelay.Text != "") jwControl.Relay.SetRelayOff(textBoxUSBSerialNumberRelay.Text, 1);
+            if (textBoxUSBSerialNumberRelay.Text != "" && jwControl.Relay.NumberOfChannels(textBoxUSBSerialNumberRelay.Text) > 0) jwControl.Relay.SetRelayOff(textBoxUSBSerialNumberRelay.Text, 1);
             string missing = "";
             if (!serialPortRelay1.IsOpen) missing += " " + serialPortRelay1.PortName;
             if (textBoxUSBSerialNumberRelay.Text != "" && jwControl.Info.LastStatus() != jwControl.Info.StatusOk) missing += " " + textBoxUSBSerialNumberRelay.Text;
             if (missing != "") try { if (statusStrip.Visible) statusLabelCamera.Text = "Relay not found:" + missing; } catch { }
             Thread.Sleep(5000);
             USBswitchSerialPort_Close();
-            if (textBoxUSBSerialNumberRelay.Text != "") jwControl.Relay.SetRelayOn(textBoxUSBSerialNumberRelay.Text, 1);
+            if (textBoxUSBSerialNumberRelay.Text != "" && jwControl.Relay.NumberOfChannels(textBoxUSBSerialNumberRelay.Text) > 0) jwControl.Relay.SetRelayOn(textBoxUSBSerialNumberRelay.Text, 1);
         }
 
         private void backgroundWorkerRelayUSBPreview_DoWork(object sender, DoWorkEventArgs e)

@@ -75,5 +75,88 @@ namespace IPTimelapse
             return returnValue;
         }
 
+        // The id of the live video that backgroundWorkerAuroraGetStreamID found last.
+        private string auroraStreamID = "";
+
+        /// <summary>
+        /// Reads the live page whose address is the worker's argument and finds the id of the live video
+        /// in it: the folder before "hqdefault_live.jpg" in the address of its thumbnail (.../vi/ID/hqdefault_live.jpg).
+        /// </summary>
+        private void backgroundWorkerAuroraGetStreamID_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            Chilkat.Http http = new Chilkat.Http();
+            string html = http.QuickGetStr((string)e.Argument);
+            e.Result = findStreamID(html, "hqdefault_live.jpg");
+        }
+
+        private void backgroundWorkerAuroraGetStreamID_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            // A page without a live video (or none read) keeps the id found before.
+            if (e.Error == null && !backgroundWorkerAuroraStreamIDFTP.IsBusy)
+            {
+                auroraStreamID = (string)e.Result;
+                backgroundWorkerAuroraStreamIDFTP.RunWorkerAsync();
+            }
+        }
+
+        /// <summary>
+        /// When checkBoxAuroraFTPstatusMessage, uploads the aurora status (alarm, the report shown on the
+        /// image, the visibility probability and the address of the live video) as aurora[cam].txt into
+        /// the folder of the first FTP server.
+        /// </summary>
+        private void backgroundWorkerAuroraStreamIDFTP_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            if (checkBoxAuroraFTPstatusMessage.Checked == false)
+            {
+                e.Result = "Aurora status message is off";
+                return;
+            }
+            string status = (GlobalClass.AURORA ? "Y" : "N") + ", " + labelAuroraReport.Text.Trim() + ", " + GlobalClass.AURORAVISPROB
+                + ", https://www.youtube.com/watch?v=" + auroraStreamID;
+
+            Chilkat.Ftp2 ftp = new Chilkat.Ftp2();
+            ftp.Hostname = textBoxFTPserverIP.Text;
+            ftp.Port = Convert.ToInt32(textBoxFTPport.Text);
+            ftp.Username = textBoxFTPusername.Text;
+            ftp.Password = textBoxFTPpassword.Text;
+            ftp.Passive = radioButtonFTPmode_Passive.Checked;
+            bool success = ftp.Connect();
+            string folder = textBoxFTPfolder.Text.Trim(new char[] { '\\', '/' });
+            if (success && folder.Length > 0)
+            {
+                success = ftp.ChangeRemoteDir(folder);
+            }
+            if (success)
+            {
+                success = ftp.PutFileFromTextData("aurora" + labelCamNum.Text + ".txt", status, "utf-8");
+            }
+            ftp.Disconnect();
+            e.Result = success ? "Aurora status uploaded: " + status : "Aurora status upload failed";
+        }
+
+        /// <summary>
+        /// The same upload once the stream is live (streaming, and ffmpeg sending frames), waiting at most a minute.
+        /// </summary>
+        private void backgroundWorkerAuroraStreamIDwaitFTP_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            for (int second = 0; second < 60 && !(GlobalClass.ISSTREAMINGYOUTUBE && GlobalClass.STREAMCHECKNOW); second++)
+            {
+                System.Threading.Thread.Sleep(1000);
+            }
+            backgroundWorkerAuroraStreamIDFTP_DoWork(sender, e);
+        }
+
+        private void backgroundWorkerAuroraStreamIDFTP_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                textBoxTestFTP.Text = "Aurora status upload failed: " + e.Error.Message;
+            }
+            else
+            {
+                textBoxTestFTP.Text = (string)e.Result;
+            }
+        }
+
     }
 }

@@ -10,34 +10,6 @@ namespace IPTimelapse
     // Members the rest of Form1 calls or the designer wires, not yet written.
     public partial class Form1 : Form
     {
-        // 2.9 Streaming / YouTube
-
-        private void backgroundWorkerAuroraGetStreamID_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void backgroundWorkerAuroraStreamIDFTP_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void backgroundWorkerAuroraStreamIDwaitFTP_DoWork(object sender, DoWorkEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void backgroundWorkerAuroraGetStreamID_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void backgroundWorkerAuroraStreamIDFTP_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-
         // 2.16 Misc UI (tab/label/picture stubs)
 
         private void pictureBox1_Click(object sender, EventArgs e)
@@ -46,11 +18,6 @@ namespace IPTimelapse
         }
 
         private void pictureBox1_MouseUp(object sender, MouseEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void tabCamerasPage_Enter(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }

@@ -31,7 +31,7 @@ namespace IPTimelapse
                 string sTempDirBase;
                 // Each settings key gets its own temp folder, so several instances running at once
                 // never share extracted frames.
-                sTempDirBase = System.IO.Path.GetTempPath() + '\\' + "IPTimelapse_" + isettingskey.ToString();
+                sTempDirBase = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "IPTimelapse_" + isettingskey.ToString());
                 System.IO.Directory.CreateDirectory(sTempDirBase);
                 sTempDir = sTempDirBase;
             }
