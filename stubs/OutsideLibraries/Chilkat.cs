@@ -32,7 +32,12 @@ namespace Chilkat
         {
             try
             {
-                using (var client = new HttpClient())
+                // Requests go through the web proxy Mono takes from http_proxy (loopback addresses bypass it);
+                // an https URL goes to a proxy as plain http, as the loopback weather stand-in has no TLS.
+                System.Net.IWebProxy proxy = System.Net.WebRequest.DefaultWebProxy;
+                if (url.StartsWith("https://") && proxy != null && !proxy.IsBypassed(new Uri(url)))
+                    url = "http://" + url.Substring("https://".Length);
+                using (var client = new HttpClient(new HttpClientHandler { Proxy = proxy }))
                 using (HttpResponseMessage response = client.GetAsync(url).GetAwaiter().GetResult())
                 {
                     if (!response.IsSuccessStatusCode)
@@ -85,7 +90,11 @@ namespace Chilkat
                 ConnectFailReason = 1;
                 return false;
             }
-            client = new FtpClient(Hostname, Username ?? "", Password ?? "", Port);
+            // IPT_FTP_REDIRECT=name=host:port sends connections for that host name to that server instead
+            // (e.g. tgftp.nws.noaa.gov=127.0.0.1:2121: NOAA's METAR server, which can't be had, to the loopback one).
+            string[] redirect = (Environment.GetEnvironmentVariable("IPT_FTP_REDIRECT") ?? "").Split('=', ':');
+            bool redirected = redirect.Length == 3 && redirect[0] == Hostname;
+            client = new FtpClient(redirected ? redirect[1] : Hostname, Username ?? "", Password ?? "", redirected ? int.Parse(redirect[2]) : Port);
             client.Config.EncryptionMode = Ssl ? FtpEncryptionMode.Implicit
                 : AuthTls ? FtpEncryptionMode.Explicit : FtpEncryptionMode.None;
             client.Config.ValidateAnyCertificate = true;
@@ -180,7 +189,9 @@ namespace Chilkat
             try
             {
                 FtpRemoteExists mode = RestartNext ? FtpRemoteExists.Resume : FtpRemoteExists.NoCheck;
-                return client.UploadFile(localPath, remotePath, mode) == FtpStatus.Success;
+                FtpStatus status = client.UploadFile(localPath, remotePath, mode);
+                // A resume that finds the whole file already on the server has nothing left to send: done.
+                return status == FtpStatus.Success || (RestartNext && status == FtpStatus.Skipped);
             }
             catch (Exception)
             {

@@ -1479,7 +1479,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool dayofweekFriday {
             get {
                 return ((bool)(this["dayofweekFriday"]));
@@ -1491,7 +1491,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool dayofweekMonday {
             get {
                 return ((bool)(this["dayofweekMonday"]));
@@ -1515,7 +1515,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool dayofweekSaturdayChecked {
             get {
                 return ((bool)(this["dayofweekSaturdayChecked"]));
@@ -1527,7 +1527,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool dayofweekSunday {
             get {
                 return ((bool)(this["dayofweekSunday"]));
@@ -1539,7 +1539,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool dayofweekThursday {
             get {
                 return ((bool)(this["dayofweekThursday"]));
@@ -1551,7 +1551,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool dayofweekTuesday {
             get {
                 return ((bool)(this["dayofweekTuesday"]));
@@ -1563,7 +1563,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool dayofweekWednesday {
             get {
                 return ((bool)(this["dayofweekWednesday"]));
