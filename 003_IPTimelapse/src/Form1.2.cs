@@ -66,6 +66,14 @@ namespace IPTimelapse
 
         private void Form1_Load(object sender, EventArgs e)
         {
+            // A window opened by "Open new cam" is given its camera number; every camera reads the
+            // settings set saved under its number (backgroundWorkerSaveSettings).
+            string[] args = Environment.GetCommandLineArgs();
+            decimal cameraNumber;
+            if (args.Length > 1 && decimal.TryParse(args[1], out cameraNumber))
+                numericUpDownSettingsKey.Value = cameraNumber;
+            Properties.Settings.Default.SettingsKey = numericUpDownSettingsKey.Value.ToString();
+            Properties.Settings.Default.Reload();
             // Puts every saved setting back on its control.
             setProperties();
             // The camera number names this instance's files and its saved settings.

@@ -418,6 +418,26 @@ namespace IPTimelapse
         {
         }
 
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBox1_MouseUp(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void tabTimeLapsePage_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tabVideo_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void videoTabEnter(object sender, EventArgs e)
+        {
+        }
+
         private void radioButtonWeatherRainCM_MouseUp(object sender, MouseEventArgs e)
         {
             // The two rain-unit buttons are set explicitly in both directions so exactly one is
@@ -649,6 +669,25 @@ namespace IPTimelapse
 
         private void buttonBlend_Click(object sender, EventArgs e)
         {
+            // The pictures of the video images folder, each cross-faded into the next, go into its
+            // "blend" subfolder (the video image lists leave "blend" paths out). The cross-fade and
+            // the hold last the transition and duration times at the video frame rate, and every
+            // Nth picture is used.
+            string sourceFolder = textBoxVideoImagesFolder.Text.TrimEnd(new char[] { '\\', '/' });
+            string blendFolder = sourceFolder + "\\blend";
+            string[] images = Directory.GetFiles(sourceFolder, "*.jpg", SearchOption.TopDirectoryOnly);
+            if (images.Length == 0)
+                return;
+            Array.Sort(images);
+            Directory.CreateDirectory(blendFolder);
+            string listName = blendFolder + "\\blendList" + labelCamNum.Text + ".txt";
+            File.WriteAllLines(listName, images);
+            Size size;
+            using (Image first = Image.FromFile(images[0]))
+                size = first.Size;
+            decimal frameRate = numericUpDownVideoFrameRate.Value;
+            new Blend().blendImages(checkBoxBlendAppend.Checked, Math.Max(1, (int)Math.Round(numericUpDownVideoBlendTransition.Value * frameRate)),
+                (int)Math.Round(numericUpDownVideoBlendDuration.Value * frameRate), (int)nudVideoProcessEveryN.Value, listName, blendFolder, size, trackBarFileImageQuality.Value);
         }
 
         private void checkBoxCaptureOnFileChangeJPG_CheckedChanged(object sender, EventArgs e)

@@ -60,6 +60,8 @@ from pyftpdlib.handlers import TLS_FTPHandler
 from pyftpdlib.servers import FTPServer
 authorizer = DummyAuthorizer()
 authorizer.add_user("$TEST_USER", "$TEST_PASSWORD", "$FTP_ROOT", perm="elradfmwMT")
+# Anonymous, read-only: NOAA's METAR server (data/observations/metar/decoded/XXXX.TXT) for the weather text.
+authorizer.add_anonymous("$(cd "$(dirname "$0")/../WeatherStandIn/ftp" && pwd)")
 handler = TLS_FTPHandler
 handler.certfile = "$STATE/ftps.pem"
 handler.authorizer = authorizer
