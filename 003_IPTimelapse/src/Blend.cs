@@ -161,7 +161,10 @@ namespace IPTimelapse
 
 
             Image image = Image.FromStream(ms);
-            image.Save(path, jpegInfo, eps);
+            // Saved through a FileStream so that the path goes through the runtime's file name mapping (under
+            // Mono, libgdiplus would take the backslashes of path as part of the file name).
+            using (FileStream file = File.Create(path))
+                image.Save(file, jpegInfo, eps);
             return true;
         }
         private ImageCodecInfo getEncoderInfo(string mimeType)

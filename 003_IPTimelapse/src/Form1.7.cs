@@ -764,7 +764,7 @@ namespace IPTimelapse
         private void buttonCropLoad_Click(object sender, EventArgs e)
         {
             // The latest picture saved by the capture (snapshot<camera number>.jpg).
-            string snapshot = textBoxDownloadDirectory.Text.TrimEnd(new char[] { '\\', '/' }) + "\\snapshot" + labelCamNum.Text + ".jpg";
+            string snapshot = System.IO.Path.Combine(textBoxDownloadDirectory.Text, "snapshot" + labelCamNum.Text + ".jpg");
             if (System.IO.File.Exists(snapshot))
             {
                 labelCropImageName.Text = snapshot;
