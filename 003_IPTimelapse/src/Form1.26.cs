@@ -988,7 +988,6 @@ namespace IPTimelapse
             catch { }
         }
 
-
         // Whether relaySwitch last switched the relays on (null until it first switches them).
         private bool? RELAYON = null;
 

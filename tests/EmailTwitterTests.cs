@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net.Mail;
+using System.Reflection;
+using System.Windows.Forms;
+using IPTimelapse;
+using Xunit;
+
+namespace Tests
+{
+    // Issue 12: IPTimelapse's e-mail tab against the loopback SMTP server that stubs/servers/smtp.sh starts
+    // (its IPT_SMTP_* exports; the defaults are the script's), and a tweet through the Twitter stand-in.
+    public class EmailTwitterTests
+    {
+        static string Env(string name, string fallback) { return Environment.GetEnvironmentVariable(name) ?? fallback; }
+        static readonly string SmtpHost = Env("IPT_SMTP_HOST", "127.0.0.1"), SmtpPort = Env("IPT_SMTP_PORT", "2525"),
+            SmtpPassword = Env("IPT_SMTP_PASSWORD", "ipttest-pw"), Maildir = Env("IPT_SMTP_MAILDIR", "/tmp/ipt-smtp/maildir");
+
+        static object Field(Form1 form, string name)
+        {
+            return typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+        static void Call(Form1 form, string method, params object[] args)
+        {
+            typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+        }
+        static void Text(Form1 form, string name, string text) { ((Control)Field(form, name)).Text = text; }
+
+        // Runs a handler and answers the message box it shows; returns the message.
+        static string AnswerMessageBox(Action handler)
+        {
+            string shown = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    shown = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try { handler(); } finally { timer.Stop(); timer.Dispose(); }
+            return shown;
+        }
+
+        static readonly Lazy<Form1> Shared = new Lazy<Form1>(() => new Form1());
+
+        static Form1 EmailSetup(string to, string title)
+        {
+            Form1 form = Shared.Value;
+            Text(form, "emailSMTPhostTextbox", SmtpHost);
+            Text(form, "emailPortTextbox", SmtpPort);
+            Text(form, "emailFromTextbox", "camera@example.org");
+            Text(form, "EPTextbox", SmtpPassword);
+            Text(form, "emailtoTextbox", to);
+            Text(form, "emailTitleTextbox", title);
+            Text(form, "emailMessageTextbox", "Hello from the camera");
+            return form;
+        }
+
+        static string[] MailsWithSubject(string subject)
+        {
+            string folder = Path.Combine(Maildir, "new");
+            if (!Directory.Exists(folder)) return new string[0];
+            return Directory.GetFiles(folder).Select(File.ReadAllText).Where(m => m.Contains("Subject: " + subject)).ToArray();
+        }
+
+        [Fact]
+        public void SendTestEmailDeliversTheConfiguredMail()
+        {
+            string title = "test " + Guid.NewGuid().ToString("N");
+            Form1 form = EmailSetup("me@example.org", title);
+
+            string shown = AnswerMessageBox(() => Call(form, "buttonSendTestEmail_Click", null, EventArgs.Empty));
+
+            Assert.Equal("Test e-mail sent to me@example.org", shown);
+            string mail = Assert.Single(MailsWithSubject(title));
+            Assert.Contains("To: me@example.org", mail);
+            Assert.Contains("From: camera@example.org", mail);
+            Assert.Contains(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("Hello from the camera")), mail); // UTF-8 body
+        }
+
+        [Fact]
+        public void SendTestEmailWithoutRecipientShowsTheError()
+        {
+            string title = "test " + Guid.NewGuid().ToString("N");
+            Form1 form = EmailSetup("", title);
+            string expected = null;
+            try { new MailMessage("camera@example.org", "", title, "x"); } catch (ArgumentException e) { expected = e.Message; }
+
+            string shown = AnswerMessageBox(() => Call(form, "buttonSendTestEmail_Click", null, EventArgs.Empty));
+
+            Assert.NotNull(expected);
+            Assert.Equal(expected, shown);
+            Assert.Empty(MailsWithSubject(title));
+        }
+
+        [Fact]
+        public void TweetMessagePostsTextAndImage()
+        {
+            string service = Path.Combine(Path.GetTempPath(), "twitter-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(service);
+            File.WriteAllText(Path.Combine(service, "account"), "ipcam ck cs at ats\n");
+            string image = Path.Combine(service, "sky.jpg");
+            File.WriteAllBytes(image, new byte[] { 0xFF, 0xD8, 7, 8, 0xFF, 0xD9 });
+            Environment.SetEnvironmentVariable("TWITTER_STANDIN_DIR", service);
+            Form1 form = Shared.Value;
+            Text(form, "textBoxTwitterConsumerKey", "ck");
+            Text(form, "textBoxTwitterConsumerSecret", "cs");
+            Text(form, "textBoxTwitterAccessToken", "at");
+            Text(form, "textBoxTwitterAccessTokenSecret", "ats");
+            Text(form, "richTextBoxTweet", "Tonight's sky");
+            Text(form, "textBoxTwitterMedia", image);
+            ((CheckBox)Field(form, "checkBoxTwitterMedia")).Checked = true;
+
+            Call(form, "tweetMessage");
+
+            Assert.Equal("Tonight's sky", File.ReadAllText(Path.Combine(service, "posts", "1.txt")));
+            Assert.Equal(File.ReadAllBytes(image), File.ReadAllBytes(Path.Combine(service, "posts", "1.jpg")));
+            Assert.Equal(((DateTime)Field(form, "LASTTWEETTIME")).ToString(), ((Label)Field(form, "labelLastTweetTime")).Text);
+        }
+    }
+}
