@@ -73,7 +73,7 @@ namespace Tests
             Directory.CreateDirectory(folder);
             try
             {
-                var form = new Form1();
+                using var form = new Form1();
                 IntPtr handle = form.Handle; // the capture worker hands the capture to the form's thread
                 Window(form, -1, 1, false);
                 Text(form, "textBoxHTTPCam", url);
@@ -125,7 +125,7 @@ namespace Tests
         [Fact]
         public void CaptureWindowFollowsDaysTimesAndInvert()
         {
-            var form = new Form1();
+            using var form = new Form1();
             Window(form, -1, 1, false);
             Assert.True((bool)Call(form, "checkEnableTime"));
             Window(form, 1, 2, false);
@@ -143,7 +143,7 @@ namespace Tests
         [Fact]
         public void ReadImageGivesNullForAnEmptyOrDeadCameraUrl()
         {
-            var form = new Form1();
+            using var form = new Form1();
             Check(form, "checkBoxIPcamLogin", false);
             Check(form, "checkBoxMJPEG", false);
             Assert.Null(Call(form, "readImage", ""));

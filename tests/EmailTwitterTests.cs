@@ -11,7 +11,7 @@ namespace Tests
 {
     // Issue 12: IPTimelapse's e-mail tab against the loopback SMTP server that stubs/servers/smtp.sh starts
     // (its IPT_SMTP_* exports; the defaults are the script's), and a tweet through the Twitter stand-in.
-    public class EmailTwitterTests
+    public class EmailTwitterTests : IDisposable
     {
         static string Env(string name, string fallback) { return Environment.GetEnvironmentVariable(name) ?? fallback; }
         static readonly string SmtpHost = Env("IPT_SMTP_HOST", "127.0.0.1"), SmtpPort = Env("IPT_SMTP_PORT", "2525"),
@@ -45,11 +45,15 @@ namespace Tests
             return shown;
         }
 
-        static readonly Lazy<Form1> Shared = new Lazy<Form1>(() => new Form1());
+        // Each test's Form1, disposed after it so that its timers stop.
+
+        static Form1 current;
+
+        public void Dispose() { current?.Dispose(); current = null; }
 
         static Form1 EmailSetup(string to, string title)
         {
-            Form1 form = Shared.Value;
+            Form1 form = current = new Form1();
             Text(form, "emailSMTPhostTextbox", SmtpHost);
             Text(form, "emailPortTextbox", SmtpPort);
             Text(form, "emailFromTextbox", "camera@example.org");
@@ -106,7 +110,7 @@ namespace Tests
             string image = Path.Combine(service, "sky.jpg");
             File.WriteAllBytes(image, new byte[] { 0xFF, 0xD8, 7, 8, 0xFF, 0xD9 });
             Environment.SetEnvironmentVariable("TWITTER_STANDIN_DIR", service);
-            Form1 form = Shared.Value;
+            Form1 form = current = new Form1();
             Text(form, "textBoxTwitterConsumerKey", "ck");
             Text(form, "textBoxTwitterConsumerSecret", "cs");
             Text(form, "textBoxTwitterAccessToken", "at");

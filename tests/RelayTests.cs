@@ -90,7 +90,7 @@ namespace Tests
         [Fact]
         public void RelaysAreOnInsideTheCaptureWindowAndOffOutside()
         {
-            Form1 form = Setup();
+            using Form1 form = Setup();
 
             Window(form, -1, 1);
             Call(form, "relaySwitch");
@@ -109,7 +109,7 @@ namespace Tests
         [Fact]
         public void MissingRelayPortLeavesTheOthersSwitching()
         {
-            Form1 form = Setup();
+            using Form1 form = Setup();
             Value(form, "numericUpDownRelayCameraPower", 49);
             Window(form, -1, 1);
 
@@ -122,7 +122,7 @@ namespace Tests
         [Fact]
         public void RelayUsbPowerCyclesTheUsbSwitch()
         {
-            Form1 form = Setup();
+            using Form1 form = Setup();
             jwControl.Relay.SetRelayBitPattern("RLY00001", 0);
             Stopwatch watch = Stopwatch.StartNew();
 

@@ -10,7 +10,7 @@ namespace Tests
 {
     // Issue 8: image uploads and the FTP test of IPTimelapse's Form1 against the loopback FTP server and
     // sshd that stubs/servers/ftp-sftp.sh starts (its IPT_* exports; the defaults are the script's).
-    public class UploadTests
+    public class UploadTests : IDisposable
     {
         static string Env(string name, string fallback) { return Environment.GetEnvironmentVariable(name) ?? fallback; }
         static readonly string FtpPort = Env("IPT_FTP_PORT", "2121"), FtpUser = Env("IPT_FTP_USER", "ipttest"),
@@ -36,16 +36,16 @@ namespace Tests
             object c = Field(form, name);
             if (c is CheckBox) ((CheckBox)c).Checked = on; else ((RadioButton)c).Checked = on;
         }
-
-        // One Form1 for the class (its constructor shows the splash for 3 s).
-        static readonly Lazy<Form1> Shared = new Lazy<Form1>(() => new Form1());
+        // Each test's Form1, disposed after it so that its timers stop.
+        static Form1 current;
+        public void Dispose() { current?.Dispose(); current = null; }
 
         // The form set up as a user would for one camera uploading to the loopback server: the image folder
         // with the snapshot and first thumbnail that a capture leaves there, the plain naming and
         // overwrite-by-copy modes, the first server only.
         static Form1 Setup(string localDir, string remoteFolder, string remoteName, string thumbName)
         {
-            Form1 form = Shared.Value;
+            Form1 form = current = new Form1();
             Directory.CreateDirectory(localDir);
             Text(form, "textBoxDownloadDirectory", localDir);
             string cam = ((Label)Field(form, "labelCamNum")).Text;

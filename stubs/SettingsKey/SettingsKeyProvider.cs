@@ -84,9 +84,12 @@ namespace IPTimelapse.Properties
             foreach (SettingsPropertyValue value in collection)
             {
                 if (value.Property.Attributes[typeof(UserScopedSettingAttribute)] == null) continue;
+                // read first: under Mono, reading SerializedValue clears IsDirty
+                bool changed = value.IsDirty;
+                // a setting still at its default, or neither loaded nor set, keeps what it has (Mono
+                // serializes such a value as an empty string)
+                if (value.UsingDefaultValue || (!changed && string.IsNullOrEmpty(value.SerializedValue as string))) continue;
                 section.Elements("setting").Where(s => (string)s.Attribute("name") == value.Name).Remove();
-                // a setting never read nor set has no serialized value: it keeps its default
-                if (value.SerializedValue == null) continue;
                 // every IPTimelapse setting is serialized as a string
                 section.Add(new XElement("setting", new XAttribute("name", value.Name), new XAttribute("serializeAs", "String"),
                     new XElement("value", value.SerializedValue.ToString())));

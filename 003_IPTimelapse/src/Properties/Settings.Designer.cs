@@ -387,7 +387,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("60")]
         public string captureEveryNseconds {
             get {
                 return ((string)(this["captureEveryNseconds"]));
@@ -1683,7 +1683,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("587")]
         public string emailPort {
             get {
                 return ((string)(this["emailPort"]));
@@ -2031,7 +2031,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("21")]
         public string ftpPortnum {
             get {
                 return ((string)(this["ftpPortnum"]));
@@ -3963,7 +3963,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("22")]
         public string sftpPort {
             get {
                 return ((string)(this["sftpPort"]));
@@ -4407,7 +4407,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("30")]
         public string streamFrameRate {
             get {
                 return ((string)(this["streamFrameRate"]));

@@ -1,0 +1,214 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using IPTimelapse;
+using Xunit;
+
+namespace Tests
+{
+    // Issue 14: settings sets per camera key, registration, crop, blend and the cleanup of old images,
+    // through Form1's own handlers.
+    public class IPTimelapseToolsTests
+    {
+        [Fact]
+        public void SettingsSavedUnderAKeyComeBackWhenThatKeyIsLoadedAndStayApartFromOtherKeys()
+        {
+            Form1 form = ShownForm();
+            var key = (NumericUpDown)Field(form, "numericUpDownSettingsKey");
+            var server = (TextBox)Field(form, "textBoxFTPserverIP");
+
+            key.Value = 2;
+            server.Text = "camera2.example";
+            Call(form, "backgroundWorkerSaveSettings_DoWork", form, new DoWorkEventArgs(null));
+            server.Text = "changed.example";
+            Call(form, "buttonLoadSettings_Click", form, EventArgs.Empty);
+            Assert.Equal("camera2.example", server.Text);
+
+            // camera 3 has no saved set: it does not get camera 2's
+            key.Value = 3;
+            Call(form, "buttonLoadSettings_Click", form, EventArgs.Empty);
+            Assert.NotEqual("camera2.example", server.Text);
+            Assert.Equal("3", ((Label)Field(form, "labelCamNum")).Text);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void AnEnteredRegistrationKeyIsRefusedAndTheProgramStaysUnregistered()
+        {
+            Form1 form = ShownForm();
+            Call(form, "registerToolStripMenuItem_Click", form, EventArgs.Empty);
+            var registration = (GroupBox)Field(form, "groupBoxRegistration");
+            Assert.True(registration.Visible);
+
+            // the user types a key into the registration dialog and confirms it
+            bool typed = false;
+            var user = new Timer { Interval = 200 };
+            user.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is Form1) && f.Modal).ToList())
+                {
+                    TextBox text = TextBoxes(box).FirstOrDefault();
+                    if (text != null && !typed)
+                    {
+                        typed = true;
+                        text.Text = "ABCD-EFGH-1234-5678";
+                        box.DialogResult = DialogResult.OK;
+                    }
+                    else box.Close();
+                }
+            };
+            user.Start();
+            Call(form, "buttonRegistrationEnter_Click", form, EventArgs.Empty);
+            user.Stop();
+
+            Assert.True(typed);
+            Assert.Null(typeof(Form1).GetField("_license", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
+            Assert.True(registration.Visible);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void ARectangleChosenOnTheCropTabBecomesTheCropInPicturePixels()
+        {
+            string folder = TempFolder();
+            using (var picture = new Bitmap(640, 480)) picture.Save(Path.Combine(folder, "snapshot1.jpg"), ImageFormat.Jpeg);
+            Form1 form = ShownForm();
+            ((TextBox)Field(form, "textBoxDownloadDirectory")).Text = folder;
+            var box = (PictureBox)Field(form, "pictureBoxCrop");
+
+            bool loaded = false;
+            box.LoadCompleted += (s, e) => loaded = e.Error == null;
+            Call(form, "tabCrop_Enter", form, EventArgs.Empty);
+            for (int i = 0; i < 250 && !loaded; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Assert.True(loaded);
+            // the user drags the rectangle to a quarter of the picture box, a quarter in from its corner
+            object rect = Field(form, "rect");
+            rect.GetType().GetField("rect").SetValue(rect, new Rectangle(box.ClientSize.Width / 4, box.ClientSize.Height / 4, box.ClientSize.Width / 2, box.ClientSize.Height / 2));
+            Call(form, "buttonCropApply_Click", form, EventArgs.Empty);
+
+            // in picture pixels, up to the rounding of one picture-box pixel
+            decimal[] crop = new[] { "X", "Y", "W", "H" }.Select(n => ((NumericUpDown)Field(form, "numericUpDownCrop" + n)).Value).ToArray();
+            decimal[] expected = { 160, 120, 320, 240 };
+            for (int i = 0; i < 4; i++) Assert.InRange(crop[i], expected[i] - 3, expected[i] + 3);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void BlendTurnsTenPicturesIntoCrossFadesAndHoldsOfTheirSize()
+        {
+            string folder = TempFolder();
+            for (int i = 0; i < 10; i++)
+                using (var picture = new Bitmap(64, 48)) picture.Save(Path.Combine(folder, "2024010112000" + i + ".jpg"), ImageFormat.Jpeg);
+            Form1 form = NewForm();
+            ((TextBox)Field(form, "textBoxVideoImagesFolder")).Text = folder;
+            ((NumericUpDown)Field(form, "numericUpDownVideoFrameRate")).Value = 10;
+            ((NumericUpDown)Field(form, "numericUpDownVideoBlendTransition")).Value = 0.3m;   // 3 cross-fade frames
+            ((NumericUpDown)Field(form, "numericUpDownVideoBlendDuration")).Value = 0.2m;     // 2 hold frames
+            ((NumericUpDown)Field(form, "nudVideoProcessEveryN")).Value = 1;
+            ((CheckBox)Field(form, "checkBoxBlendAppend")).Checked = false;
+
+            Call(form, "buttonBlend_Click", form, EventArgs.Empty);
+
+            string[] blended = Directory.GetFiles(Path.Combine(folder, "blend"), "*.jpg");
+            Assert.Equal(9 * (3 + 2), blended.Length);
+            using (var first = Image.FromFile(blended[0])) Assert.Equal(new Size(64, 48), first.Size);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void CleanupDeletesOnlyCapturedImagesOlderThanTheSetDays()
+        {
+            string folder = TempFolder();
+            string old = Written(folder, "20240101120000.jpg", DateTime.Now.AddDays(-5));
+            string recent = Written(folder, "20240105120000.jpg", DateTime.Now);
+            string otherName = Written(folder, "20old.jpg", DateTime.Now.AddDays(-5));
+            Form1 form = NewForm();
+            ((RadioButton)Field(form, "radioButtonImagesDeleteDays")).Checked = true;
+            ((CheckBox)Field(form, "checkBoxTimeZone")).Checked = false;
+            ((CheckBox)Field(form, "checkBoxDeleteImagesIncludeWildcard")).Checked = false;
+
+            form.cleanUpImages(folder, 2);
+
+            Assert.False(File.Exists(old));
+            Assert.True(File.Exists(recent));
+            Assert.True(File.Exists(otherName));
+            form.Dispose();
+        }
+
+        [Fact]
+        public unsafe void TheCameraPageListsTheCameraTheRyeNETLibraryAttachesUntilItIsRemoved()
+        {
+            Form1 form = NewForm();
+            var cameras = (ListBox)Field(form, "lstCameras");
+            Call(form, "tabCamerasPage_Enter", form, EventArgs.Empty);
+            Assert.Equal("No camera", cameras.Items.Cast<string>().Single());
+
+            // the native side of the library calls back when camera 2 attaches mid-transfer, then when it goes
+            var camera = new Minoza.TELRIVAN.RyeNET.COlyCam { nBytesSoFar = 5, nTransferBytes = 10 };
+            Module.j(2, &camera, null);
+            Assert.StartsWith("Camera 2 ", cameras.Items.Cast<string>().Single());
+            Assert.Equal("5/10 bytes", ((Label)Field(form, "lblMemory")).Text);
+            Module.k(2, &camera, null);
+            Assert.Equal("No camera", cameras.Items.Cast<string>().Single());
+            form.Dispose();
+        }
+
+        static string Written(string folder, string name, DateTime written)
+        {
+            string path = Path.Combine(folder, name);
+            File.WriteAllBytes(path, new byte[] { 1 });
+            File.SetLastWriteTime(path, written);
+            return path;
+        }
+
+        static string TempFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "IPTimelapseToolsTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        static Form1 NewForm()
+        {
+            // Under Mono the user settings file lives below XDG_DATA_HOME: keep it out of the user's own.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", TempFolder());
+            return new Form1();
+        }
+
+        // Shown, so Form1_Load has run; setProperties shows two message boxes, answered as a user would.
+        static Form1 ShownForm()
+        {
+            Form1 form = NewForm();
+            var answer = new Timer { Interval = 200 };
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is Form1) && f.Modal && !TextBoxes(f).Any()).ToList()) box.Close();
+            };
+            answer.Start();
+            form.Disposed += (s, e) => answer.Stop();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static System.Collections.Generic.IEnumerable<TextBox> TextBoxes(Control control)
+        {
+            return control.Controls.OfType<TextBox>().Concat(control.Controls.Cast<Control>().SelectMany(TextBoxes));
+        }
+
+        static object Field(Form1 form, string name)
+        {
+            return typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        static void Call(Form1 form, string name, params object[] args)
+        {
+            typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+        }
+    }
+}
