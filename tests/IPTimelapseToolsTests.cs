@@ -153,6 +153,8 @@ namespace Tests
             Module.j(2, &camera, null);
             Assert.StartsWith("Camera 2 ", cameras.Items.Cast<string>().Single());
             Assert.Equal("5/10 bytes", ((Label)Field(form, "lblMemory")).Text);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field(form, "btnRefresh"), new object[] { EventArgs.Empty });
+            Assert.Equal(1, Minoza.TELRIVAN.RyeNET.COlyCamCtl_Win32.Cancel[2]);
             Module.k(2, &camera, null);
             Assert.Equal("No camera", cameras.Items.Cast<string>().Single());
             form.Dispose();

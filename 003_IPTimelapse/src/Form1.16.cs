@@ -368,7 +368,17 @@ namespace IPTimelapse
                 RYENET = new Minoza.TELRIVAN.RyeNET.CRyeNET();
                 RYENET.TransferProgressEvent += RYENET_TransferProgressEvent;
                 RYENET.CommandDoneEvent += RYENET_CommandDoneEvent;
+                btnRefresh.Click += btnRefresh_Click;
             }
+            showRyeNETCameras();
+        }
+
+        // The page's Cancel button (DialogResult Cancel): cancels what the current camera is doing
+        // and shows the cameras again.
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            if (RYENETCAMERAS.Count > 0)
+                RYENET.Cancel = true;
             showRyeNETCameras();
         }
 
