@@ -1827,7 +1827,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Arial")]
         public string fontName {
             get {
                 return ((string)(this["fontName"]));
@@ -1839,7 +1839,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("20")]
         public string fontSize {
             get {
                 return ((string)(this["fontSize"]));
@@ -3915,7 +3915,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool saveImagesCB {
             get {
                 return ((bool)(this["saveImagesCB"]));
