@@ -418,44 +418,35 @@ namespace IPTimelapse
             }
         }
 
-        private void buttonDarkFrameSelect_Click(object sender, EventArgs e)
+        // The dark frame and the three watermarks are image files picked into their text boxes.
+        private void selectImageFile(TextBox box, string title)
         {
             openFileDialog1.Filter = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
-            openFileDialog1.Title = "Select the dark frame image.";
+            openFileDialog1.Title = title;
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                textBoxDarkFrameImage.Text = openFileDialog1.FileName;
+                box.Text = openFileDialog1.FileName;
             }
+        }
+
+        private void buttonDarkFrameSelect_Click(object sender, EventArgs e)
+        {
+            selectImageFile(textBoxDarkFrameImage, "Select the dark frame image.");
         }
 
         private void buttonWatermark1_Click(object sender, EventArgs e)
         {
-            openFileDialog1.Filter = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
-            openFileDialog1.Title = "Select the watermark image.";
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
-            {
-                textBoxWatermark1.Text = openFileDialog1.FileName;
-            }
+            selectImageFile(textBoxWatermark1, "Select the watermark image.");
         }
 
         private void buttonWatermark2_Click(object sender, EventArgs e)
         {
-            openFileDialog1.Filter = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
-            openFileDialog1.Title = "Select the watermark image.";
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
-            {
-                textBoxWatermark2.Text = openFileDialog1.FileName;
-            }
+            selectImageFile(textBoxWatermark2, "Select the watermark image.");
         }
 
         private void buttonWatermark3_Click(object sender, EventArgs e)
         {
-            openFileDialog1.Filter = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
-            openFileDialog1.Title = "Select the watermark image.";
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
-            {
-                textBoxWatermark3.Text = openFileDialog1.FileName;
-            }
+            selectImageFile(textBoxWatermark3, "Select the watermark image.");
         }
 
         // The angle and the keep-size option apply only with fine rotation on.
