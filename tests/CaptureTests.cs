@@ -140,6 +140,78 @@ namespace Tests
             Assert.False((bool)Call(form, "checkEnableTime"));
         }
 
+        // Issue 17: a camera number with no saved settings gets every default, as a fresh install does
+        // (Load Setting; setProperties's two message boxes are answered as a user would).
+        static Form1 FreshSettingsForm()
+        {
+            var form = new Form1();
+            IntPtr handle = form.Handle;
+            LoadSettingsSet(form, 64);
+            return form;
+        }
+        static void LoadSettingsSet(Form1 form, decimal key)
+        {
+            Value(form, "numericUpDownSettingsKey", (int)key);
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.Close();
+            };
+            answer.Start();
+            try { Call(form, "buttonLoadSettings_Click", form, EventArgs.Empty); } finally { answer.Stop(); answer.Dispose(); }
+        }
+        static decimal CurrentSettingsKey()
+        {
+            object settings = typeof(Form1).Assembly.GetType("IPTimelapse.Properties.Settings").GetProperty("Default").GetValue(null);
+            return decimal.TryParse((string)typeof(System.Configuration.ApplicationSettingsBase).GetProperty("SettingsKey").GetValue(settings), out decimal key) ? key : 1;
+        }
+
+        [Fact]
+        public void AFreshSettingsSetCapturesFromAYoutubeAddress()
+        {
+            // The program runs youtube-dl and ffmpeg-win64 from its own folder: here the test host's.
+            foreach (string tool in new[] { "ffmpeg-win64", "youtube-dl" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, tool), Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), tool), true);
+            string folder = Path.Combine(Path.GetTempPath(), "CaptureTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            decimal key = CurrentSettingsKey();
+            using var form = FreshSettingsForm();
+            try
+            {
+                Check(form, "checkBoxIPCamera", true);
+                Text(form, "textBoxHTTPCam", "https://www.youtube.com/watch?v=CaptureTests");
+                Text(form, "textBoxDownloadDirectory", folder);
+
+                Call(form, "buttonStart_Click", null, EventArgs.Empty);
+                DateTime end = DateTime.Now.AddSeconds(40);
+                while (DateTime.Now < end && Directory.GetFiles(folder, "20*.jpg").Length == 0) Pump(0.5);
+                Call(form, "buttonStop_Click", null, EventArgs.Empty);
+
+                string image = Assert.Single(Directory.GetFiles(folder, "20*.jpg"));
+                using (var bitmap = new Bitmap(image)) Assert.Equal(new Size(640, 360), bitmap.Size);
+            }
+            finally
+            {
+                LoadSettingsSet(form, key);
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void AFreshSettingsSetBuildsAStreamCommandFromTheDefaultBitrates()
+        {
+            decimal key = CurrentSettingsKey();
+            using var form = FreshSettingsForm();
+            try
+            {
+                string command = (string)Call(form, "build_RTMP_string", "/tmp/loop.mp4", "320x240", "23", "30",
+                    ((TextBox)Field(form, "textBoxStreamVideoBitRate")).Text, ((TextBox)Field(form, "textBoxStreamVideoBitRateMax")).Text, "60",
+                    "ultrafast", "rtmp://127.0.0.1:1935/live/", "", true, false, false, false, false, false, false, false, false, false);
+                Assert.Contains(" -f flv ", command);
+            }
+            finally { LoadSettingsSet(form, key); }
+        }
+
         [Fact]
         public void ReadImageGivesNullForAnEmptyOrDeadCameraUrl()
         {

@@ -2943,7 +2943,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("1")]
+        [global::System.Configuration.DefaultSettingValueAttribute("10")]
         public decimal numericUpDownYouTubeDeclareFaultWaitLimit {
             get {
                 return ((decimal)(this["numericUpDownYouTubeDeclareFaultWaitLimit"]));
@@ -3891,7 +3891,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("10")]
         public decimal rtspTimeout {
             get {
                 return ((decimal)(this["rtspTimeout"]));
@@ -4563,7 +4563,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("2500")]
         public string streamVideoBitRate {
             get {
                 return ((string)(this["streamVideoBitRate"]));
@@ -4683,7 +4683,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("4000")]
         public string textBox2textBoxStreamVideoBitRateMax {
             get {
                 return ((string)(this["textBox2textBoxStreamVideoBitRateMax"]));
