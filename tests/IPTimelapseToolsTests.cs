@@ -37,6 +37,83 @@ namespace Tests
             form.Dispose();
         }
 
+        // Issue 18: Import Settings puts the imported values on the controls at once, and closing then
+        // saves them (the save that closing runs, then Load Setting as a restart does).
+        [Fact]
+        public void ImportedSettingsShowInTheWindowAndStaySaved()
+        {
+            Form1 form = ShownForm();
+            ((NumericUpDown)Field(form, "numericUpDownSettingsKey")).Value = 6;
+            var url = (TextBox)Field(form, "textBoxHTTPCam");
+            url.Text = "http://127.0.0.1:8093/a.jpg";
+            Call(form, "backgroundWorkerSaveSettings_DoWork", form, new DoWorkEventArgs(null));
+            string export = Path.Combine(TempFolder(), "camera6.config");
+            ((SaveFileDialog)Field(form, "saveFileDialogConfigFile")).FileName = export;
+            Call(form, "saveFileDialogConfigFile_FileOk", form, new CancelEventArgs());
+            url.Text = "http://127.0.0.1:8093/b.jpg";
+
+            // the user types the export's name into the import dialog and presses Open
+            var dialog = (FileDialog)Field(form, "openFileDialog1");
+            Func<string, object> part = name => typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+            var user = new Timer { Interval = 200 };
+            user.Tick += (s, e) =>
+            {
+                if (!((Form)part("form")).Visible) return;
+                ((ComboBox)part("fileNameComboBox")).Text = export;
+                ((Button)part("openSaveButton")).PerformClick();
+            };
+            user.Start();
+            Call(form, "importSettingsToolStripMenuItem_Click", form, EventArgs.Empty);
+            user.Stop();
+            Assert.Equal("http://127.0.0.1:8093/a.jpg", url.Text);
+
+            Call(form, "backgroundWorkerSaveSettings_DoWork", form, new DoWorkEventArgs(null));
+            url.Text = "";
+            Call(form, "buttonLoadSettings_Click", form, EventArgs.Empty);
+            Assert.Equal("http://127.0.0.1:8093/a.jpg", url.Text);
+            form.Dispose();
+        }
+
+        // Issue 18: the time zone list holds this machine's zones; the saved text selects its zone again,
+        // and specialTimeZone gives that zone's time.
+        [Fact]
+        public void TheSavedTimeZoneIsSelectedAgainAndGivesThatZonesTime()
+        {
+            Form1 form = ShownForm();
+            ((NumericUpDown)Field(form, "numericUpDownSettingsKey")).Value = 5;
+            var zones = (ComboBox)Field(form, "comboBoxTimeZone");
+            TimeSpan local = TimeZoneInfo.Local.GetUtcOffset(DateTime.UtcNow);
+            Func<string, TimeSpan> offset = item => TimeZoneInfo.FindSystemTimeZoneById(item.Remove(item.IndexOf("  "))).GetUtcOffset(DateTime.UtcNow);
+            string zone = zones.Items.Cast<string>().First(item => Math.Abs((offset(item) - local).TotalHours) == 9);
+            zones.SelectedItem = zone;
+            ((CheckBox)Field(form, "checkBoxTimeZone")).Checked = true;
+            Call(form, "backgroundWorkerSaveSettings_DoWork", form, new DoWorkEventArgs(null));
+            zones.SelectedIndex = -1;
+
+            Call(form, "buttonLoadSettings_Click", form, EventArgs.Empty);
+
+            Assert.Equal(zone, zones.SelectedItem);
+            DateTime now = DateTime.Now;
+            DateTime there = (DateTime)typeof(Form1).GetMethod("specialTimeZone", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { now });
+            Assert.InRange((there - now - (offset(zone) - local)).TotalSeconds, -5, 5);
+            form.Dispose();
+        }
+
+        // Issue 18: Help > I P Cam URL Helper drops down the camera types; picking one fills in its URL.
+        [Fact]
+        public void PickingACameraTypeInTheUrlHelperFillsInTheCameraUrl()
+        {
+            Form1 form = ShownForm();
+            var types = (ComboBox)Field(form, "comboBoxIPcamlist");
+            Call(form, "iPCamURLHelperToolStripMenuItem_Click", form, EventArgs.Empty);
+            types.SelectedIndex = types.FindStringExact("AirCam snapshot.cgi");
+            types.DroppedDown = false;
+
+            Assert.Equal("http://IPADDRESS/snapshot.cgi?chan=0", ((TextBox)Field(form, "textBoxHTTPCam")).Text);
+            Assert.Equal("AirCam snapshot.cgi", ((Label)Field(form, "labelIPcamTypeForComboBox")).Text);
+            form.Dispose();
+        }
+
         [Fact]
         public void AnEnteredRegistrationKeyIsRefusedAndTheProgramStaysUnregistered()
         {
@@ -189,13 +266,18 @@ namespace Tests
             var answer = new Timer { Interval = 200 };
             answer.Tick += (s, e) =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is Form1) && f.Modal && !TextBoxes(f).Any()).ToList()) box.Close();
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is Form1) && f.Modal && !TextBoxes(f).Any() && f.GetType().Name != "DialogForm").ToList()) box.Close();
             };
             answer.Start();
             form.Disposed += (s, e) => answer.Stop();
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().Concat(control.Controls.Cast<Control>().SelectMany(Descendants));
         }
 
         static System.Collections.Generic.IEnumerable<TextBox> TextBoxes(Control control)

@@ -73,6 +73,18 @@ namespace IPTimelapse
             if (args.Length > 1 && decimal.TryParse(args[1], out cameraNumber))
                 numericUpDownSettingsKey.Value = cameraNumber;
             Properties.Settings.Default.SettingsKey = numericUpDownSettingsKey.Value.ToString();
+            // The time zone list, as specialTimeZone and the sunrise times read it: "ZoneId  (display text)".
+            foreach (TimeZoneInfo zone in TimeZoneInfo.GetSystemTimeZones())
+                comboBoxTimeZone.Items.Add(zone.Id + "  " + zone.DisplayName);
+            // The I P Cam URL Helper's camera types, named in the program's own texts, with their URLs.
+            System.Data.DataTable cameraTypes = new System.Data.DataTable();
+            cameraTypes.Columns.Add("My Text");
+            cameraTypes.Columns.Add("My Value");
+            cameraTypes.Rows.Add("Hikvision RTSP", "rtsp://IPADDRESS:554/Streaming/Channels/1");
+            cameraTypes.Rows.Add("AirCam snapshot.cgi", "http://IPADDRESS/snapshot.cgi?chan=0");
+            cameraTypes.Rows.Add("HTTP JPEG image", "http://IPADDRESS/image.jpg");
+            comboBoxIPcamlist.ValueMember = "My Value";
+            comboBoxIPcamlist.DataSource = cameraTypes;
             Properties.Settings.Default.Reload();
             // Puts every saved setting back on its control.
             setProperties();

@@ -88,9 +88,11 @@ namespace IPTimelapse
                 if (InLines[0].StartsWith("<?xml"))
                 {
                     // The chosen file overwrites the live user.config. Reload must come after the
-                    // copy so the settings object picks up the imported values.
+                    // copy so the settings object picks up the imported values; setProperties then
+                    // puts them on the controls, as Load Setting does.
                     File.Copy(CameraConfigfilename, ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath, true);
                     Properties.Settings.Default.Reload();
+                    setProperties();
                     MessageBox.Show("Settings imported.");
                     // Reload changes settings values only, so the weather text timer is started or
                     // stopped again here to match the reloaded checkbox.
@@ -722,10 +724,12 @@ namespace IPTimelapse
             textBoxIPcamPassword.Enabled = checkBoxIPcamLogin.Checked;
         }
 
-        // The chosen camera model is kept (saved with the settings) in labelIPcamTypeForComboBox.
+        // The chosen camera model is kept (saved with the settings) in labelIPcamTypeForComboBox, and
+        // its URL pattern goes into the camera address.
         private void comboBoxIPcamlist_SelectedIndexChanged(object sender, EventArgs e)
         {
             labelIPcamTypeForComboBox.Text = comboBoxIPcamlist.Text;
+            textBoxHTTPCam.Text = Convert.ToString(comboBoxIPcamlist.SelectedValue);
         }
 
         private void checkBoxVideoUseLocalSunriseSunset_CheckedChanged(object sender, EventArgs e)
