@@ -33,13 +33,13 @@ namespace Tests
         static void Check(Form1 form, string name, bool value) { ((CheckBox)Field(form, name)).Checked = value; }
         static void Text(Form1 form, string name, string value) { ((TextBox)Field(form, name)).Text = value; }
         static void Value(Form1 form, string name, int value) { ((NumericUpDown)Field(form, name)).Value = value; }
-        static void Pump(double seconds)
+        internal static void Pump(double seconds)
         {
             DateTime end = DateTime.Now.AddSeconds(seconds);
             while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
         }
 
-        static Camera StartCamera(out string url)
+        internal static Camera StartCamera(out string url)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -52,7 +52,7 @@ namespace Tests
         }
 
         // Every day ticked, local time, the window from now + startHours to now + stopHours (whole hours).
-        static void Window(Form1 form, int startHours, int stopHours, bool invert)
+        internal static void Window(Form1 form, int startHours, int stopHours, bool invert)
         {
             foreach (string day in new[] { "Monday", "Tuesday", "Wednesday", "Thursday", "Friday", "Saturday", "Sunday" })
                 Check(form, "checkBox" + day, true);

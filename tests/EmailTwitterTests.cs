@@ -3,7 +3,9 @@ using System.IO;
 using System.Linq;
 using System.Net.Mail;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using CameraStandIn;
 using IPTimelapse;
 using Xunit;
 
@@ -11,6 +13,8 @@ namespace Tests
 {
     // Issue 12: IPTimelapse's e-mail tab against the loopback SMTP server that stubs/servers/smtp.sh starts
     // (its IPT_SMTP_* exports; the defaults are the script's), and a tweet through the Twitter stand-in.
+    // One test captures, so all run with the capture tests (which share the capture settings).
+    [Collection("capture")]
     public class EmailTwitterTests : IDisposable
     {
         static string Env(string name, string fallback) { return Environment.GetEnvironmentVariable(name) ?? fallback; }
@@ -99,6 +103,66 @@ namespace Tests
             Assert.NotNull(expected);
             Assert.Equal(expected, shown);
             Assert.Empty(MailsWithSubject(title));
+        }
+
+        // Issue 19: a wrong password gets the server's 535 reply in the box (the program waited forever for one).
+        [Fact]
+        public void SendTestEmailWithWrongPasswordShowsTheServersRefusal()
+        {
+            string title = "test " + Guid.NewGuid().ToString("N");
+            Form1 form = EmailSetup("me@example.org", title);
+            Text(form, "EPTextbox", "wrong");
+
+            string shown = AnswerMessageBox(() => Call(form, "buttonSendTestEmail_Click", null, EventArgs.Empty));
+
+            Assert.Contains("535 5.7.8 Authentication credentials invalid", shown);
+            Assert.Empty(MailsWithSubject(title));
+        }
+
+        // Issue 19: mail after every 2nd capture, each with its capture's image, and the image file closed again
+        // for the next capture to write (the mail kept it open, and the next capture failed).
+        [Fact]
+        public void MailAfterEveryTwoCapturesAttachesEachItsImage()
+        {
+            string title = "every2 " + Guid.NewGuid().ToString("N");
+            Form1 form = EmailSetup("me@example.org", title);
+            IntPtr handle = form.Handle; // the capture worker hands the capture to the form's thread
+            Camera camera = CaptureTests.StartCamera(out string url);
+            string folder = Path.Combine(Path.GetTempPath(), "EmailTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                CaptureTests.Window(form, -1, 1, false);
+                Text(form, "textBoxHTTPCam", url);
+                Text(form, "textBoxDownloadDirectory", folder);
+                Text(form, "textBoxCaptureInterval", "3");
+                ((NumericUpDown)Field(form, "emailAfterEveryNumericUpDown")).Value = 2;
+                ((CheckBox)Field(form, "emailCheckbox1")).Checked = true;
+
+                Call(form, "buttonStart_Click", null, EventArgs.Empty);
+                var captured = new System.Collections.Generic.List<string> { "" }; // [N]: capture N's image, as uploads get it
+                int failed = 0;
+                for (DateTime end = DateTime.Now.AddSeconds(30); DateTime.Now < end && camera.Requests.Count < 3; failed = Math.Max(failed, (int)Field(form, "NUMBER_IMAGE_CAPTURE_FAILED")))
+                {
+                    CaptureTests.Pump(0.05);
+                    string image = Convert.ToBase64String((byte[])Field(form, "BYTECAPTUREIMAGE") ?? new byte[0]);
+                    if (!captured.Contains(image)) captured.Add(image);
+                }
+                Call(form, "buttonStop_Click", null, EventArgs.Empty);
+
+                // Capture 3 has just mailed its image: the file is free for the next capture to write.
+                using (File.Open(Directory.GetFiles(folder, "snapshot*")[0], FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+                string[] attached = MailsWithSubject(title).Select(m => Regex.Replace(Regex.Match(m, @"Content-Type: image/jpeg.*?\n\r?\n([A-Za-z0-9+/=\s]+)",
+                    RegexOptions.Singleline | RegexOptions.IgnoreCase).Groups[1].Value, @"\s", "")).ToArray();
+                Assert.Equal(new[] { 1, 3 }, attached.Select(a => captured.IndexOf(a)).OrderBy(i => i)); // captures 1 and 3 of 3
+                Assert.Equal(0, failed);
+            }
+            finally
+            {
+                ((CheckBox)Field(form, "emailCheckbox1")).Checked = false;
+                camera.Stop();
+                Directory.Delete(folder, true);
+            }
         }
 
         [Fact]

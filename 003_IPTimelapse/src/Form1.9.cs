@@ -608,6 +608,7 @@ namespace IPTimelapse
                         mail.DeliveryNotificationOptions = DeliveryNotificationOptions.OnFailure;
                         client.Send(mail);
                         client.Dispose();
+                        mail.Attachments.Dispose(); // closes snapshot.jpg for the next capture (Mono's MailMessage.Dispose does not)
                     }
                     if (checkBoxDispaly.Checked)
                     {

@@ -36,7 +36,7 @@ from aiosmtpd.smtp import AuthResult, LoginPassword
 
 def authenticator(server, session, envelope, mechanism, auth_data):
     ok = isinstance(auth_data, LoginPassword) and auth_data.password == b"$PASSWORD"
-    return AuthResult(success=ok)
+    return AuthResult(success=ok, handled=False)  # a failed AUTH gets its 535 reply
 
 tls = ssl.create_default_context(ssl.Purpose.CLIENT_AUTH)
 tls.load_cert_chain("$STATE/smtp.pem", "$STATE/smtp.key")
