@@ -132,6 +132,30 @@ namespace Tests
             finally { Directory.Delete(folder, true); }
         }
 
+        // Issue 19: "Upload Generic Webpage HTML" puts the three pages shipped beside the program into the FTP folder.
+        [Fact]
+        public void GenericWebpageUploadPutsTheThreePagesIntoTheFtpFolder()
+        {
+            string name = NewName();
+            string folder = Path.Combine(FtpRoot, name);
+            Directory.CreateDirectory(folder);
+            Form1 form = Setup(Path.Combine(Path.GetTempPath(), name), "/" + name + "/", "cam.jpg", "");
+            // The pages the build copies beside the program, put beside the test host the program runs in here.
+            string pages = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IPTimelapseGenericWebpage");
+            string besideExe = Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "IPTimelapseGenericWebpage")).FullName;
+            foreach (string page in Directory.GetFiles(pages)) File.Copy(page, Path.Combine(besideExe, Path.GetFileName(page)), true);
+            try
+            {
+                Call(form, "backgroundWorkerUploadHTML_FTP_DoWork", null, new DoWorkEventArgs(null));
+
+                Assert.Equal("HTML FTP upload OK", ((TextBox)Field(form, "textBoxTestFTP")).Text);
+                Assert.Equal(File.ReadAllBytes(Path.Combine(pages, "indexnoarchive.htm")), File.ReadAllBytes(Path.Combine(folder, "myindex.htm")));
+                Assert.Equal(File.ReadAllBytes(Path.Combine(pages, "indexwitharchive.htm")), File.ReadAllBytes(Path.Combine(folder, "myindexarchive.htm")));
+                Assert.Equal(File.ReadAllBytes(Path.Combine(pages, "videostream.htm")), File.ReadAllBytes(Path.Combine(folder, "videostream.htm")));
+            }
+            finally { Directory.Delete(folder, true); }
+        }
+
         [Fact]
         public void SftpImageUploadWithKeyFilePutsImageAndThumbnailIntoTheDayFolder()
         {
