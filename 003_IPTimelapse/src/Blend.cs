@@ -112,7 +112,9 @@ namespace IPTimelapse
         {
             Bitmap outputImage, img1, overlayImage;
             img1 = (Bitmap)Image.FromFile(image1path);
-            overlayImage = (Bitmap)Image.FromFile(image2path);
+            // A 32 bpp copy of the overlay: libgdiplus fades a 24 bpp JPEG's colours but leaves it
+            // opaque, so it would replace the first picture instead of mixing with it.
+            overlayImage = new Bitmap(Image.FromFile(image2path));
             // The first picture is drawn on in place and returned as the blended frame.
             outputImage = img1;
             System.Drawing.Imaging.ColorMatrix cmxPic = new

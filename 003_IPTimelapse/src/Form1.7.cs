@@ -749,7 +749,7 @@ namespace IPTimelapse
         }
 
         // Crop tab: the last picture of this camera, stretched over pictureBoxCrop, with the crop
-        // rectangle (numericUpDownCropX/Y/W/H, in picture pixels) drawn on it to drag and size.
+        // rectangle (numericUpDownCropX/Y/W/H, in camera pixels) drawn on it to drag and size.
         private void tabCrop_Enter(object sender, EventArgs e)
         {
             pictureBoxCrop.SizeMode = PictureBoxSizeMode.StretchImage;
@@ -790,11 +790,13 @@ namespace IPTimelapse
             double zoomX = (double)pictureBoxCrop.Image.Width / pictureBoxCrop.ClientSize.Width;
             double zoomY = (double)pictureBoxCrop.Image.Height / pictureBoxCrop.ClientSize.Height;
             Rectangle box = new Rectangle(0, 0, pictureBoxCrop.ClientSize.Width, pictureBoxCrop.ClientSize.Height);
-            Rectangle crop = new Rectangle((int)((double)numericUpDownCropX.Value / zoomX), (int)((double)numericUpDownCropY.Value / zoomY),
+            // a snapshot taken while cropping camera images is the crop itself, starting at its X, Y
+            cropOffset = radioButtonCropCameraImages.Checked && pictureBoxCrop.Image.Size == new Size((int)numericUpDownCropW.Value, (int)numericUpDownCropH.Value) ? new Point((int)numericUpDownCropX.Value, (int)numericUpDownCropY.Value) : Point.Empty;
+            Rectangle crop = new Rectangle((int)(((double)numericUpDownCropX.Value - cropOffset.X) / zoomX), (int)(((double)numericUpDownCropY.Value - cropOffset.Y) / zoomY),
                 (int)((double)numericUpDownCropW.Value / zoomX), (int)((double)numericUpDownCropH.Value / zoomY));
             crop.Intersect(box);
             // no crop set yet (or none on this picture): the rectangle starts as the whole picture
-            rect.rect = crop.Width > 0 && crop.Height > 0 ? crop : box;
+            rect.rect = cropLoaded = crop.Width > 0 && crop.Height > 0 ? crop : box;
             pictureBoxCrop.Invalidate();
         }
 
@@ -804,12 +806,15 @@ namespace IPTimelapse
                 return;
             double zoomX = (double)pictureBoxCrop.Image.Width / pictureBoxCrop.ClientSize.Width;
             double zoomY = (double)pictureBoxCrop.Image.Height / pictureBoxCrop.ClientSize.Height;
-            int width = (int)Math.Round(rect.rect.Width * zoomX);
-            int height = (int)Math.Round(rect.rect.Height * zoomY);
+            // a rectangle not dragged since it was placed keeps the typed crop, which the coarser
+            // picture-box pixels cannot hold; a dragged one is turned into camera pixels
+            bool dragged = rect.rect != cropLoaded;
+            int width = dragged ? (int)Math.Round(rect.rect.Width * zoomX) : (int)numericUpDownCropW.Value;
+            int height = dragged ? (int)Math.Round(rect.rect.Height * zoomY) : (int)numericUpDownCropH.Value;
             if (radioButton4x3.Checked) height = width * 3 / 4;
             if (radioButton16x9.Checked) height = width * 9 / 16;
-            numericUpDownCropX.Value = (int)Math.Round(rect.rect.X * zoomX);
-            numericUpDownCropY.Value = (int)Math.Round(rect.rect.Y * zoomY);
+            if (dragged) numericUpDownCropX.Value = cropOffset.X + (int)Math.Round(rect.rect.X * zoomX);
+            if (dragged) numericUpDownCropY.Value = cropOffset.Y + (int)Math.Round(rect.rect.Y * zoomY);
             numericUpDownCropW.Value = width;
             numericUpDownCropH.Value = height;
         }

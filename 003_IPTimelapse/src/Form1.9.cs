@@ -493,9 +493,11 @@ namespace IPTimelapse
                     }
                     // Rotation is applied only with the flip box checked, and only for -90, 90 or
                     // 180; other values leave the frame as is. Quarter turns narrow the preview
-                    // for the portrait result.
+                    // for the portrait result. A 32 bpp copy is rotated: libgdiplus crashes
+                    // rotating the 24 bpp frame.
                     if (checkBoxFlipImageUpDown.Checked)
                     {
+                        bitmap = new System.Drawing.Bitmap(bitmap);
                         if ((int)(numericUpDownImageRotate.Value) == -90)
                         {
                             bitmap.RotateFlip(RotateFlipType.Rotate270FlipNone);

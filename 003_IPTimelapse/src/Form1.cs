@@ -1747,6 +1747,9 @@ namespace IPTimelapse
 		private RadioButton radioButtonWeatherNWSKTS;
 		private CheckBox checkBoxWeatherMETARtext;
 		private UserRect rect;
+		// The crop rectangle as the crop tab placed it, and where the loaded picture starts in camera pixels.
+		private Rectangle cropLoaded;
+		private Point cropOffset;
 		/// <summary>
 		/// An Image holds a GDI+ handle and needs disposing when it is replaced. Images loaded with
 		/// Image.FromFile keep the file locked until they are disposed.

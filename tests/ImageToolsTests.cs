@@ -1,0 +1,182 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using CameraStandIn;
+using IPTimelapse;
+using Xunit;
+
+namespace Tests
+{
+    // Issue 20: rotate, blend and crop under Mono's System.Drawing. The rotate and crop settings are shared
+    // with the capture tests' forms, so these run in their collection.
+    [Collection("capture")]
+    public class ImageToolsTests
+    {
+        static object Field(Form1 form, string name)
+        {
+            return typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+        static void Call(Form1 form, string method, params object[] args)
+        {
+            typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+        }
+        static void Pump(double seconds)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+        static string TempFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "ImageToolsTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int mallopt(int param, int value);
+
+        [Fact]
+        public void ACaptureRotated90IsSavedUpright480x640()
+        {
+            // M_MMAP_THRESHOLD kept at glibc's start value, as in the program's first capture: a picture
+            // buffer gets pages of its own, so an overrun crashes here too instead of going unseen.
+            mallopt(-3, 128 * 1024);
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var camera = new Camera(port, 640, 480, null, null);
+            camera.Start();
+            string folder = TempFolder();
+            using var form = new Form1();
+            IntPtr handle = form.Handle;
+            var flip = (CheckBox)Field(form, "checkBoxFlipImageUpDown");
+            var rotate = (NumericUpDown)Field(form, "numericUpDownImageRotate");
+            var sharpen = (CheckBox)Field(form, "checkBoxUseUnsharpMask");
+            decimal rotation = rotate.Value;
+            bool sharpened = sharpen.Checked;
+            try
+            {
+                foreach (string day in new[] { "Monday", "Tuesday", "Wednesday", "Thursday", "Friday", "Saturday", "Sunday" })
+                    ((CheckBox)Field(form, "checkBox" + day)).Checked = true;
+                ((CheckBox)Field(form, "checkBoxTimeZone")).Checked = false;
+                ((CheckBox)Field(form, "checkBoxInvertEnableTime")).Checked = false;
+                ((NumericUpDown)Field(form, "nudJanStartHr")).Value = (DateTime.Now.Hour + 23) % 24;
+                ((NumericUpDown)Field(form, "nudJanStartMin")).Value = 0;
+                ((NumericUpDown)Field(form, "nudJanStopHr")).Value = (DateTime.Now.Hour + 1) % 24;
+                ((NumericUpDown)Field(form, "nudJanStopMin")).Value = 0;
+                ((TextBox)Field(form, "textBoxHTTPCam")).Text = "http://127.0.0.1:" + port + "/image.jpg";
+                ((TextBox)Field(form, "textBoxDownloadDirectory")).Text = folder;
+                ((TextBox)Field(form, "textBoxCaptureInterval")).Text = "2";
+                ((CheckBox)Field(form, "checkBoxSaveOriginalImages")).Checked = true;
+                sharpen.Checked = false; // as installed: the frame reaches the rotate as the 24 bpp copy
+                flip.Checked = true;
+                rotate.Value = 90;
+
+                Call(form, "buttonStart_Click", null, EventArgs.Empty);
+                Pump(5);
+                Call(form, "buttonStop_Click", null, EventArgs.Empty);
+                Pump(1);
+
+                string[] images = Directory.GetFiles(folder, "20*.jpg", SearchOption.AllDirectories);
+                Assert.NotEmpty(images);
+                using (var image = new Bitmap(images[0])) Assert.Equal(new Size(480, 640), image.Size);
+            }
+            finally
+            {
+                flip.Checked = false;
+                rotate.Value = rotation;
+                sharpen.Checked = sharpened;
+                camera.Stop();
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void TheBlendFrameHalfwayFromRedToGreenIsHalfOfEach()
+        {
+            string folder = TempFolder();
+            Color[] colours = { Color.Red, Color.Lime, Color.Blue };
+            for (int i = 0; i < 3; i++)
+                using (var picture = new Bitmap(320, 240))
+                {
+                    using (Graphics g = Graphics.FromImage(picture)) g.Clear(colours[i]);
+                    picture.Save(Path.Combine(folder, "2024010112000" + i + ".jpg"), ImageFormat.Jpeg);
+                }
+            using var form = new Form1();
+            ((TextBox)Field(form, "textBoxVideoImagesFolder")).Text = folder;
+            ((NumericUpDown)Field(form, "numericUpDownVideoFrameRate")).Value = 10;
+            ((NumericUpDown)Field(form, "numericUpDownVideoBlendTransition")).Value = 0.2m;   // 2 cross-fade frames: 0.5, then 1
+            ((NumericUpDown)Field(form, "numericUpDownVideoBlendDuration")).Value = 0.1m;     // 1 hold frame
+            ((NumericUpDown)Field(form, "nudVideoProcessEveryN")).Value = 1;
+            ((CheckBox)Field(form, "checkBoxBlendAppend")).Checked = false;
+
+            Call(form, "buttonBlend_Click", form, EventArgs.Empty);
+
+            // 000.jpg is the first frame from red to green: green at half opacity over red
+            using (var halfway = new Bitmap(Path.Combine(folder, "blend", "000.jpg")))
+            {
+                Color c = halfway.GetPixel(160, 120);
+                Assert.InRange(c.R, 113, 143);
+                Assert.InRange(c.G, 113, 143);
+                Assert.InRange(c.B, 0, 15);
+            }
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void TheCropTabKeepsTheTypedCropAndAddsItToARectangleDraggedOnTheCroppedSnapshot()
+        {
+            string folder = TempFolder();
+            // cropping is on: the last snapshot is the typed 320x240 crop of the camera's picture
+            using (var picture = new Bitmap(320, 240)) picture.Save(Path.Combine(folder, "snapshot1.jpg"), ImageFormat.Jpeg);
+            using var form = new Form1();
+            // shown, as the crop tab is; Form1_Load's two message boxes are answered as a user would
+            var answer = new System.Windows.Forms.Timer { Interval = 200 };
+            answer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.Close(); };
+            answer.Start();
+            form.Show();
+            Application.DoEvents();
+            var cropping = (RadioButton)Field(form, "radioButtonCropCameraImages");
+            var numbers = new[] { "X", "Y", "W", "H" }.Select(n => (NumericUpDown)Field(form, "numericUpDownCrop" + n)).ToArray();
+            decimal[] before = numbers.Select(n => n.Value).ToArray();
+            try
+            {
+                ((TextBox)Field(form, "textBoxDownloadDirectory")).Text = folder;
+                cropping.Checked = true;
+                decimal[] typed = { 100, 50, 320, 240 };
+                for (int i = 0; i < 4; i++) numbers[i].Value = typed[i];
+                var box = (PictureBox)Field(form, "pictureBoxCrop");
+                bool loaded = false;
+                box.LoadCompleted += (s, e) => loaded = e.Error == null;
+                Call(form, "tabCrop_Enter", form, EventArgs.Empty);
+                for (int i = 0; i < 250 && !loaded; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                Assert.True(loaded);
+
+                Call(form, "buttonCropApply_Click", form, EventArgs.Empty);
+                Assert.Equal(typed, numbers.Select(n => n.Value).ToArray());
+
+                // the user drags the rectangle to a quarter of the picture box, a quarter in from its corner
+                object rect = Field(form, "rect");
+                rect.GetType().GetField("rect").SetValue(rect, new Rectangle(box.ClientSize.Width / 4, box.ClientSize.Height / 4, box.ClientSize.Width / 2, box.ClientSize.Height / 2));
+                Call(form, "buttonCropApply_Click", form, EventArgs.Empty);
+                decimal[] expected = { 100 + 80, 50 + 60, 160, 120 };
+                for (int i = 0; i < 4; i++) Assert.InRange(numbers[i].Value, expected[i] - 3, expected[i] + 3);
+            }
+            finally
+            {
+                answer.Stop();
+                cropping.Checked = false;
+                for (int i = 0; i < 4; i++) numbers[i].Value = before[i];
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
