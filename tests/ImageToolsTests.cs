@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -27,11 +25,6 @@ namespace Tests
         {
             typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
         }
-        static void Pump(double seconds)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
-        }
         static string TempFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "ImageToolsTests-" + Guid.NewGuid().ToString("N"));
@@ -48,12 +41,7 @@ namespace Tests
             // M_MMAP_THRESHOLD kept at glibc's start value, as in the program's first capture: a picture
             // buffer gets pages of its own, so an overrun crashes here too instead of going unseen.
             mallopt(-3, 128 * 1024);
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            var camera = new Camera(port, 640, 480, null, null);
-            camera.Start();
+            Camera camera = CaptureTests.StartCamera(out string url);
             string folder = TempFolder();
             using var form = new Form1();
             IntPtr handle = form.Handle;
@@ -64,15 +52,8 @@ namespace Tests
             bool sharpened = sharpen.Checked;
             try
             {
-                foreach (string day in new[] { "Monday", "Tuesday", "Wednesday", "Thursday", "Friday", "Saturday", "Sunday" })
-                    ((CheckBox)Field(form, "checkBox" + day)).Checked = true;
-                ((CheckBox)Field(form, "checkBoxTimeZone")).Checked = false;
-                ((CheckBox)Field(form, "checkBoxInvertEnableTime")).Checked = false;
-                ((NumericUpDown)Field(form, "nudJanStartHr")).Value = (DateTime.Now.Hour + 23) % 24;
-                ((NumericUpDown)Field(form, "nudJanStartMin")).Value = 0;
-                ((NumericUpDown)Field(form, "nudJanStopHr")).Value = (DateTime.Now.Hour + 1) % 24;
-                ((NumericUpDown)Field(form, "nudJanStopMin")).Value = 0;
-                ((TextBox)Field(form, "textBoxHTTPCam")).Text = "http://127.0.0.1:" + port + "/image.jpg";
+                CaptureTests.Window(form, -1, 1, false);
+                ((TextBox)Field(form, "textBoxHTTPCam")).Text = url;
                 ((TextBox)Field(form, "textBoxDownloadDirectory")).Text = folder;
                 ((TextBox)Field(form, "textBoxCaptureInterval")).Text = "2";
                 ((CheckBox)Field(form, "checkBoxSaveOriginalImages")).Checked = true;
@@ -81,9 +62,9 @@ namespace Tests
                 rotate.Value = 90;
 
                 Call(form, "buttonStart_Click", null, EventArgs.Empty);
-                Pump(5);
+                CaptureTests.Pump(5);
                 Call(form, "buttonStop_Click", null, EventArgs.Empty);
-                Pump(1);
+                CaptureTests.Pump(1);
 
                 string[] images = Directory.GetFiles(folder, "20*.jpg", SearchOption.AllDirectories);
                 Assert.NotEmpty(images);
