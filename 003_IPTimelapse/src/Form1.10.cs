@@ -122,32 +122,17 @@ namespace IPTimelapse
 
         private void buttonSelectScriptFile_Click(object sender, EventArgs e)
         {
-            openFileDialog1.Filter = "All files (*.*)|*.*";
-            openFileDialog1.Title = "Select the script to run after every N captures.";
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
-            {
-                textBoxScriptFileName.Text = openFileDialog1.FileName;
-            }
+            selectFile(textBoxScriptFileName, "All files (*.*)|*.*", "Select the script to run after every N captures.");
         }
 
         private void buttonSelectScriptFileStartofDay_Click(object sender, EventArgs e)
         {
-            openFileDialog1.Filter = "All files (*.*)|*.*";
-            openFileDialog1.Title = "Select the start of day script.";
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
-            {
-                textBoxScriptFileNameStartofDay.Text = openFileDialog1.FileName;
-            }
+            selectFile(textBoxScriptFileNameStartofDay, "All files (*.*)|*.*", "Select the start of day script.");
         }
 
         private void buttonSelectScriptFileEndofDay_Click(object sender, EventArgs e)
         {
-            openFileDialog1.Filter = "All files (*.*)|*.*";
-            openFileDialog1.Title = "Select the end of day script.";
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
-            {
-                textBoxScriptFileNameEndofDay.Text = openFileDialog1.FileName;
-            }
+            selectFile(textBoxScriptFileNameEndofDay, "All files (*.*)|*.*", "Select the end of day script.");
         }
 
         // The start of day script is picked only when it is to run.
@@ -410,18 +395,15 @@ namespace IPTimelapse
 
         private void buttonSelectFileForImageText_Click(object sender, EventArgs e)
         {
-            openFileDialog1.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
-            openFileDialog1.Title = "Select the file with the text for the image.";
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
-            {
-                textBoxImageTextFromFile.Text = openFileDialog1.FileName;
-            }
+            selectFile(textBoxImageTextFromFile, "Text files (*.txt)|*.txt|All files (*.*)|*.*", "Select the file with the text for the image.");
         }
 
-        // The dark frame and the three watermarks are image files picked into their text boxes.
-        private void selectImageFile(TextBox box, string title)
+        const string imageFiles = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
+
+        // Scripts, tables, text and image files are picked into their text boxes.
+        private void selectFile(TextBox box, string filter, string title)
         {
-            openFileDialog1.Filter = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
+            openFileDialog1.Filter = filter;
             openFileDialog1.Title = title;
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
@@ -431,22 +413,22 @@ namespace IPTimelapse
 
         private void buttonDarkFrameSelect_Click(object sender, EventArgs e)
         {
-            selectImageFile(textBoxDarkFrameImage, "Select the dark frame image.");
+            selectFile(textBoxDarkFrameImage, imageFiles, "Select the dark frame image.");
         }
 
         private void buttonWatermark1_Click(object sender, EventArgs e)
         {
-            selectImageFile(textBoxWatermark1, "Select the watermark image.");
+            selectFile(textBoxWatermark1, imageFiles, "Select the watermark image.");
         }
 
         private void buttonWatermark2_Click(object sender, EventArgs e)
         {
-            selectImageFile(textBoxWatermark2, "Select the watermark image.");
+            selectFile(textBoxWatermark2, imageFiles, "Select the watermark image.");
         }
 
         private void buttonWatermark3_Click(object sender, EventArgs e)
         {
-            selectImageFile(textBoxWatermark3, "Select the watermark image.");
+            selectFile(textBoxWatermark3, imageFiles, "Select the watermark image.");
         }
 
         // The angle and the keep-size option apply only with fine rotation on.

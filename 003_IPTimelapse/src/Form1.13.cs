@@ -741,6 +741,28 @@ namespace IPTimelapse {
             return caridnalDirections[(int)Math.Round(((double)degrees * 10 % 3600) / 225)];
         }
 
+        // The last weather text is still good while no more whole minutes have passed since
+        // LASTWEATHERTIME than the chosen update frequency, counted as the sources above count them.
+        private bool weatherStillFresh(DateTime now) {
+            int difference = (int)new TimeSpan(now.Ticks - LASTWEATHERTIME.Ticks).TotalMinutes;
+            int frequencyOfWeatherAccessInMinutes;
+            if (radioButtonWeatherUpdateFrequency0minutes.Checked)
+                frequencyOfWeatherAccessInMinutes = 0;
+            else if (radioButtonWeatherUpdateFrequency1minutes.Checked)
+                frequencyOfWeatherAccessInMinutes = 1;
+            else if (radioButtonWeatherUpdateFrequency5minutes.Checked)
+                frequencyOfWeatherAccessInMinutes = 5;
+            else if (radioButtonWeatherUpdateFrequency10minutes.Checked)
+                frequencyOfWeatherAccessInMinutes = 10;
+            else if (radioButtonWeatherUpdateFrequency15minutes.Checked)
+                frequencyOfWeatherAccessInMinutes = 15;
+            else if (radioButtonWeatherUpdateFrequency30minutes.Checked)
+                frequencyOfWeatherAccessInMinutes = 30;
+            else
+                frequencyOfWeatherAccessInMinutes = 60;
+            return difference <= frequencyOfWeatherAccessInMinutes;
+        }
+
         /// <summary>
         /// Reads a Weather Display station's clientraw.txt, from its web address or from the file
         /// Weather Display writes, and builds the caption from the ticked fields in the chosen
@@ -761,26 +783,8 @@ namespace IPTimelapse {
                 now = this.specialTimeZone(DateTime.Now);
             else
                 now = DateTime.Now;
-            int difference = (int)new TimeSpan(now.Ticks - LASTWEATHERTIME.Ticks).TotalMinutes;
-            int frequencyOfWeatherAccessInMinutes;
-            if (!verify) {
-                if (radioButtonWeatherUpdateFrequency0minutes.Checked)
-                    frequencyOfWeatherAccessInMinutes = 0;
-                else if (radioButtonWeatherUpdateFrequency1minutes.Checked)
-                    frequencyOfWeatherAccessInMinutes = 1;
-                else if (radioButtonWeatherUpdateFrequency5minutes.Checked)
-                    frequencyOfWeatherAccessInMinutes = 5;
-                else if (radioButtonWeatherUpdateFrequency10minutes.Checked)
-                    frequencyOfWeatherAccessInMinutes = 10;
-                else if (radioButtonWeatherUpdateFrequency15minutes.Checked)
-                    frequencyOfWeatherAccessInMinutes = 15;
-                else if (radioButtonWeatherUpdateFrequency30minutes.Checked)
-                    frequencyOfWeatherAccessInMinutes = 30;
-                else
-                    frequencyOfWeatherAccessInMinutes = 60;
-                if (difference <= frequencyOfWeatherAccessInMinutes)
-                    return LASTWEATHERSTRING;
-            }
+            if (!verify && weatherStillFresh(now))
+                return LASTWEATHERSTRING;
             string weather = "";
             try {
                 string clientraw;
@@ -871,26 +875,8 @@ namespace IPTimelapse {
                 now = this.specialTimeZone(DateTime.Now);
             else
                 now = DateTime.Now;
-            int difference = (int)new TimeSpan(now.Ticks - LASTWEATHERTIME.Ticks).TotalMinutes;
-            int frequencyOfWeatherAccessInMinutes;
-            if (!verify) {
-                if (radioButtonWeatherUpdateFrequency0minutes.Checked)
-                    frequencyOfWeatherAccessInMinutes = 0;
-                else if (radioButtonWeatherUpdateFrequency1minutes.Checked)
-                    frequencyOfWeatherAccessInMinutes = 1;
-                else if (radioButtonWeatherUpdateFrequency5minutes.Checked)
-                    frequencyOfWeatherAccessInMinutes = 5;
-                else if (radioButtonWeatherUpdateFrequency10minutes.Checked)
-                    frequencyOfWeatherAccessInMinutes = 10;
-                else if (radioButtonWeatherUpdateFrequency15minutes.Checked)
-                    frequencyOfWeatherAccessInMinutes = 15;
-                else if (radioButtonWeatherUpdateFrequency30minutes.Checked)
-                    frequencyOfWeatherAccessInMinutes = 30;
-                else
-                    frequencyOfWeatherAccessInMinutes = 60;
-                if (difference <= frequencyOfWeatherAccessInMinutes)
-                    return LASTWEATHERSTRING;
-            }
+            if (!verify && weatherStillFresh(now))
+                return LASTWEATHERSTRING;
             string weather = "";
             try {
                 string station = new Chilkat.Http().QuickGetStr(this.textBoxWeatherAdrinoWeatherStation.Text);

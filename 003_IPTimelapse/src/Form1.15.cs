@@ -969,12 +969,7 @@ namespace IPTimelapse
 
         private void buttonOpenStartStopTableFile_Click(object sender, EventArgs e)
         {
-            openFileDialog1.Filter = "Start/stop table (*.csv)|*.csv|All files (*.*)|*.*";
-            openFileDialog1.Title = "Select the start/stop table.";
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
-            {
-                textBoxStartStopTableFilename.Text = openFileDialog1.FileName;
-            }
+            selectFile(textBoxStartStopTableFilename, "Start/stop table (*.csv)|*.csv|All files (*.*)|*.*", "Select the start/stop table.");
         }
 
         private void buttonCaptureSunriseSunsetVerify_Click(object sender, EventArgs e)

@@ -757,22 +757,7 @@ namespace IPTimelapse
             buttonMakeIntradayVideoNow.Enabled = true;
             buttonCancelIntradayVideo.Enabled = false;
             GlobalClass.ISMAKINGINTRADAYVIDEO = false;
-
-            if (statusStrip.Visible)
-            {
-                if (e.Cancelled)
-                {
-                    statusLabelVideo.Text = "| Intraday video cancelled";
-                }
-                else if (e.Error != null)
-                {
-                    statusLabelVideo.Text = "| Intraday video failed: " + e.Error.Message;
-                }
-                else if ((bool)e.Result)
-                {
-                    statusLabelVideo.Text = "| Intraday video done";
-                }
-            }
+            showVideoResult(e, "Intraday video");
         }
 
         private void buttonCancelIntradayVideo_Click(object sender, EventArgs e)

@@ -1095,10 +1095,7 @@ namespace IPTimelapse
 
         private void buttonOpenTwitterMedia_Click(object sender, EventArgs e)
         {
-            openFileDialog1.Filter = "Images (*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG|" + "All files (*.*)|*.*";
-            openFileDialog1.Title = "Select an image file to tweet.";
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
-                textBoxTwitterMedia.Text = openFileDialog1.FileName;
+            selectFile(textBoxTwitterMedia, imageFiles, "Select an image file to tweet.");
         }
 
         private void richTextBoxTweet_TextChanged(object sender, EventArgs e)

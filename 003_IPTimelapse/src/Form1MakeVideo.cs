@@ -693,21 +693,25 @@ namespace IPTimelapse
             buttonMakeVideoNow.Enabled = true;
             buttonCancelVideo.Enabled = false;
             GlobalClass.ISMAKINGVIDEO = false;
+            showVideoResult(e, "Video");
+        }
 
+        // How a video worker ended, in the status strip. A video not made has its reason there already.
+        private void showVideoResult(System.ComponentModel.RunWorkerCompletedEventArgs e, string video)
+        {
             if (statusStrip.Visible)
             {
-                // A video not made has its reason in the status text already.
                 if (e.Cancelled)
                 {
-                    statusLabelVideo.Text = "| Video cancelled";
+                    statusLabelVideo.Text = "| " + video + " cancelled";
                 }
                 else if (e.Error != null)
                 {
-                    statusLabelVideo.Text = "| Video failed: " + e.Error.Message;
+                    statusLabelVideo.Text = "| " + video + " failed: " + e.Error.Message;
                 }
                 else if ((bool)e.Result)
                 {
-                    statusLabelVideo.Text = "| Video done";
+                    statusLabelVideo.Text = "| " + video + " done";
                 }
             }
         }
