@@ -169,9 +169,7 @@ namespace Tests
         [Fact]
         public void AFreshSettingsSetCapturesFromAYoutubeAddress()
         {
-            // The program runs youtube-dl and ffmpeg-win64 from its own folder: here the test host's.
-            foreach (string tool in new[] { "ffmpeg-win64", "youtube-dl" })
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, tool), Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), tool), true);
+            ProgramTools.PutBesideProgram();
             string folder = Path.Combine(Path.GetTempPath(), "CaptureTests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             decimal key = CurrentSettingsKey();

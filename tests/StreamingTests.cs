@@ -35,13 +35,7 @@ namespace Tests
         // One Form1 for the class, its handle made so ffmpeg's lines reach the form as they do in the program.
         static readonly Lazy<Form1> Shared = new Lazy<Form1>(() =>
         {
-            // The program runs ffmpeg-win64 and youtube-dl from its own folder, which under the test host is
-            // the test host's: they are put there as the build puts them beside IPTimelapse.exe.
-            string programFolder = Path.GetDirectoryName(Application.ExecutablePath);
-            foreach (string tool in new[] { "ffmpeg-win64", "youtube-dl" })
-            {
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, tool), Path.Combine(programFolder, tool), true);
-            }
+            ProgramTools.PutBesideProgram();
             var form = new Form1();
             IntPtr handle = form.Handle;
             return form;

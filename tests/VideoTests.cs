@@ -25,6 +25,7 @@ namespace Tests
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(dir, "config"));
             images = Directory.CreateDirectory(Path.Combine(dir, "images")).FullName;
             videos = Directory.CreateDirectory(Path.Combine(dir, "videos")).FullName;
+            ProgramTools.PutBesideProgram();
             form = new Form1();
         }
 
