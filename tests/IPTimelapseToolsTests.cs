@@ -74,6 +74,39 @@ namespace Tests
             form.Dispose();
         }
 
+        // Issue 24: a setting only the designer's binding puts on its control (SFTP use key on the first
+        // page, the HLS folder on the streaming page) shows the camera's saved value right after start,
+        // though the controls were bound to another camera's set before Form1_Load loads this camera's;
+        // Load Setting of another camera and back brings each camera's value.
+        [Fact]
+        public void EveryBoundControlShowsItsCamerasSavedSettingFromTheStart()
+        {
+            Form1 first = ShownForm();
+            var settings = (System.Configuration.ApplicationSettingsBase)typeof(Form1).Assembly.GetType("IPTimelapse.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["SFTPuseKey"] = true;
+            settings["textBoxStreamingFolderHLS"] = "/srv/camera1-hls";
+            Call(first, "backgroundWorkerSaveSettings_DoWork", first, new DoWorkEventArgs(null));
+            ((NumericUpDown)Field(first, "numericUpDownSettingsKey")).Value = 2;
+            Call(first, "buttonLoadSettings_Click", first, EventArgs.Empty);
+            first.Dispose();
+
+            Form1 form = ShownForm(freshSettings: false);
+            var useKey = (CheckBox)Field(form, "checkBoxSFTPuseKey");
+            var folder = (TextBox)Field(form, "textBoxStreamingFolderHLS");
+            Assert.True(useKey.Checked);
+            Assert.Equal("/srv/camera1-hls", folder.Text);
+
+            ((NumericUpDown)Field(form, "numericUpDownSettingsKey")).Value = 2;
+            Call(form, "buttonLoadSettings_Click", form, EventArgs.Empty);
+            Assert.False(useKey.Checked);
+            Assert.NotEqual("/srv/camera1-hls", folder.Text);
+            ((NumericUpDown)Field(form, "numericUpDownSettingsKey")).Value = 1;
+            Call(form, "buttonLoadSettings_Click", form, EventArgs.Empty);
+            Assert.True(useKey.Checked);
+            Assert.Equal("/srv/camera1-hls", folder.Text);
+            form.Dispose();
+        }
+
         // Issue 18: the time zone list holds this machine's zones; the saved text selects its zone again,
         // and specialTimeZone gives that zone's time.
         [Fact]
@@ -252,17 +285,17 @@ namespace Tests
             return folder;
         }
 
-        static Form1 NewForm()
+        static Form1 NewForm(bool freshSettings = true)
         {
             // Under Mono the user settings file lives below XDG_DATA_HOME: keep it out of the user's own.
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", TempFolder());
+            if (freshSettings) Environment.SetEnvironmentVariable("XDG_DATA_HOME", TempFolder());
             return new Form1();
         }
 
         // Shown, so Form1_Load has run; setProperties shows two message boxes, answered as a user would.
-        static Form1 ShownForm()
+        static Form1 ShownForm(bool freshSettings = true)
         {
-            Form1 form = NewForm();
+            Form1 form = NewForm(freshSettings);
             var answer = new Timer { Interval = 200 };
             answer.Tick += (s, e) =>
             {

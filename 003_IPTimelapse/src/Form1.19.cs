@@ -22,6 +22,8 @@ namespace IPTimelapse
         /// </summary>
         private void setProperties()
         {
+            // Under Mono a reloaded setting does not reach the controls bound to it: they read it again.
+            readBindings(Controls);
             checkBoxUploadThumbnail_1.Checked = Properties.Settings.Default.uploadThumbnail;
             numericUpDownThumbX_1.Value = Properties.Settings.Default.thumbsizeX;
             trackBarFocusMode.Value = Properties.Settings.Default.focusModeSlider;
@@ -518,6 +520,15 @@ namespace IPTimelapse
             EPTextbox.Text = Properties.Settings.Default.ep;
             checkBoxVideoFTPyearMonthFolders.Checked = Properties.Settings.Default.ftpVideoYearMonthSubfolder;
             checkBoxStreamEnableStartStop.Checked = Properties.Settings.Default.streamEnableStartStop;
+        }
+
+        private void readBindings(Control.ControlCollection controls)
+        {
+            foreach (Control control in controls)
+            {
+                foreach (Binding binding in control.DataBindings) binding.ReadValue();
+                readBindings(control.Controls);
+            }
         }
     }
 }
