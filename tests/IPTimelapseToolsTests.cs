@@ -75,22 +75,12 @@ namespace Tests
         }
 
         // Issue 24: a setting only the designer's binding puts on its control (SFTP use key on the first
-        // page, the HLS folder on the streaming page) shows the camera's saved value right after start,
-        // though the controls were bound to another camera's set before Form1_Load loads this camera's;
+        // page, the HLS folder on the streaming page) shows the camera's saved value right after start;
         // Load Setting of another camera and back brings each camera's value.
         [Fact]
         public void EveryBoundControlShowsItsCamerasSavedSettingFromTheStart()
         {
-            Form1 first = ShownForm();
-            var settings = (System.Configuration.ApplicationSettingsBase)typeof(Form1).Assembly.GetType("IPTimelapse.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["SFTPuseKey"] = true;
-            settings["textBoxStreamingFolderHLS"] = "/srv/camera1-hls";
-            Call(first, "backgroundWorkerSaveSettings_DoWork", first, new DoWorkEventArgs(null));
-            ((NumericUpDown)Field(first, "numericUpDownSettingsKey")).Value = 2;
-            Call(first, "buttonLoadSettings_Click", first, EventArgs.Empty);
-            first.Dispose();
-
-            Form1 form = ShownForm(freshSettings: false);
+            Form1 form = StartedWith(null, "SFTPuseKey", true, "textBoxStreamingFolderHLS", "/srv/camera1-hls");
             var useKey = (CheckBox)Field(form, "checkBoxSFTPuseKey");
             var folder = (TextBox)Field(form, "textBoxStreamingFolderHLS");
             Assert.True(useKey.Checked);
@@ -105,6 +95,103 @@ namespace Tests
             Assert.True(useKey.Checked);
             Assert.Equal("/srv/camera1-hls", folder.Text);
             form.Dispose();
+        }
+
+        // Issue 25: the start options act at start (Form1_Shown, the stream scheduler's first tick) on the
+        // camera's saved set; each is put back off after, so no later form acts on it.
+        [Fact]
+        public void BeginTimeLapseOnStartupCapturesFromTheStartupTick()
+        {
+            var camera = CaptureTests.StartCamera(out string url);
+            string folder = TempFolder();
+            Form1 form = StartedWith(null, "begintimelapseStartupCB2", true, "httpCamTextbox", url, "imagesDirectoryText", folder, "captureEveryNseconds", "2");
+            try
+            {
+                // the start-up timer's tick, a minute after start
+                Call(form, "timerAutoStartImageCapture_Tick", form, EventArgs.Empty);
+                CaptureTests.Pump(4);
+                Call(form, "buttonStop_Click", form, EventArgs.Empty);
+                Assert.NotEmpty(Directory.GetFiles(folder, "20*.jpg"));
+            }
+            finally
+            {
+                camera.Stop();
+                form.Dispose();
+                Settings()["begintimelapseStartupCB2"] = false;
+            }
+        }
+
+        [Fact]
+        public void StreamAutoStartStreamsToTheFolderFromTheStart()
+        {
+            ProgramTools.PutBesideProgram();
+            string folder = TempFolder();
+            string source = Path.Combine(folder, "pattern.mp4");
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("ffmpeg", "-v error -f lavfi -i testsrc=size=320x240:rate=10 -t 10 -pix_fmt yuv420p \"" + source + "\"") { UseShellExecute = false }).WaitForExit();
+            Form1 form = StartedWith(null, "streamautostart", true, "radioButtonStreamFile", true, "streamRTSPcameraString", source,
+                "youtubeStreamToFileOnly", true, "radioButtonStreamingFormatHLS", true, "textBoxStreamingFolderHLS", folder, "textBoxStreamingFileHLS", "live",
+                "radioButtonStreamingCPUencoding", true, "streamVideoSize", "320x240");
+            try
+            {
+                DateTime end = DateTime.Now.AddSeconds(20);
+                while (DateTime.Now < end && !File.Exists(Path.Combine(folder, "live.m3u8"))) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                Assert.True(File.Exists(Path.Combine(folder, "live.m3u8")));
+            }
+            finally
+            {
+                Call(form, "buttonStreamYoutubeStop_Click", form, EventArgs.Empty);
+                form.Dispose();
+                Settings()["streamautostart"] = false;
+            }
+        }
+
+        [Fact]
+        public void VideoTextAutostartRunsTheVideoTextFromTheStartUntilStop()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "weather1.txt");
+            File.Delete(file);
+            Form1 form = StartedWith(null, "vtautostart", true);
+            try
+            {
+                Assert.False(((Button)Field(form, "VideoTextStart_button")).Enabled);
+                Assert.True(((Button)Field(form, "VideoTextStop_button")).Enabled);
+                DateTime end = DateTime.Now.AddSeconds(20);
+                while (DateTime.Now < end && !File.Exists(file)) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                Assert.True(File.Exists(file));
+                Call(form, "VideoTextStop_button_Click", form, EventArgs.Empty);
+                Assert.False(((Timer)Field(form, "VideoText_timer")).Enabled);
+            }
+            finally
+            {
+                form.Dispose();
+                Settings()["vtautostart"] = false;
+            }
+        }
+
+        [Fact]
+        public void AutoOpenNextCameraOpensTheNextCamerasWindowFromTheStart()
+        {
+            // The window itself would be this program (here the test host) started again: the worker that
+            // starts it only notes that it ran.
+            bool opened = false;
+            Form1 form = StartedWith(f =>
+            {
+                var worker = (BackgroundWorker)Field(f, "backgroundWorkerOpenNewGUI");
+                worker.DoWork -= (DoWorkEventHandler)Delegate.CreateDelegate(typeof(DoWorkEventHandler), f, "backgroundWorkerOpenNewGUI_DoWork");
+                worker.DoWork += (s, e) => opened = true;
+            }, "autoOpenNextCamera", true);
+            try
+            {
+                DateTime end = DateTime.Now.AddSeconds(5);
+                while (DateTime.Now < end && !opened) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                Assert.True(opened);
+                Assert.False(((ToolStripMenuItem)Field(form, "openNewCamToolStripMenuItem")).Enabled);
+            }
+            finally
+            {
+                form.Dispose();
+                Settings()["autoOpenNextCamera"] = false;
+            }
         }
 
         // Issue 18: the time zone list holds this machine's zones; the saved text selects its zone again,
@@ -292,10 +379,32 @@ namespace Tests
             return new Form1();
         }
 
+        static System.Configuration.ApplicationSettingsBase Settings()
+        {
+            return (System.Configuration.ApplicationSettingsBase)typeof(Form1).Assembly.GetType("IPTimelapse.Properties.Settings").GetProperty("Default").GetValue(null);
+        }
+
+        // Camera 1's set saved with these names and values, then the program started on it.
+        static Form1 StartedWith(Action<Form1> beforeShow, params object[] saved)
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", TempFolder());
+            var settings = Settings();
+            PropertyInfo key = settings.GetType().GetProperty("SettingsKey", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
+            key.SetValue(settings, "1");
+            settings.Reload();
+            for (int i = 0; i < saved.Length; i += 2) settings[(string)saved[i]] = saved[i + 1];
+            settings.Save();
+            // As in a new process, the controls are bound to the settings of no camera until Form1_Load loads camera 1's.
+            key.SetValue(settings, "");
+            settings.Reload();
+            return ShownForm(false, beforeShow);
+        }
+
         // Shown, so Form1_Load has run; setProperties shows two message boxes, answered as a user would.
-        static Form1 ShownForm(bool freshSettings = true)
+        static Form1 ShownForm(bool freshSettings = true, Action<Form1> beforeShow = null)
         {
             Form1 form = NewForm(freshSettings);
+            beforeShow?.Invoke(form);
             var answer = new Timer { Interval = 200 };
             answer.Tick += (s, e) =>
             {

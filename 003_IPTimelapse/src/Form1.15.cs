@@ -572,6 +572,8 @@ namespace IPTimelapse
             timerAutoStartImageCapture.Stop();
             if (checkBoxBeginTimeLapseOnStartup1.Checked)
             {
+                // Start sits in the camera box, hidden at start as View leaves it; a hidden button does not click.
+                gbZoomFocus.Visible = true;
                 buttonStart.PerformClick();
             }
         }

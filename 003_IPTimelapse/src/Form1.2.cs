@@ -98,6 +98,9 @@ namespace IPTimelapse
         {
             // The splash shown by the constructor goes once the main window is up.
             if (!mysplash.IsDisposed) mysplash.Close();
+            // The start options: the video text runs and the next camera's window opens as their buttons do.
+            if (VideoTextAutostart_checkBox.Checked) VideoTextStart_button_Click(this, EventArgs.Empty);
+            if (checkBoxAutoOpenNextCamera.Checked) openNewCamToolStripMenuItem_Click(this, EventArgs.Empty);
         }
 
         private void Form1_Activated(object sender, EventArgs e)
