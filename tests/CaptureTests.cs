@@ -202,10 +202,13 @@ namespace Tests
             using var form = FreshSettingsForm();
             try
             {
-                string command = (string)Call(form, "build_RTMP_string", "/tmp/loop.mp4", "320x240", "23", "30",
+                string command = (string)Call(form, "build_RTMP_string", "/tmp/loop.mp4", ((TextBox)Field(form, "textBoxStreamVideoSize")).Text, "23", "30",
                     ((TextBox)Field(form, "textBoxStreamVideoBitRate")).Text, ((TextBox)Field(form, "textBoxStreamVideoBitRateMax")).Text, "60",
                     "ultrafast", "rtmp://127.0.0.1:1935/live/", "", true, false, false, false, false, false, false, false, false, false);
                 Assert.Contains(" -f flv ", command);
+                // Issue 26: H.264 from the CPU encoder at the set bitrate and a video size.
+                Assert.Contains("-c:v libx264 -b:v 2500k ", command);
+                Assert.Matches(@" -s \d+x\d+ ", command);
             }
             finally { LoadSettingsSet(form, key); }
         }

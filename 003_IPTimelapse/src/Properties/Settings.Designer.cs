@@ -3339,7 +3339,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool radioButtonStreamingCPUencoding {
             get {
                 return ((bool)(this["radioButtonStreamingCPUencoding"]));
@@ -4587,7 +4587,7 @@ namespace IPTimelapse.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1280x720")]
         public string streamVideoSize {
             get {
                 return ((string)(this["streamVideoSize"]));
