@@ -109,7 +109,7 @@ namespace Tests
             {
                 // the start-up timer's tick, a minute after start
                 Call(form, "timerAutoStartImageCapture_Tick", form, EventArgs.Empty);
-                CaptureTests.Pump(4);
+                StreamingTests.Pump(4000);
                 Call(form, "buttonStop_Click", form, EventArgs.Empty);
                 Assert.NotEmpty(Directory.GetFiles(folder, "20*.jpg"));
             }
@@ -133,8 +133,7 @@ namespace Tests
                 "radioButtonStreamingCPUencoding", true, "streamVideoSize", "320x240");
             try
             {
-                DateTime end = DateTime.Now.AddSeconds(20);
-                while (DateTime.Now < end && !File.Exists(Path.Combine(folder, "live.m3u8"))) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                StreamingTests.Pump(20000, () => File.Exists(Path.Combine(folder, "live.m3u8")));
                 Assert.True(File.Exists(Path.Combine(folder, "live.m3u8")));
             }
             finally
@@ -155,8 +154,7 @@ namespace Tests
             {
                 Assert.False(((Button)Field(form, "VideoTextStart_button")).Enabled);
                 Assert.True(((Button)Field(form, "VideoTextStop_button")).Enabled);
-                DateTime end = DateTime.Now.AddSeconds(20);
-                while (DateTime.Now < end && !File.Exists(file)) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                StreamingTests.Pump(20000, () => File.Exists(file));
                 Assert.True(File.Exists(file));
                 Call(form, "VideoTextStop_button_Click", form, EventArgs.Empty);
                 Assert.False(((Timer)Field(form, "VideoText_timer")).Enabled);
@@ -182,8 +180,7 @@ namespace Tests
             }, "autoOpenNextCamera", true);
             try
             {
-                DateTime end = DateTime.Now.AddSeconds(5);
-                while (DateTime.Now < end && !opened) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                StreamingTests.Pump(5000, () => opened);
                 Assert.True(opened);
                 Assert.False(((ToolStripMenuItem)Field(form, "openNewCamToolStripMenuItem")).Enabled);
             }

@@ -43,7 +43,7 @@ namespace Tests
 
         // Lets the form handle its queued work (ffmpeg's progress lines, timerStreaming) for a while, or
         // until done says so.
-        static void Pump(int milliseconds, Func<bool> done = null)
+        internal static void Pump(int milliseconds, Func<bool> done = null)
         {
             var clock = Stopwatch.StartNew();
             while (clock.ElapsedMilliseconds < milliseconds && (done == null || !done()))
