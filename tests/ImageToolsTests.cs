@@ -25,6 +25,12 @@ namespace Tests
         {
             typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
         }
+        // a left-button drag on the control, through its mouse events as a user's drag raises them
+        static void Drag(Control control, Point from, Point to)
+        {
+            foreach (var step in new[] { ("OnMouseDown", from), ("OnMouseMove", to), ("OnMouseUp", to) })
+                typeof(Control).GetMethod(step.Item1, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, step.Item2.X, step.Item2.Y, 0) });
+        }
         static string TempFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "ImageToolsTests-" + Guid.NewGuid().ToString("N"));
@@ -144,9 +150,14 @@ namespace Tests
                 Call(form, "buttonCropApply_Click", form, EventArgs.Empty);
                 Assert.Equal(typed, numbers.Select(n => n.Value).ToArray());
 
-                // the user drags the rectangle to a quarter of the picture box, a quarter in from its corner
-                object rect = Field(form, "rect");
-                rect.GetType().GetField("rect").SetValue(rect, new Rectangle(box.ClientSize.Width / 4, box.ClientSize.Height / 4, box.ClientSize.Width / 2, box.ClientSize.Height / 2));
+                // the collector moves the rectangle made on entering the tab, as it does in the program; the
+                // form's own reference to it must follow, or Apply reads what is left at its old place
+                GC.Collect(0);
+                // the user drags the rectangle's lower right corner halfway in, then the rectangle a quarter
+                // of the picture box right and down: a quarter of the box, a quarter in from its corner
+                var placed = (Rectangle)Field(form, "cropLoaded");
+                Drag(box, new Point(placed.Right, placed.Bottom), new Point(placed.Right - placed.Width / 2, placed.Bottom - placed.Height / 2));
+                Drag(box, new Point(placed.Width / 4, placed.Height / 4), new Point(placed.Width / 2, placed.Height / 2));
                 Call(form, "buttonCropApply_Click", form, EventArgs.Empty);
                 decimal[] expected = { 100 + 80, 50 + 60, 160, 120 };
                 for (int i = 0; i < 4; i++) Assert.InRange(numbers[i].Value, expected[i] - 3, expected[i] + 3);

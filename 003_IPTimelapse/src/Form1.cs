@@ -30,6 +30,11 @@ namespace IPTimelapse
 		/// cast. Under unchecked arithmetic that cast wraps, so 255 + 1 becomes 0.
 		/// </summary>
 		private static byte NumberOfModules;
+		// The crop rectangle, made when the crop tab is first entered. It stands first: Mono's collector
+		// (SGen 6.8) checks the 512-byte cards of an object as large as this form in steps from its start,
+		// so it misses the last card when the form starts part-way into one. A field there that is written
+		// after construction was left pointing at the rectangle's old place when the collector moved it.
+		private UserRect rect;
 		private CheckBox checkBoxVideoFilenameSimpleNameOrderLogical;
 		private CheckBox checkBoxTimelapseAutoHeightPixels;
 		private Label label385;
@@ -1746,7 +1751,6 @@ namespace IPTimelapse
 		private RadioButton radioButtonStreamFile;
 		private RadioButton radioButtonWeatherNWSKTS;
 		private CheckBox checkBoxWeatherMETARtext;
-		private UserRect rect;
 		// The crop rectangle as the crop tab placed it, and where the loaded picture starts in camera pixels.
 		private Rectangle cropLoaded;
 		private Point cropOffset;
