@@ -206,7 +206,7 @@ namespace IPTimelapse
                         this.Invoke((MethodInvoker)delegate () { resetTime(); });
                         // Preview is enabled again here because this loop no longer holds the
                         // camera.
-                        buttonPreview.Enabled = true; //prevent deadlock
+                        this.Invoke((MethodInvoker)delegate () { buttonPreview.Enabled = true; }); //prevent deadlock
                     }
                     else
                     {
