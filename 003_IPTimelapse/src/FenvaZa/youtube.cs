@@ -139,7 +139,13 @@ namespace IPTimelapse
                         GlobalClass.PROC0 = proc;
                         // WaitForExit without a timeout also waits for the redirected output to be
                         // read to the end, so M3U8 holds the final line when getM3U8 reads it.
-                        proc.WaitForExit();
+                        try
+                        {
+                            proc.WaitForExit();
+                        }
+                        catch (InvalidOperationException)
+                        {
+                        }
                     }
 
                     while (i < GlobalClass.VIDEO.Length)
@@ -192,6 +198,7 @@ namespace IPTimelapse
             catch
             {
                 GlobalClass.M3U8 = "Error";
+                return proc;
             }
             try
             {
@@ -334,7 +341,8 @@ namespace IPTimelapse
             }
             catch
             {
-
+                GlobalClass.FFMPEGFAILED = true;
+                return proc;
             }
 
             proc.BeginErrorReadLine();
@@ -374,7 +382,13 @@ namespace IPTimelapse
 
             var proc = ffmpegProcess(state.myffmpegCommand, state.myFFMPEGarguments, state.createNoWindow);
             GlobalClass.PROC1 = proc;
-            proc.WaitForExit();
+            try
+            {
+                proc.WaitForExit();
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
 
