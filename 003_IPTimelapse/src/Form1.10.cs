@@ -296,8 +296,8 @@ namespace IPTimelapse
             var encoderParams = new EncoderParameters(1);
             encoderParams.Param[0] = qualityParam;
 
-            Image img1 = Image.FromStream(img);
-            img1.Save(path, jpegCodec, encoderParams);
+            using (Image img1 = Image.FromStream(img))
+                img1.Save(path, jpegCodec, encoderParams);
 
             if (checkBoxTimeZone.Checked)
             {
@@ -332,8 +332,8 @@ namespace IPTimelapse
         private static Image cropImage(Image img, Rectangle cropArea)
         {
             //https://msdn.microsoft.com/en-us/library/system.drawing.image.clone.aspx
-            var bmpImage = new Bitmap(img);
-            return bmpImage.Clone(cropArea, bmpImage.PixelFormat);
+            using (var bmpImage = new Bitmap(img))
+                return bmpImage.Clone(cropArea, bmpImage.PixelFormat);
         }
 
         //resize by best fit
@@ -354,7 +354,7 @@ namespace IPTimelapse
             else
                 nPercent = nPercentW;
 
-            int width = (int)Math.Round((float)size.Width);
+            int width = (int)Math.Round(sourceWidth * nPercent);
             int height = (int)Math.Round(sourceHeight * nPercent);
 
             Bitmap b = new Bitmap(width, height);
@@ -912,6 +912,12 @@ namespace IPTimelapse
                 g.DrawImage(alphaedshadingBox, 0f, y);
             else
                 g.DrawImage(alphaedshadingBox, 0f, 0f);
+            g.Dispose();
+            graph.Dispose();
+            arg.Dispose();
+            alphaedshadingBox.Dispose();
+            shadingBox.Dispose();
+            image.Dispose();
 
             myImage = (Bitmap)canvas;
             return myImage;
