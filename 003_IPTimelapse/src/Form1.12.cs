@@ -482,11 +482,11 @@ namespace IPTimelapse
                 string wind_gust_kph = "";
                 if (!windSpeed.Contains("null"))
                 {
-                    sector = (int)Math.Round((Convert.ToDouble(winddir) % 360) / 22.5);
+                    sector = (int)Math.Round((Convert.ToDouble(winddir, CultureInfo.InvariantCulture.NumberFormat) % 360) / 22.5);
                     wind_direction = compass[sector];
-                    wind_mph = Convert.ToDouble(windSpeed).ToString("##0.0");
+                    wind_mph = Convert.ToDouble(windSpeed, CultureInfo.InvariantCulture.NumberFormat).ToString("##0.0");
                     if (!windGust.Contains("null"))
-                        wind_gust_mph = Convert.ToDouble(windGust).ToString("##0.0");
+                        wind_gust_mph = Convert.ToDouble(windGust, CultureInfo.InvariantCulture.NumberFormat).ToString("##0.0");
                     else
                         wind_gust_mph = Convert.ToDouble("0").ToString("##0.0");
                     wind_kph = (Convert.ToDouble(wind_mph) * 1.609344).ToString("##0.0");
@@ -497,18 +497,18 @@ namespace IPTimelapse
                 string wupressure = pressure;
                 if (pressure != "null")
                 {
-                    raw_mbpressure = (Convert.ToDouble(wupressure) / 0.0295301).ToString("##0.0"); //convert from inHg to hPa
+                    raw_mbpressure = (Convert.ToDouble(wupressure, CultureInfo.InvariantCulture.NumberFormat) / 0.0295301).ToString("##0.0"); //convert from inHg to hPa
                 }
 
                 string raw_mmrainfall = "null";
                 string wuraindfall = precipTotal;
                 if (wuraindfall != "null")
-                    raw_mmrainfall = (Convert.ToDouble(wuraindfall) * 25.4).ToString("##0.0"); //convert from inches to mm
+                    raw_mmrainfall = (Convert.ToDouble(wuraindfall, CultureInfo.InvariantCulture.NumberFormat) * 25.4).ToString("##0.0"); //convert from inches to mm
 
                 string temperature_c;
                 string temperature_f;
                 string raw_temperature_f = temperature;
-                double data = Convert.ToDouble(raw_temperature_f);
+                double data = Convert.ToDouble(raw_temperature_f, CultureInfo.InvariantCulture.NumberFormat);
                 double rounded_c = Math.Round((data - 32) / 1.8, 1);
                 double rounded_f = Math.Round((data), 1);
                 temperature_c = rounded_c.ToString("##0.0");
@@ -557,8 +557,8 @@ namespace IPTimelapse
                                 {
                                     string wind = "error";
                                     string gust = "error";
-                                    wind = (Convert.ToDouble(wind_mph, CultureInfo.InvariantCulture.NumberFormat) * 0.44704).ToString("##0.0");
-                                    gust = (Convert.ToDouble(wind_gust_mph, CultureInfo.InvariantCulture.NumberFormat) * 0.44704).ToString("##0.0");
+                                    wind = (Convert.ToDouble(wind_mph) * 0.44704).ToString("##0.0");
+                                    gust = (Convert.ToDouble(wind_gust_mph) * 0.44704).ToString("##0.0");
                                     if (wind.Length == 1) wind = " " + wind;
                                     if (gust.Length == 1) gust = " " + gust;
 
@@ -595,7 +595,7 @@ namespace IPTimelapse
                         if (checkBoxWeatherPressure.Checked  && wupressure != "null")
                         {
                             string PressureDisplay;
-                            if (radioButtonWeatherUnitsMKS.Checked || radioButtonWeatherUK.Checked) PressureDisplay = string.Format("{0,5:0.0}", Convert.ToDouble(raw_mbpressure, CultureInfo.InvariantCulture.NumberFormat)) + " hPa";
+                            if (radioButtonWeatherUnitsMKS.Checked || radioButtonWeatherUK.Checked) PressureDisplay = string.Format("{0,5:0.0}", Convert.ToDouble(raw_mbpressure)) + " hPa";
                             else PressureDisplay = string.Format("{0,5:0.0}", Convert.ToDouble(wupressure, CultureInfo.InvariantCulture.NumberFormat)) + " in";
                             if (checkBoxWeatherPressureUnitsHg.Checked) PressureDisplay = string.Format("{0,5:0.0}", Convert.ToDouble(wupressure, CultureInfo.InvariantCulture.NumberFormat)) + " in";
 
