@@ -1,8 +1,10 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Reflection;
+using System.Threading;
 using IPTimelapse;
 using Xunit;
 
@@ -121,6 +123,33 @@ namespace Tests
 
             Set("textBoxWeatherMETAR", "Text", "ksfo");
             Assert.Equal("Temperature: 52.0°F, Wind: WNW at 12 MPH gust to 21 MPH ", Fresh("TEXTmetar"));
+        }
+
+        // On a machine whose decimal separator is a comma the service's dot decimals are read as
+        // they are, and the metric text keeps its rain.
+        [Fact]
+        public void TempestMetricTextOnACommaDecimalMachineKeepsTheServiceValuesAndTheRain()
+        {
+            UsUnits();
+            Set("radioButtonWeatherUS", "Checked", false);
+            Set("radioButtonWeatherUnitsMKS", "Checked", true);
+            Set("radioButtonWindKmPerHour", "Checked", true);
+            Set("radioButtonWeatherRainMM", "Checked", true);
+            Set("checkBoxWeatherUndergroundTemperature", "Checked", true);
+            Set("checkBoxWeatherUndergroundPrecip", "Checked", true);
+            Set("checkBoxWeatherPressure", "Checked", true);
+            Set("checkBoxWeatherPressureUnitsHg", "Checked", false);
+            Set("textBoxWeatherTempestStationID", "Text", "12345");
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("Temp:  11,3°C, Wind: WNW at 10 km/h, Gust: 14 km/h, Pressure:  1017 mb, Rain: 0,50", Call("weatherTempest", "videoStreamText"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]

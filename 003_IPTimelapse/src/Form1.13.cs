@@ -129,31 +129,31 @@ namespace IPTimelapse {
                 string solarRadiationvalue = solarRadiation;
                 string PressureEpoch2 = totalSeconds.ToString();
                 string windvaneValue = winddir;
-                string airTemperatureF = (System.Convert.ToDouble(airTemperature) * 1.8 + 32).ToString();
+                string airTemperatureF = (System.Convert.ToDouble(airTemperature, CultureInfo.InvariantCulture) * 1.8 + 32).ToString();
                 // Dew point from the rule of thumb Td ≈ T − (100 − RH)/5; with 20 °C and 60 % RH
                 // this gives 20 − 8 = 12 °C.
-                string dewPointC = (System.Convert.ToDouble(airTemperature) - ((100 - Convert.ToDouble(relativeHumidity)) / 5)).ToString(); ;
+                string dewPointC = (System.Convert.ToDouble(airTemperature, CultureInfo.InvariantCulture) - ((100 - Convert.ToDouble(relativeHumidity, CultureInfo.InvariantCulture)) / 5)).ToString(); ;
                 string dewPointF = (Convert.ToDouble(dewPointC) * 1.8 + 32).ToString();
                 // 2.237 converts m/s to mph, so 5 m/s gives about 11.2 mph.
-                string windValueMPH = (Convert.ToDouble(windAvg) * 2.237).ToString();
-                string windGustMPH = (Convert.ToDouble(windgust) * 2.237).ToString();
+                string windValueMPH = (Convert.ToDouble(windAvg, CultureInfo.InvariantCulture) * 2.237).ToString();
+                string windGustMPH = (Convert.ToDouble(windgust, CultureInfo.InvariantCulture) * 2.237).ToString();
                 string PressureInches = "";
                 // The service can send the literal text null for missing values; it is replaced by
                 // 0 so the conversions below do not throw.
                 if (pressureSeaLevel != "null") {
                     // 33.8639 hPa per inHg, so 1013.25 mb gives about 29.92 in.
-                    PressureInches = (Convert.ToDouble(pressureSeaLevel) / 33.8639).ToString();
+                    PressureInches = (Convert.ToDouble(pressureSeaLevel, CultureInfo.InvariantCulture) / 33.8639).ToString();
                 } else {
                     PressureInches = "0";
                     pressureSeaLevel = "0";
                 }
                 // 0.0394 converts mm to inches, so 10 mm gives 0.394 in.
-                string rainValueIN = (Convert.ToDouble(totalsnow24) * 0.0394).ToString();
+                string rainValueIN = (Convert.ToDouble(totalsnow24, CultureInfo.InvariantCulture) * 0.0394).ToString();
                 string[] windvanePossibilities = { @"N", @"NNE", @"NE", @"ENE", @"E", @"ESE", @"SE", @"SSE", @"S", @"SSW", @"SW", @"WSW", @"W", @"WNW", @"NW", @"NNW", @"N" };
                 // Rounds to the nearest 22.5° sector; 350° gives 350/22.5 = 15.56, rounded to 16,
                 // which is why the table repeats "N" as its 17th entry. The % 360 keeps 360° from
                 // indexing past the end.
-                int cardinalIndex = (int)(Math.Round((Convert.ToDouble(winddir) % 360) / 22.5));
+                int cardinalIndex = (int)(Math.Round((Convert.ToDouble(winddir, CultureInfo.InvariantCulture) % 360) / 22.5));
                 windvaneString = windvanePossibilities[cardinalIndex];
                 string WindValue = Convert.ToDouble(windValueMPH).ToString("##0.");
                 string Gust;
@@ -172,8 +172,8 @@ namespace IPTimelapse {
                 string Pressure;
                 Pressure = pressureSeaLevel;
                 string PressureInches2;
-                PressureInches2 = (Convert.ToDouble(pressureSeaLevel) / 33.8639).ToString();
-                double doublePressure = System.Convert.ToDouble(Pressure);
+                PressureInches2 = (Convert.ToDouble(pressureSeaLevel, CultureInfo.InvariantCulture) / 33.8639).ToString();
+                double doublePressure = System.Convert.ToDouble(Pressure, CultureInfo.InvariantCulture);
                 double doublePressureInches2 = System.Convert.ToDouble(PressureInches2);
                 doublePressure = Math.Round(doublePressure, 2);
                 doublePressureInches2 = Math.Round(doublePressureInches2, 2);
@@ -321,9 +321,9 @@ namespace IPTimelapse {
                     }
                     if (checkBoxWeatherPressure.Checked && PressureInches2 != "null") {
                         // mb is the default; the Hg option replaces it, not appends.
-                        PressureInches = string.Format("{0,5:0.}", (Convert.ToDouble(Pressure, System.Globalization.CultureInfo.InvariantCulture.NumberFormat))) + " mb";
+                        PressureInches = string.Format("{0,5:0.}", (Convert.ToDouble(Pressure))) + " mb";
                         if (checkBoxWeatherPressureUnitsHg.Checked) {
-                            PressureInches = string.Format("{0,5:0.00}", (Convert.ToDouble(PressureInches2, System.Globalization.CultureInfo.InvariantCulture.NumberFormat))) + " in";
+                            PressureInches = string.Format("{0,5:0.00}", (Convert.ToDouble(PressureInches2))) + " in";
                         }
                         weather += ", Pressure: " + PressureInches + dataIsStale;
                     }
@@ -333,14 +333,15 @@ namespace IPTimelapse {
                             char[] charsToTrim2 = { ' ', 'c', 'm' };
                             rainST = rainST.TrimEnd(charsToTrim2);
                             if (radioButtonWeatherRainMM.Checked)
-                                rainST = (Convert.ToDouble(rainST, System.Globalization.CultureInfo.InvariantCulture.NumberFormat)).ToString("##0.00");
+                                rainST = (Convert.ToDouble(rainST)).ToString("##0.00");
                             else
-                                rainST = (Convert.ToDouble(rainST, System.Globalization.CultureInfo.InvariantCulture.NumberFormat) / 10).ToString("##0.00") + " cm";
+                                rainST = (Convert.ToDouble(rainST) / 10).ToString("##0.00") + " cm";
+                            weather += ", Rain: " + rainST;
                         } else {
-                            double doubleRainST = Convert.ToDouble(rainValueIN, System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
+                            double doubleRainST = Convert.ToDouble(rainValueIN);
                             // Rain outside 0–30 in is left out of the text.
                             if (doubleRainST >= 0.0 && doubleRainST <= 30.0)
-                                weather += ", Rain: " + Convert.ToDouble(rainValueIN, System.Globalization.CultureInfo.InvariantCulture.NumberFormat).ToString("##0.00") + " in";
+                                weather += ", Rain: " + Convert.ToDouble(rainValueIN).ToString("##0.00") + " in";
                         }
                     }
 
