@@ -76,7 +76,7 @@ namespace IPTimelapse
             {
                 // The message box is shown only for verify calls, so an unattended timelapse never
                 // blocks on a dialog.
-                if (verify) MessageBox.Show("CWOP weather station presently not available or invalid ID");
+                if (verify && !status) MessageBox.Show("CWOP weather station presently not available or invalid ID");
                 return mesonet;
             }
 
@@ -87,7 +87,7 @@ namespace IPTimelapse
             {
                 if (weather.Length == 0)
                 {
-                    if (verify) MessageBox.Show("CWOP weather station presently not available or invalid ID");
+                    if (verify && !status) MessageBox.Show("CWOP weather station presently not available or invalid ID");
                     return mesonet;
                 }
 
@@ -220,7 +220,7 @@ namespace IPTimelapse
                     {
                         PRESSURE = "hPa";
                         // 30.00 in × 33.86 = 1015.8 hPa.
-                        PRESSUREc = (Convert.ToDouble(PRESSUREc) * 33.86).ToString("0.0");
+                        PRESSUREc = (Convert.ToDouble(PRESSUREc, System.Globalization.CultureInfo.InvariantCulture) * 33.86).ToString("0.0");
                     }
                     string PAM4 = ", Press: " + PRESSUREc + PRESSURE;
                     mesonet += PAM4;
