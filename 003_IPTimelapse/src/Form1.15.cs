@@ -101,7 +101,7 @@ namespace IPTimelapse
             {
                 // Prepare RTSP stream for simple capture of frame
 
-                input = textBoxHTTPCam.Text.ToLower();
+                input = textBoxHTTPCam.Text;
 
                 // Check for IPCam username and password
                 if (input.Contains("@"))
