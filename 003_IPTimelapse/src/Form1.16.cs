@@ -779,7 +779,7 @@ namespace IPTimelapse
             if (!rtsp.Contains("@") && checkBoxIPcamLogin.Checked)
             {
                 string login = textBoxIPCamUsername.Text + ":" + textBoxIPcamPassword.Text + "@";
-                rtsp = rtsp.Insert(7, login);
+                rtsp = rtsp.Insert(rtsp.IndexOf("://") + 3, login);
             }
             FS = null;
             string quality = Convert.ToString(numericUpDownRTSPjpegQuality.Value);
