@@ -7,6 +7,7 @@ using System.Drawing.Imaging;
 using System.Diagnostics;
 using Microsoft.VisualBasic;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net.Sockets;
 using System.Management;
 
@@ -278,6 +279,7 @@ namespace IPTimelapse
             }
             catch
             {
+                return false;
             }
 
             try
@@ -336,8 +338,8 @@ namespace IPTimelapse
                     string transition = numericUpDownVideoBlendTransition.Value.ToString();
                     // Each image is held for (duration + transition) / transition frames at 1 /
                     // transition fps; a duration of 2 and a transition of 0.5 give d=5 at 2 fps.
-                    duration = (((double)numericUpDownVideoBlendDuration.Value + (double)numericUpDownVideoBlendTransition.Value) / (double)numericUpDownVideoBlendTransition.Value).ToString();
-                    frameRate = (1.0 / (double)numericUpDownVideoBlendTransition.Value).ToString();
+                    duration = (((double)numericUpDownVideoBlendDuration.Value + (double)numericUpDownVideoBlendTransition.Value) / (double)numericUpDownVideoBlendTransition.Value).ToString(CultureInfo.InvariantCulture);
+                    frameRate = (1.0 / (double)numericUpDownVideoBlendTransition.Value).ToString(CultureInfo.InvariantCulture);
                     textBoxVideoCrossfadeFPS.Text = (1.0 / ((double)numericUpDownVideoBlendTransition.Value + (double)numericUpDownVideoBlendDuration.Value)).ToString();
 
                     mencoderCommand = mencoderCommand + " -vf zoompan=d=" + duration + ":fps=" + frameRate + ",framerate=fps=25:interp_start=0:interp_end=255:scene=100";
@@ -355,8 +357,8 @@ namespace IPTimelapse
                     double durationDouble = (transitionTime + holdTime) / holdTime;
 
                     double frameRateDouble = 1.0 / holdTime;
-                    duration = durationDouble.ToString();
-                    frameRate = (frameRateDouble).ToString();
+                    duration = durationDouble.ToString(CultureInfo.InvariantCulture);
+                    frameRate = (frameRateDouble).ToString(CultureInfo.InvariantCulture);
 
                     textBoxVideoCrossfadeFPS.Text = (1.0 / ((double)numericUpDownVideoBlendTransition.Value + (double)numericUpDownVideoBlendDuration.Value)).ToString();
 
@@ -699,10 +701,10 @@ namespace IPTimelapse
 
         private void buttonCancelVideoProcess_Click(object sender, EventArgs e)
         {
-            // GetProcessesByName expects the name without ".exe", so these lookups match only
-            // processes whose names literally end in ".exe".
-            Process[] mencoderProcess = Process.GetProcessesByName("mencoder.exe");
-            Process[] ftpProcess = Process.GetProcessesByName("ftp.exe");
+            // GetProcessesByName expects the name without ".exe"; the encoder is the same ffmpeg
+            // build that the video code launches.
+            Process[] mencoderProcess = Process.GetProcessesByName(Environment.Is64BitOperatingSystem ? "ffmpeg-win64" : "ffmpeg");
+            Process[] ftpProcess = Process.GetProcessesByName("ftp");
 
             foreach (var p in mencoderProcess)
             {
