@@ -548,9 +548,9 @@ namespace IPTimelapse
                     decimalFPSmax = (double)numericUpDownVideoFPSmax.Value;
                     decimalFPSmin = (double)numericUpDownVideoFPSmin.Value;
 
-                    // Same sizing as in the other overload. An empty count gives a skip of 0, and
-                    // the loop below would then not advance.
-                    decimalNumber = Math.Ceiling(decimalNumberOfFrames / (decimalVideoDuration * decimalFPSmax));
+                    // Same sizing as in the other overload. An empty count still gives a skip of
+                    // 1, so the loop below advances.
+                    decimalNumber = Math.Max(1.0, Math.Ceiling(decimalNumberOfFrames / (decimalVideoDuration * decimalFPSmax)));
 
                     if ((decimalNumberOfFrames / (decimalNumber * decimalVideoDuration)) < decimalFPSmin)
                     {
