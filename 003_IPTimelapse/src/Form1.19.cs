@@ -258,8 +258,10 @@ namespace IPTimelapse
             radioButtonWeatherSelectNone.Checked = Properties.Settings.Default.rbWeatherSelectNone;
             radioButtonWeatherSelectWunderground.Checked = Properties.Settings.Default.rbWeatherSelectWunderground;
             radioButtonWeatherSelectCWOP.Checked = Properties.Settings.Default.rbWeatherSelectCWOP;
+#if DEBUG
             MessageBox.Show("Properties.Settings.Default.rbWeatherSelectNWS:" + Properties.Settings.Default.rbWeatherSelectNWS.ToString());
             MessageBox.Show("radioButtonWeatherSelectNWS:" + radioButtonWeatherSelectNWS.Checked.ToString());
+#endif
             radioButtonWeatherSelectNWS.Checked = Properties.Settings.Default.rbWeatherSelectNWS;
             // This forces an immediate repaint of the NWS button, so its restored state is drawn
             // before the rest of the method continues.
