@@ -59,8 +59,13 @@ namespace IPTimelapse
             string mesonet = "";
             string direction = "-";
             string st = textBoxWeatherMESONET.Text;
-            // Drops the second character of the typed ID before querying. This throws when the ID
-            // is shorter than two characters, and the exception is not caught.
+            // Drops the second character of the typed ID before querying. An ID shorter than two
+            // characters is reported as invalid.
+            if (st.Length < 2)
+            {
+                if (verify) MessageBox.Show("CWOP weather station presently not available or invalid ID");
+                return mesonet;
+            }
             st = st.Remove(1, 1);
 
             //Present working citizen weather station from NWS MESonet: 
