@@ -35,6 +35,7 @@ namespace Tests
 
             string server = "ftp-" + Guid.NewGuid().ToString("N") + ".example";
             ((TextBox)Field(form, "textBoxFTPserverIP")).Text = server;
+            ((ComboBox)Field(form, "cbComPort")).Text = "COM3";
             form.Close();
             answer.Stop();
 
@@ -42,6 +43,7 @@ namespace Tests
                 .GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
             settings.Reload();
             Assert.Equal(server, settings["ftpDomain"]);
+            Assert.Equal("COM3", settings["cbComPort"]);
         }
 
         static object Field(Form1 form, string name)

@@ -302,7 +302,7 @@ namespace IPTimelapse
             textBoxTemperatureComPort.Text = Properties.Settings.Default.textboxTemperatureComPort;
             textBoxTemperatureProbe2.Text = Properties.Settings.Default.textboxTemperatureProbe2;
             checkBoxWeatherDivideWindby10.Checked = Properties.Settings.Default.checkboxDivideWindBy10;
-            cbComPort.Name = Properties.Settings.Default.cbComPort;
+            cbComPort.Text = Properties.Settings.Default.cbComPort;
             nudDetecCorruptThreshold.Value = Properties.Settings.Default.colPartialImageThreshold;
             nudRowThreshold.Value = Properties.Settings.Default.rowPartialImageThreshold;
             checkBoxVideoDeshake.Checked = Properties.Settings.Default.videoDeshake;

@@ -24,6 +24,11 @@ namespace IPTimelapse
         /// </summary>
         private void backgroundWorkerSaveSettings_DoWork(object sender, DoWorkEventArgs e) // saves all settings to the user's app.config file
         {
+            if (InvokeRequired)
+            {
+                Invoke((MethodInvoker)delegate { backgroundWorkerSaveSettings_DoWork(sender, e); });
+                return;
+            }
             // SettingsKey is only replaced when the numeric key is above zero. At zero or below,
             // the key already held in Settings.Default is kept. The text stored comes from
             // labelCamNum, not from the numeric control.
@@ -285,7 +290,7 @@ namespace IPTimelapse
             Settings.Default.textboxTemperatureComPort = textBoxTemperatureComPort.Text;
             Settings.Default.textboxTemperatureProbe2 = textBoxTemperatureProbe2.Text;
             Settings.Default.checkboxDivideWindBy10 = checkBoxWeatherDivideWindby10.Checked;
-            Settings.Default.cbComPort = cbComPort.Name;
+            Settings.Default.cbComPort = cbComPort.Text;
             Settings.Default.colPartialImageThreshold = nudDetecCorruptThreshold.Value;
             Settings.Default.rowPartialImageThreshold = nudRowThreshold.Value;
 
