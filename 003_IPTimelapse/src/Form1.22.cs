@@ -1000,6 +1000,17 @@ namespace IPTimelapse
             }
         }
 
+        private void setTextBoxTestFTP(string text)
+        {
+            if (this.textBoxTestFTP.InvokeRequired)
+            {
+                this.textBoxTestFTP.Invoke(new Action(() => setTextBoxTestFTP(text)));
+                return;
+            }
+            this.textBoxTestFTP.Text = text;
+            this.textBoxTestFTP.Update();
+        }
+
         // generating webpage code
         //=========================
         private void backgroundWorkerUploadHTML_FTP_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
@@ -1070,12 +1081,10 @@ namespace IPTimelapse
             {
 
                 // ConnectFailReason is Chilkat's numeric failure code, shown as is.
-                this.textBoxTestFTP.Text = "FTP Connect failed.  Error Code: , " + ftp.ConnectFailReason.ToString();
-                this.textBoxTestFTP.Update();
+                setTextBoxTestFTP("FTP Connect failed.  Error Code: , " + ftp.ConnectFailReason.ToString());
                 return;
             }
-            this.textBoxTestFTP.Text = "Uploading HTML files...stand by...";
-            this.textBoxTestFTP.Update();
+            setTextBoxTestFTP("Uploading HTML files...stand by...");
 
             // Binary mode keeps the uploaded files byte-for-byte, including the .swf and font
             // files.
@@ -1096,8 +1105,7 @@ namespace IPTimelapse
             // uploads into the login directory.
             if (success != true)
             {
-                this.textBoxTestFTP.Text = "FTP upload failed. Check remote folder name";
-                this.textBoxTestFTP.Update();
+                setTextBoxTestFTP("FTP upload failed. Check remote folder name");
 
                 // Disconnect from the FTP server.
                 if (ftp.IsConnected)
@@ -1117,8 +1125,8 @@ namespace IPTimelapse
             // stop the upload.
             success = ftp.DeleteRemoteFile(MyRemoteHTML);  // remove current file if it exists
             success = ftp.PutFile(MyWebpageDir + "indexnoarchive.htm", "myindex.htm");
-            success = ftp.PutFile(MyWebpageDir + "indexwitharchive.htm", "myindexarchive.htm");
-            success = ftp.PutFile(MyWebpageDir + "videostream.htm", "videostream.htm");
+            success &= ftp.PutFile(MyWebpageDir + "indexwitharchive.htm", "myindexarchive.htm");
+            success &= ftp.PutFile(MyWebpageDir + "videostream.htm", "videostream.htm");
 
             // Create the player subdirectories
             ftp.CreateRemoteDir("FlashPlayer");
@@ -1164,17 +1172,15 @@ namespace IPTimelapse
             ftp.PutFile(MyWebpageDir + "video-js\\font\\vjs.ttf", "vjs.ttf");
             ftp.PutFile(MyWebpageDir + "video-js\\font\\vjs.woff", "vjs.woff");
 
-            // success holds the result of the last assignment to it, the videostream.htm upload.
+            // success is false if any of the three HTML page uploads failed.
             // The return values of the folder and player file calls after that are not kept.
             if (success == false)
             {
-                this.textBoxTestFTP.Text = "HTML FTP upload failed";
-                this.textBoxTestFTP.Update();
+                setTextBoxTestFTP("HTML FTP upload failed");
             }
             else
             {
-                this.textBoxTestFTP.Text = "HTML FTP upload OK";
-                this.textBoxTestFTP.Update();
+                setTextBoxTestFTP("HTML FTP upload OK");
             }
 
             // Disconnect from the FTP server.
