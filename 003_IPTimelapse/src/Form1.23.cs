@@ -1,6 +1,7 @@
 using IPTimelapse.Properties;
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Diagnostics;
 using System.Diagnostics.Eventing.Reader;
 using System.Drawing.Imaging;
@@ -19,14 +20,14 @@ namespace IPTimelapse
         /// <summary>
         /// This is the background worker. It connects over SFTP with a key or password, verifies
         /// that the remote folder exists, then replaces the viewer pages and uploads the video-js
-        /// support files. Per-file upload results are overwritten and not checked. The status box
-        /// is updated directly from the worker thread.
+        /// support files. Per-file upload results are overwritten and not checked. Controls are
+        /// read and the status box is updated through the UI thread.
         /// </summary>
         private void backgroundWorkerUploadHTML_SFTP_DoWork (object sender, DoWorkEventArgs e)   // background ftp upload of HTML files
         {
           string s;
           string username, password;
-          string location = textBoxDownloadDirectory.Text;
+          string location = UIText(textBoxDownloadDirectory);
           char[] charsToTrim = { '\\', '/' };
           location.TrimEnd(charsToTrim);
  
@@ -35,50 +36,48 @@ namespace IPTimelapse
           bool success;
           string htmluploadfolder;
 
-          htmluploadfolder = textBoxFTPfolder.Text;
-          s = textBoxFTPserverIP.Text;
-          username = textBoxFTPusername.Text;
-          password = textBoxFTPpassword.Text;
-          string filename = textBoxFTPfilename.Text;
-          string thumbnail_name1 = textBoxThumbnailName_1.Text;
-          string thumbnail_name2 = textBoxThumbnailName_2.Text;
-          string thumbnail_name3 = textBoxThumbnailName_3.Text;
+          htmluploadfolder = UIText(textBoxFTPfolder);
+          s = UIText(textBoxFTPserverIP);
+          username = UIText(textBoxFTPusername);
+          password = UIText(textBoxFTPpassword);
+          string filename = UIText(textBoxFTPfilename);
+          string thumbnail_name1 = UIText(textBoxThumbnailName_1);
+          string thumbnail_name2 = UIText(textBoxThumbnailName_2);
+          string thumbnail_name3 = UIText(textBoxThumbnailName_3);
           // The folder name is stripped of slashes at both ends, and one "/" is appended later
           // only if it is non-empty. An empty name therefore puts files in the login directory.
           htmluploadfolder = htmluploadfolder.TrimEnd(charsToTrim);
           htmluploadfolder = htmluploadfolder.TrimStart(charsToTrim); // remove any trailing slashes in front
 
-            int portnum = Convert.ToInt32(textBoxSFTPport.Text);
+            int portnum = Convert.ToInt32(UIText(textBoxSFTPport));
 
           // test ftp
-          textBoxTestFTP.Text = "Uploading HTML files...stand by...";
-          textBoxTestFTP.Update();
+          setTextBoxTestFTP("Uploading HTML files...stand by...");
 
           if (!sftp.IsConnected)
           {
             success = sftp.Connect(s, portnum);
             if (success != true)
             {
-              textBoxTestFTP.Text = "FTP Connect Failed";
-              textBoxTestFTP.Update();
+              setTextBoxTestFTP("FTP Connect Failed");
             }
             else
             {
-              if (checkBoxSFTPuseKey.Checked)
+              if ((bool)this.Invoke(new Func<bool>(() => checkBoxSFTPuseKey.Checked)))
               { // using private key
                 SshKey privKey = new SshKey();
                 //  Load the private key from a file:
                 //  It can be in either PEM or OpenSSH format.
-                bool filefound = System.IO.File.Exists(textBoxSFTP_keyfile.Text);
+                string keyFilePath = UIText(textBoxSFTP_keyfile);
+                bool filefound = System.IO.File.Exists(keyFilePath);
 
-                string privKeyStr = privKey.LoadText(textBoxSFTP_keyfile.Text);
+                string privKeyStr = privKey.LoadText(keyFilePath);
 
                 // An empty or unreadable key file aborts before authentication. Unlike the other
                 // failure paths, this leaves the connection open.
                 if ((privKeyStr == null) || (privKeyStr.Length == 0))
                 {
-                  textBoxTestFTP.Text = ("Could not read SFTP keytext file");
-                  textBoxTestFTP.Update();
+                  setTextBoxTestFTP("Could not read SFTP keytext file");
                   return;
                 }
 
@@ -94,8 +93,7 @@ namespace IPTimelapse
               }
               if (!success)
               {
-                textBoxTestFTP.Text = "FTP Authenticate Failed";
-                textBoxTestFTP.Update();
+                setTextBoxTestFTP("FTP Authenticate Failed");
                 sftp.Disconnect();
               }
               else
@@ -106,8 +104,7 @@ namespace IPTimelapse
               // message and Disconnect runs a second time.
               if (!success)
               {
-                textBoxTestFTP.Text = "FTP upload failed. Check remote folder name";
-                textBoxTestFTP.Update();
+                setTextBoxTestFTP("FTP upload failed. Check remote folder name");
 
                 sftp.Disconnect();
               }
@@ -123,8 +120,7 @@ namespace IPTimelapse
             success = true;
           if (!success)
           {
-              textBoxTestFTP.Text = "Upload failed - Check remote folder name";
-              textBoxTestFTP.Update();
+              setTextBoxTestFTP("Upload failed - Check remote folder name");
           }
           else
           {
@@ -164,12 +160,16 @@ namespace IPTimelapse
             success = sftp.UploadFileByName(htmluploadfolder + "video-js/font/vjs.ttf", appPath + "video-js/font/vjs.ttf");
             success = sftp.UploadFileByName(htmluploadfolder + "video-js/font/vjs.woff", appPath + "video-js/font/vjs.woff");
 
-            textBoxTestFTP.Text = "HTML FTP upload OK";
-            textBoxTestFTP.Update();
+            setTextBoxTestFTP("HTML FTP upload OK");
           }
           sftp.Disconnect();
 
         } // end of background worker
+
+    private string UIText(Control c)
+    {
+      return c.InvokeRequired ? (string)c.Invoke(new Func<string>(() => c.Text)) : c.Text;
+    }
 
     private void statusLabelCamera_Click ( object sender, EventArgs e )
     {
@@ -736,35 +736,35 @@ namespace IPTimelapse
             VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("OVERLAYTEXTSTRING_1", textBoxVideoText_FFMPEG.Text);
             VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("OVERLAYTEXTFONTSIZE_1", numericUpDownVideoText_FFMPEG_Fontsize.Value.ToString());
 
-            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("OVERLAYTEXT_XPOS_1", numericUpDownVideoText_FFMPEG_XPos.Value.ToString());
-            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("OVERLAYTEXT_YPOS_1", numericUpDownVideoText_FFMPEG_YPos.Value.ToString());
+            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("OVERLAYTEXT_XPOS_1", numericUpDownVideoText_FFMPEG_XPos.Value.ToString(CultureInfo.InvariantCulture));
+            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("OVERLAYTEXT_YPOS_1", numericUpDownVideoText_FFMPEG_YPos.Value.ToString(CultureInfo.InvariantCulture));
             // Text 1 border width is read from the _2 control, the same one text 2 uses.
             VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TEXTBORDERWIDTH_1", numericUpDownVideoText_FFMPEG_Borderwidth_2.Value.ToString());
-            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TEXTBOXTRANSPARANCY_1", numericUpDownVideoText_FFMPEG_Transparency.Value.ToString());
+            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TEXTBOXTRANSPARANCY_1", numericUpDownVideoText_FFMPEG_Transparency.Value.ToString(CultureInfo.InvariantCulture));
 
             // text 2
             textBoxVideoText_FFMPEG_2.Text = textBoxVideoText_FFMPEG_2.Text.Replace("'", "");
             VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("OVERLAYTEXTSTRING_2", textBoxVideoText_FFMPEG_2.Text);
             VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("OVERLAYTEXTFONTSIZE_2", numericUpDownVideoText_FFMPEG_Fontsize_2.Value.ToString());
 
-            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("OVERLAYTEXT_XPOS_2", numericUpDownVideoText_FFMPEG_XPos_2.Value.ToString());
-            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("OVERLAYTEXT_YPOS_2", numericUpDownVideoText_FFMPEG_YPos_2.Value.ToString());
+            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("OVERLAYTEXT_XPOS_2", numericUpDownVideoText_FFMPEG_XPos_2.Value.ToString(CultureInfo.InvariantCulture));
+            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("OVERLAYTEXT_YPOS_2", numericUpDownVideoText_FFMPEG_YPos_2.Value.ToString(CultureInfo.InvariantCulture));
 
             VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TEXTBORDERWIDTH_2", numericUpDownVideoText_FFMPEG_Borderwidth_2.Value.ToString());
-            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TEXTBOXTRANSPARANCY_2", numericUpDownVideoText_FFMPEG_Transparency_2.Value.ToString());
+            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TEXTBOXTRANSPARANCY_2", numericUpDownVideoText_FFMPEG_Transparency_2.Value.ToString(CultureInfo.InvariantCulture));
 
             // add timestamp parameters
             VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TIMESTAMPFONTSIZE", numericUpDownVideoFFMPEGTimestampFontsize.Value.ToString());
-      VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TIMESTAMP_XPOS", numericUpDownVideoFFMPEGTimestamp_Xpos.Value.ToString());
-            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TIMESTAMP_YPOS", numericUpDownVideoFFMPEGTimestamp_Ypos.Value.ToString());
+      VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TIMESTAMP_XPOS", numericUpDownVideoFFMPEGTimestamp_Xpos.Value.ToString(CultureInfo.InvariantCulture));
+            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TIMESTAMP_YPOS", numericUpDownVideoFFMPEGTimestamp_Ypos.Value.ToString(CultureInfo.InvariantCulture));
             VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TIMESTAMPBORDERWIDTH", numericUpDownVideoFFMPEGTimestamp_borderwidth.Value.ToString());
-      VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TIMESTAMPTRANSPARANCY", numericUpDownVideoFFMPEGTimestamp_Transparancy.Value.ToString());
+      VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("TIMESTAMPTRANSPARANCY", numericUpDownVideoFFMPEGTimestamp_Transparancy.Value.ToString(CultureInfo.InvariantCulture));
 
       VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("WEATHER.TXT", WEATHER_TEXT_FILE);
       VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("WEATHERTEXTFONTSIZE", numericUpDownVideo_FFMPEG_Weather_Font.Value.ToString());
-            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("WEATHERTEXT_XPOS", numericUpDownVideo_FFMPEG_Weather_Text_Xpos.Value.ToString());
-            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("WEATHERTEXT_YPOS", numericUpDownVideo_FFMPEG_Weather_Text_Ypos.Value.ToString());
-            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("WEATHERBOXTRANSPARANCY", numericUpDownVideoWeatherText_FFMPEG_Transparency.Value.ToString());
+            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("WEATHERTEXT_XPOS", numericUpDownVideo_FFMPEG_Weather_Text_Xpos.Value.ToString(CultureInfo.InvariantCulture));
+            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("WEATHERTEXT_YPOS", numericUpDownVideo_FFMPEG_Weather_Text_Ypos.Value.ToString(CultureInfo.InvariantCulture));
+            VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("WEATHERBOXTRANSPARANCY", numericUpDownVideoWeatherText_FFMPEG_Transparency.Value.ToString(CultureInfo.InvariantCulture));
             VIDEOFILTERCHAIN = VIDEOFILTERCHAIN.Replace("WEATHERBORDERWIDTH", numericUpDownVideoWeatherText_FFMPEG_borderwidth.Value.ToString());
 
             // audio filter
