@@ -1041,7 +1041,7 @@ namespace IPTimelapse
                 return "streamfilelist fault";
             }
 
-            return videofolder + "\\" + newfilename;
+            return (checkBoxYouTubeStreamCopyVideoDatetimename.Checked == false ? textBoxYouTubeStreamCopyVideoFolder.Text + "\\" : videofolder) + "\\" + newfilename;
         }
 
         private string processStreamFile_trimmovatom(string randomnumber, bool userandomnumber)
