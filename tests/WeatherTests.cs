@@ -194,6 +194,15 @@ namespace Tests
             Set("textBoxTemperatureComPort", "Text", "/tmp/ipt-temptrax");
             Assert.Equal(new[] { "68.4", "55.1" }, (string[])Call("readTemperatureTemptrax"));
             ((System.IO.Ports.SerialPort)Get("serialPortTemperature")).Close();
+            // The Temptrax probe alone also puts its reading on the video text.
+            Set("radioButtonWeatherSelectQuariVo", "Checked", true);
+            Set("textBoxWeatherAdrinoWeatherStation", "Text", "http://192.168.1.50/");
+            Set("checkBoxTemperatureiButtonLink", "Checked", false);
+            Set("checkBoxTemperature", "Checked", true);
+            Set("textBoxTemperatureProbe1", "Text", "Deck");
+            Call("VideoText_backgroundWorker_DoWork", null, null);
+            Assert.EndsWith(" Deck 68.4°F", ((System.Windows.Forms.RichTextBox)Get("textBoxVideoFFMPEG_WeatherText")).Text);
+            ((System.IO.Ports.SerialPort)Get("serialPortTemperature")).Close();
             Set("textBoxTemperatureComPort", "Text", "/tmp/ipt-ibutton");
             Assert.Equal(new[] { "61.4", "-99.9" }, (string[])Call("readTemperatureiButton"));
         }

@@ -135,7 +135,7 @@ namespace IPTimelapse
             String temperatureStr = "--";
             // Slot 0 holds the reading shown on the overlay.
             String[] ds = new String[2];
-            if ((checkBoxTemperatureiButtonLink.Checked))
+            if ((checkBoxTemperatureiButtonLink.Checked || checkBoxTemperature.Checked))
             {
                 if ((checkBoxTemperatureiButtonLink.Checked))
                 {
@@ -180,7 +180,10 @@ namespace IPTimelapse
             #endregion
 
             //------------------------- display text on GUI output screen---------------
-            textBoxVideoFFMPEG_WeatherText.Text = weatherText;
+            if (textBoxVideoFFMPEG_WeatherText.InvokeRequired)
+                textBoxVideoFFMPEG_WeatherText.Invoke((MethodInvoker)(() => textBoxVideoFFMPEG_WeatherText.Text = weatherText));
+            else
+                textBoxVideoFFMPEG_WeatherText.Text = weatherText;
 
 
             // Spaces are collapsed longest run first. A run of 4 becomes 1, then 3 becomes 1, then
@@ -193,7 +196,7 @@ namespace IPTimelapse
             //----------------------- save to a file -------------------------------
             try
             {
-                var overlay_file = Path.GetTempFileName() + "/weather";
+                var overlay_file = Path.Combine(Path.GetTempPath(), "weather");
                 var camNumber = labelCamNum.Text;
 
                 // The file name carries the camera number, for example "weather2.txt", so each
@@ -245,8 +248,8 @@ namespace IPTimelapse
             VideoText_timer.Stop();
             // Removing before adding keeps exactly one handler attached, however many times this
             // runs.
-            VideoText_timer.Tick -= timerDayScript_Tick; //remove if event if present
-            VideoText_timer.Tick += timerDayScript_Tick;
+            VideoText_timer.Tick -= VideoText_timer_Tick; //remove if event if present
+            VideoText_timer.Tick += VideoText_timer_Tick;
 
             // Minutes and seconds are combined into milliseconds. For example, 2 min 30 s gives
             // 120000 + 30000 = 150000 ms.
@@ -295,8 +298,8 @@ namespace IPTimelapse
             // The timer is stopped before its handler and interval change, so no tick fires with a
             // half-set configuration.
             VideoText_timer.Stop();
-            VideoText_timer.Tick -= timerDayScript_Tick; //remove if event if present
-            VideoText_timer.Tick += timerDayScript_Tick;
+            VideoText_timer.Tick -= VideoText_timer_Tick; //remove if event if present
+            VideoText_timer.Tick += VideoText_timer_Tick;
 
             int interval = 60000 * (int)numericUpDownVideo_FFMPEG_Weather_updaterate.Value +
                                 1000 * (int)numericUpDownVideo_FFMPEG_Weather_updaterate_seconds.Value; //in mS  -- every "X" minutues
