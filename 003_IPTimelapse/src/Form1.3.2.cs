@@ -53,13 +53,13 @@ namespace IPTimelapse
             return response;
         }
         /// <summary>
-        /// The search runs over the whole input, so startat has no effect on the result. The
+        /// The search starts at startat in the input, so earlier matches are skipped. The
         /// returned index is the position of the terminator.
         /// </summary>
         private Tuple<int, string> JSON_Parser(int startat, string inputString, string query, string terminator)
         {
             string tempString = inputString.Substring(startat);
-            int searchIndex = inputString.IndexOf(query) + query.Length;
+            int searchIndex = inputString.IndexOf(query, startat) + query.Length;
             int terminatorIndex = inputString.IndexOf(terminator, searchIndex);
             string somestring = inputString.Substring(searchIndex, terminatorIndex - searchIndex);
             return new Tuple<int, string>(terminatorIndex, somestring);
