@@ -127,8 +127,8 @@ namespace IPTimelapse
                 }
                 catch { ; }
                 tempstring3 = WIND;
-                // The first number is the sustained speed. Replacing its text changes every
-                // matching occurrence in WIND.
+                // The first number is the sustained speed. Only that first occurrence in WIND
+                // is replaced.
                 string valueString = System.Text.RegularExpressions.Regex.Match(tempstring3, @"\d+").Value;
                 if (valueString.Length > 0)
                 {
@@ -138,7 +138,7 @@ namespace IPTimelapse
                         WIND = WIND.Replace("MPH", "KPH");
                         double MPH1 = KT1 * 1.60934;
                         // 10 MPH × 1.60934 gives "16" KPH.
-                        WIND = WIND.Replace(KT1.ToString(), MPH1.ToString("##0"));
+                        WIND = new System.Text.RegularExpressions.Regex(@"\d+").Replace(WIND, MPH1.ToString("##0"), 1);
                     }
                     ind = tempstring3.IndexOf("MPH");
                     // Cutting at the first "MPH" makes the next number match the gust value, if
@@ -171,8 +171,9 @@ namespace IPTimelapse
                 {
                     weather = totalString.Substring(ind, ind2 - ind + 1);
                     weather = weather.Replace(" F", "°F");
-                    // Only the first run of digits is taken, so a minus sign is dropped.
-                    double T1 = int.Parse(System.Text.RegularExpressions.Regex.Match(weather, @"\d+").Value);
+                    // The first number, with its sign and decimal part, is taken.
+                    string tempText = System.Text.RegularExpressions.Regex.Match(weather, @"-?\d+(\.\d+)?").Value;
+                    double T1 = double.Parse(tempText, System.Globalization.CultureInfo.InvariantCulture);
 
                     //  Convert T1 into degrees C.
                     if (radioButtonWeatherNWSMKS.Checked)
@@ -180,7 +181,7 @@ namespace IPTimelapse
                         weather = weather.Replace("F", "C");
                         double C1 = (T1 - 32.0) / 1.8;
                         // 50°F becomes (50-32)/1.8 = 10°C.
-                        weather = weather.Replace(T1.ToString(), C1.ToString("##0"));
+                        weather = weather.Replace(tempText, C1.ToString("##0"));
                     }
 
                     weather = weather + ", " + WIND;
