@@ -490,7 +490,7 @@ namespace IPTimelapse
             // 
             // cbComPort
             // 
-            this.cbComPort.DataBindings.Add(new System.Windows.Forms.Binding("Name", global::IPTimelapse.Properties.Settings.Default, "cbComPort", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cbComPort.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::IPTimelapse.Properties.Settings.Default, "cbComPort", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbComPort.FormattingEnabled = true;
             this.cbComPort.Items.AddRange(new object[] {
             resources.GetString("cbComPort.Items"),
@@ -504,7 +504,8 @@ namespace IPTimelapse
             resources.GetString("cbComPort.Items8"),
             resources.GetString("cbComPort.Items9")});
             resources.ApplyResources(this.cbComPort, "cbComPort");
-            this.cbComPort.Name = global::IPTimelapse.Properties.Settings.Default.cbComPort;
+            this.cbComPort.Name = "cbComPort";
+            this.cbComPort.Text = global::IPTimelapse.Properties.Settings.Default.cbComPort;
             // 
             // nudDetecCorruptThreshold
             // 
