@@ -235,12 +235,16 @@ namespace IPTimelapse
                 ISNEWIMAGE = false;
                 if (emailOnFailureCheckbox.Checked && GlobalClass.EMAILCOUNTER == (int)emailAfterEveryNumericUpDown.Value)
                 {
-                    SmtpClient client123 = new SmtpClient { Port = Convert.ToInt32(emailPortTextbox.Text), Host = emailSMTPhostTextbox.Text, EnableSsl = true, Timeout = 10000, DeliveryMethod = SmtpDeliveryMethod.Network, UseDefaultCredentials = false, Credentials = new NetworkCredential(emailFromTextbox.Text, EPTextbox.Text) };
-                    ContentType contentType123 = new ContentType();
-                    contentType123.MediaType = "image/jpeg";
-                    MailMessage mail123 = new MailMessage(emailFromTextbox.Text, emailtoTextbox.Text, "Image capture or save failure", emailTitleTextbox.Text);
-                    client123.Send(mail123);
-                    client123.Dispose();
+                    try
+                    {
+                        SmtpClient client123 = new SmtpClient { Port = Convert.ToInt32(emailPortTextbox.Text), Host = emailSMTPhostTextbox.Text, EnableSsl = true, Timeout = 10000, DeliveryMethod = SmtpDeliveryMethod.Network, UseDefaultCredentials = false, Credentials = new NetworkCredential(emailFromTextbox.Text, EPTextbox.Text) };
+                        ContentType contentType123 = new ContentType();
+                        contentType123.MediaType = "image/jpeg";
+                        MailMessage mail123 = new MailMessage(emailFromTextbox.Text, emailtoTextbox.Text, "Image capture or save failure", emailTitleTextbox.Text);
+                        client123.Send(mail123);
+                        client123.Dispose();
+                    }
+                    catch { }
 
                 }
                 try
