@@ -73,7 +73,7 @@ namespace IPTimelapse
 
                 // %07d gives zero-padded numbers, so name order matches frame order when the list
                 // is built from this folder.
-                string args = " -i \"" + this.textBoxTimelapseMP4sourceVideo.Text + "\" -qscale:v 2 -vf fps=" + dMP4extractEveryFPS.ToString() + " \"" + sTempDir + "\\IPTimelapseA_%07d.jpg\"";
+                string args = " -i \"" + this.textBoxTimelapseMP4sourceVideo.Text + "\" -qscale:v 2 -vf fps=" + dMP4extractEveryFPS.ToString(CultureInfo.InvariantCulture) + " \"" + sTempDir + "\\IPTimelapseA_%07d.jpg\"";
 
                 string appPath2;
                 if (System.Environment.Is64BitOperatingSystem)
@@ -497,8 +497,8 @@ namespace IPTimelapse
                     string sTTransition = this.numericUpDownVideoBlendTransition.Value.ToString();
                     // zoompan repeats each image d times at fps. For example, duration 2 and
                     // transition 1 give d=3 and fps=1, and framerate then blends up to 25 fps.
-                    zoompanfps = (((double)this.numericUpDownVideoBlendDuration.Value + (double)this.numericUpDownVideoBlendTransition.Value) / (double)this.numericUpDownVideoBlendTransition.Value).ToString();
-                    framerate = ((1.0 / (double)this.numericUpDownVideoBlendTransition.Value)).ToString();
+                    zoompanfps = (((double)this.numericUpDownVideoBlendDuration.Value + (double)this.numericUpDownVideoBlendTransition.Value) / (double)this.numericUpDownVideoBlendTransition.Value).ToString(CultureInfo.InvariantCulture);
+                    framerate = ((1.0 / (double)this.numericUpDownVideoBlendTransition.Value)).ToString(CultureInfo.InvariantCulture);
                     this.textBoxVideoCrossfadeFPS.Text = ((1.0 / ((double)this.numericUpDownVideoBlendTransition.Value + (double)this.numericUpDownVideoBlendDuration.Value))).ToString();
                     textCommand = textCommand + " -vf zoompan=d=" + zoompanfps + ":fps=" + framerate + ",framerate=fps=25:interp_start=0:interp_end=255:scene=100";
                 }
@@ -511,8 +511,8 @@ namespace IPTimelapse
                     // so d=2 and fps=20.
                     tTransitionRef = 1.0 / (double)this.numericUpDownVideoFrameRate.Value / (1.0 + dBlend);
                     double tDelayRef = tTransitionRef * dBlend;
-                    zoompanfps = ((tTransitionRef + tDelayRef) / (tDelayRef)).ToString();
-                    framerate = ((1.0 / (tDelayRef))).ToString();
+                    zoompanfps = ((tTransitionRef + tDelayRef) / (tDelayRef)).ToString(CultureInfo.InvariantCulture);
+                    framerate = ((1.0 / (tDelayRef))).ToString(CultureInfo.InvariantCulture);
                     this.textBoxVideoCrossfadeFPS.Text = ((1.0 / ((double)this.numericUpDownVideoBlendTransition.Value + (double)this.numericUpDownVideoBlendDuration.Value))).ToString();
                     textCommand = textCommand + " -vf zoompan=d=" + zoompanfps + ":fps=" + framerate + ",framerate=fps=25:interp_start=0:interp_end=255:scene=100";
                 }
