@@ -42,9 +42,9 @@ namespace jwControl
         {
             if (AdcCmdOk(SerialNumber, channel))
             {
-                // AdcNumPga is only refreshed by GetConfig, which this method never calls, so a
-                // voltage or range call must come first for this check to see the module's PGA
-                // count.
+                // AdcNumPga is only refreshed by GetConfig, so it is read here for this module
+                // before the PGA count is checked.
+                GetConfig();
                 if (AdcNumPga > 0)
                 {
                     ushort uvalue = value;
@@ -70,7 +70,8 @@ namespace jwControl
             byte bpga = 0;
             if (AdcCmdOk(SerialNumber, channel))
             {
-                // Same dependency on a prior GetConfig as in SetPgaValue.
+                // Same dependency on GetConfig as in SetPgaValue.
+                GetConfig();
                 if (AdcNumPga > 0)
                 {
                     jwInterface.jwUsb.SendControl(jwInterface.jwUsb.CmdReadAdc, 0, (ushort)(channel - 1));
@@ -95,8 +96,8 @@ namespace jwControl
             byte bres = 0;
             if (jwInterface.jwUsb.CheckModule(SerialNumber))
             {
-                // Only IC type 10 is recognised, so any other type, or a GetConfig that has never
-                // run, gives a resolution of 0.
+                // Only IC type 10 is recognised, so any other type gives a resolution of 0.
+                GetConfig();
                 switch (AdcIcType)
                 {
                     case 10: //Ads1015
@@ -119,9 +120,8 @@ namespace jwControl
             uint tVal = 0;
             if (AdcCmdOk(SerialNumber, channel))
             {
-                // Unlike the PGA calls, the channel is sent here as given, with no subtraction of
-                // 1.
-                jwInterface.jwUsb.SendControl(jwInterface.jwUsb.CmdReadAdc, 0, channel);
+                // As in the PGA calls, the channel is sent to the module zero based.
+                jwInterface.jwUsb.SendControl(jwInterface.jwUsb.CmdReadAdc, 0, (ushort)(channel - 1));
                 byte bAnValue0 = (byte)jwInterface.jwUsb.ReturnData.GetValue(0);
                 byte bAnValue1 = (byte)jwInterface.jwUsb.ReturnData.GetValue(1);
                 // The reply is little endian, low byte first. For example bytes 0x34 and 0x12 give
@@ -191,7 +191,7 @@ namespace jwControl
         {
             double tValue = 0;
 
-            jwInterface.jwUsb.SendControl(jwInterface.jwUsb.CmdReadAdc, 0, channel);
+            jwInterface.jwUsb.SendControl(jwInterface.jwUsb.CmdReadAdc, 0, (ushort)(channel - 1));
             byte bAnValue0 = (byte)jwInterface.jwUsb.ReturnData.GetValue(0);
             byte bAnValue1 = (byte)jwInterface.jwUsb.ReturnData.GetValue(1);
             byte bAnPga = (byte)jwInterface.jwUsb.ReturnData.GetValue(2);

@@ -209,9 +209,9 @@ static int control_request(module_t *m, const unsigned char *cmd, unsigned char 
             reply[4] = 0;       /* model type */
             reply[5] = 6;       /* number of gain settings */
             return 6;
-        case 0xD3:  /* index = channel 1..n */
-            if (index < 1 || index > (unsigned)m->num_adc) return -1;
-            put_le(reply, m->adc[index - 1], 2);
+        case 0xD3:  /* index = channel 0..n-1 */
+            if (index >= (unsigned)m->num_adc) return -1;
+            put_le(reply, m->adc[index], 2);
             reply[2] = (unsigned char)m->pga;
             return 3;
         }
