@@ -47,9 +47,8 @@ namespace jwControl
             ulong Count = 0;
             if (CntCmdOk(RequestedSerialNumber, ChanNumber))
             {
-                // The read always sends value 1 and index 0, whatever ChanNumber is. The channel
-                // only takes part in the range check.
-                jwInterface.jwUsb.SendControl(jwInterface.jwUsb.CmdReadCount, 1, 0);
+                // The read sends the channel number as value and index 0.
+                jwInterface.jwUsb.SendControl(jwInterface.jwUsb.CmdReadCount, ChanNumber, 0);
                 // The eight reply bytes form a little endian 64 bit count. Each byte is widened to
                 // ulong before it is shifted, so the shifts by 32 and more do not overflow.
                 ulong val = (byte)jwInterface.jwUsb.ReturnData.GetValue(0);
