@@ -28,9 +28,9 @@ public unsafe class RyeNETTests
 		COlyCamCtl_Win32.Cancel[4] = 0;
 
 		rye.CurrentCamera = 4;
-		Assert.False(rye.CameraReady);
-		rye.CurrentCamera = 1;
 		Assert.True(rye.CameraReady);
+		rye.CurrentCamera = 1;
+		Assert.False(rye.CameraReady);
 		rye.Cancel = true;
 
 		Assert.Equal(1, COlyCamCtl_Win32.Cancel[1]);

@@ -450,9 +450,9 @@ namespace Minoza.TELRIVAN.RyeNET
 		{
 			get 
 			{
-				// Returns true when IsBusy gives a nonzero result for the current camera, and
-				// false only when it returns 0.
-				return ( 0 == m_pOlyCam->IsBusy( m_nCurrentCamera ) ? false : true );
+				// Returns false when IsBusy gives a nonzero result for the current camera, and
+				// true only when it returns 0.
+				return ( 0 == m_pOlyCam->IsBusy( m_nCurrentCamera ) ? true : false );
 			}
 		}
 
