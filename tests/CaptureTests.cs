@@ -18,7 +18,7 @@ namespace Tests
     [CollectionDefinition("capture", DisableParallelization = true)]
     public class CaptureCollection { }
 
-    // Issue 7: IPTimelapse captures timelapse images from a network camera (the camera stand-in on 127.0.0.1).
+    // IPTimelapse captures timelapse images from a network camera (the camera stand-in on 127.0.0.1).
     [Collection("capture")]
     public class CaptureTests
     {
@@ -140,7 +140,7 @@ namespace Tests
             Assert.False((bool)Call(form, "checkEnableTime"));
         }
 
-        // Issue 17: a camera number with no saved settings gets every default, as a fresh install does
+        // A camera number with no saved settings gets every default, as a fresh install does
         // (Load Setting; setProperties's two message boxes are answered as a user would).
         static Form1 FreshSettingsForm()
         {
@@ -206,7 +206,7 @@ namespace Tests
                     ((TextBox)Field(form, "textBoxStreamVideoBitRate")).Text, ((TextBox)Field(form, "textBoxStreamVideoBitRateMax")).Text, "60",
                     "ultrafast", "rtmp://127.0.0.1:1935/live/", "", true, false, false, false, false, false, false, false, false, false);
                 Assert.Contains(" -f flv ", command);
-                // Issue 26: H.264 from the CPU encoder at the set bitrate and a video size.
+                // H.264 from the CPU encoder at the set bitrate and a video size.
                 Assert.Contains("-c:v libx264 -b:v 2500k ", command);
                 Assert.Matches(@" -s \d+x\d+ ", command);
             }

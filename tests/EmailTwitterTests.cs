@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 12: IPTimelapse's e-mail tab against the loopback SMTP server that stubs/servers/smtp.sh starts
+    // IPTimelapse's e-mail tab against the loopback SMTP server that stubs/servers/smtp.sh starts
     // (its IPT_SMTP_* exports; the defaults are the script's), and a tweet through the Twitter stand-in.
     // One test captures, so all run with the capture tests (which share the capture settings).
     [Collection("capture")]
@@ -105,7 +105,7 @@ namespace Tests
             Assert.Empty(MailsWithSubject(title));
         }
 
-        // Issue 19: a wrong password gets the server's 535 reply in the box (the program waited forever for one).
+        // A wrong password gets the server's 535 reply in the box (the program waited forever for one).
         [Fact]
         public void SendTestEmailWithWrongPasswordShowsTheServersRefusal()
         {
@@ -119,7 +119,7 @@ namespace Tests
             Assert.Empty(MailsWithSubject(title));
         }
 
-        // Issue 19: mail after every 2nd capture, each with its capture's image, and the image file closed again
+        // Mail after every 2nd capture, each with its capture's image, and the image file closed again
         // for the next capture to write (the mail kept it open, and the next capture failed).
         [Fact]
         public void MailAfterEveryTwoCapturesAttachesEachItsImage()

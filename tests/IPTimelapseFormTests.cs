@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 6: the program's Form1 starts and shows under Xvfb with its saved settings, and a setting
+    // The program's Form1 starts and shows under Xvfb with its saved settings, and a setting
     // changed through its bound control is saved on close and read back.
     public class IPTimelapseFormTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 14: settings sets per camera key, registration, crop, blend and the cleanup of old images,
+    // Settings sets per camera key, registration, crop, blend and the cleanup of old images,
     // through Form1's own handlers.
     public class IPTimelapseToolsTests
     {
@@ -37,7 +37,7 @@ namespace Tests
             form.Dispose();
         }
 
-        // Issue 18: Import Settings puts the imported values on the controls at once, and closing then
+        // Import Settings puts the imported values on the controls at once, and closing then
         // saves them (the save that closing runs, then Load Setting as a restart does).
         [Fact]
         public void ImportedSettingsShowInTheWindowAndStaySaved()
@@ -74,7 +74,7 @@ namespace Tests
             form.Dispose();
         }
 
-        // Issue 24: a setting only the designer's binding puts on its control (SFTP use key on the first
+        // A setting only the designer's binding puts on its control (SFTP use key on the first
         // page, the HLS folder on the streaming page) shows the camera's saved value right after start;
         // Load Setting of another camera and back brings each camera's value.
         [Fact]
@@ -97,7 +97,7 @@ namespace Tests
             form.Dispose();
         }
 
-        // Issue 25: the start options act at start (Form1_Shown, the stream scheduler's first tick) on the
+        // The start options act at start (Form1_Shown, the stream scheduler's first tick) on the
         // camera's saved set; each is put back off after, so no later form acts on it.
         [Fact]
         public void BeginTimeLapseOnStartupCapturesFromTheStartupTick()
@@ -191,7 +191,7 @@ namespace Tests
             }
         }
 
-        // Issue 18: the time zone list holds this machine's zones; the saved text selects its zone again,
+        // The time zone list holds this machine's zones; the saved text selects its zone again,
         // and specialTimeZone gives that zone's time.
         [Fact]
         public void TheSavedTimeZoneIsSelectedAgainAndGivesThatZonesTime()
@@ -216,7 +216,7 @@ namespace Tests
             form.Dispose();
         }
 
-        // Issue 18: Help > I P Cam URL Helper drops down the camera types; picking one fills in its URL.
+        // Help > I P Cam URL Helper drops down the camera types; picking one fills in its URL.
         [Fact]
         public void PickingACameraTypeInTheUrlHelperFillsInTheCameraUrl()
         {

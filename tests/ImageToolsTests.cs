@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 20: rotate, blend and crop under Mono's System.Drawing. The rotate and crop settings are shared
+    // Rotate, blend and crop under Mono's System.Drawing. The rotate and crop settings are shared
     // with the capture tests' forms, so these run in their collection.
     [Collection("capture")]
     public class ImageToolsTests

@@ -14,7 +14,7 @@ namespace Tests
     [CollectionDefinition("jw relay", DisableParallelization = true)]
     public class JwRelayCollection { }
 
-    // Issue 13: the camera power relay and USB switch of IPTimelapse's Form1 against relay-board stand-ins
+    // The camera power relay and USB switch of IPTimelapse's Form1 against relay-board stand-ins
     // on pseudo-terminals (stubs/RelayBoard/relay-board.sh, which needs the LD_PRELOAD it prints set for
     // this process), and relay 1 of a jw relay module (the stand-in stubs/jwKernel32).
     [Collection("jw relay")]

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 11: the Streaming tab's ffmpeg command, a stream to a folder started and stopped through the
+    // The Streaming tab's ffmpeg command, a stream to a folder started and stopped through the
     // tab's buttons (Debian's ffmpeg behind stubs/ffmpeg), and the expiry of a YouTube playlist address
     // got through the youtube-dl stand-in (stubs/youtube-dl).
     public class StreamingTests

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 8: image uploads and the FTP test of IPTimelapse's Form1 against the loopback FTP server and
+    // Image uploads and the FTP test of IPTimelapse's Form1 against the loopback FTP server and
     // sshd that stubs/servers/ftp-sftp.sh starts (its IPT_* exports; the defaults are the script's).
     public class UploadTests : IDisposable
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 9: timelapse videos. The image list (makeFilenameList) and the full-day video made by
+    // Timelapse videos. The image list (makeFilenameList) and the full-day video made by
     // the program's worker with Debian's ffmpeg (stubs/ffmpeg/ffmpeg-win64 beside the exe).
     public class VideoTests : IDisposable
     {
