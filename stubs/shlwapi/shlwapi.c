@@ -1,6 +1,6 @@
 /*
  * Stand-in for shlwapi.dll's StrCmpLogicalW, which IPTimelapse's Form1.cs imports to sort image
- * file names the way Explorer does (makeFilenameList, Form1.18.cs). Mono loads it as
+ * file names the way Explorer does (makeFilenameList, Form1.VideoFileList.cs). Mono loads it as
  * libshlwapi.so for "shlwapi.dll". Runs of digits compare by their numeric value, other
  * characters without regard to case: "img2" sorts before "img10", "IMG3" after "img2".
  */
