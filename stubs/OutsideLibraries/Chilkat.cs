@@ -1,5 +1,5 @@
 // Stand-in for the Chilkat .NET library (commercial, not served by NuGet): the classes Global, Http,
-// Ftp2, SFtp and SshKey with only the members 003_IPTimelapse calls. FTP/FTPS is handed on to FluentFTP,
+// Ftp2, SFtp and SshKey with only the members IPTimelapse calls. FTP/FTPS is handed on to FluentFTP,
 // SFTP to SSH.NET, HTTP to HttpClient. As Chilkat does, calls report failure by returning false (or null
 // for strings) instead of throwing. Global.UnlockBundle unlocks nothing: there is no key.
 using System;

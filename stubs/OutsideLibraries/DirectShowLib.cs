@@ -1,5 +1,5 @@
 // Stand-in for DirectShowLib (the .NET wrapper of Windows DirectShow, not served by NuGet): the members
-// 003_IPTimelapse/src/videoinput.cs calls. Webcams are devices and this machine has no DirectShow,
+// IPTimelapse/src/videoinput.cs calls. Webcams are devices and this machine has no DirectShow,
 // so no capture device is found and no filter graph can be made.
 using System;
 using System.Runtime.InteropServices;

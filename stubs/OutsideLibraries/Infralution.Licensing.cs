@@ -1,5 +1,5 @@
 // Stand-in for Infralution.Licensing (commercial licensing library, not served by NuGet): only the type
-// AuthenticatedLicense that 003_IPTimelapse declares a field of, and the authentication its registration
+// AuthenticatedLicense that IPTimelapse declares a field of, and the authentication its registration
 // asks for. It carries no licence data, and there is no licence server to authenticate a key with, so
 // every key is refused and no licence is ever valid.
 namespace Infralution.Licensing

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Stand-in for the serial relay boards 003_IPTimelapse switches through serial ports (Form1.StreamingRelays.cs: the
+# Stand-in for the serial relay boards IPTimelapse switches through serial ports (Form1.StreamingRelays.cs: the
 # camera power relay and the USB switch, each sent 4-byte commands, A0 01 01 A2 to close/switch on and
 # A0 01 00 A1 to open/switch off). One Debian socat per port gives the program a pseudo-terminal named NAME
 # in FOLDER and records every byte it receives: FOLDER/NAME.bytes (raw) and FOLDER/NAME.log (hex dump with

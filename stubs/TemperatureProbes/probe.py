@@ -1,5 +1,5 @@
 #!/usr/bin/env python3
-# Stand-in for the serial temperature probes 003_IPTimelapse reads (Form1.MenuWeatherOptions.cs): a TempTrax box
+# Stand-in for the serial temperature probes IPTimelapse reads (Form1.MenuWeatherOptions.cs): a TempTrax box
 # (readTemperatureTemptrax: the probe number "1" or "2" asks for that probe, answered by one line with
 # its temperature in °F) or an iButtonLink 1-Wire adapter (readTemperatureiButton: "D" asks for every
 # probe, answered by one "ROM id,temperature in °F" line per probe, then "EOD").

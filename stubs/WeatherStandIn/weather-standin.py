@@ -1,5 +1,5 @@
 #!/usr/bin/env python3
-# Stand-in for the outside weather web services that 003_IPTimelapse reads (Weather Underground's PWS
+# Stand-in for the outside weather web services that IPTimelapse reads (Weather Underground's PWS
 # API, WeatherFlow Tempest, PWSweather, findu, MesoWest, OpenWeatherMap, NOAA Tides and Currents) and for
 # the web page of a station of one's own (Weather Display's clientraw.txt, the Arduino station).
 # An HTTP server on 127.0.0.1 that the program reaches as its web proxy (Mono takes it from

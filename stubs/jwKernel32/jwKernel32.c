@@ -1,5 +1,5 @@
 /*
- * Stand-in for the jw USB I/O modules and their Windows driver, reached by 004_jwControl's
+ * Stand-in for the jw USB I/O modules and their Windows driver, reached by jwControl's
  * jwInterface/jwUsb.cs through kernel32 CreateFile("\\.\jwControlN") and DeviceIoControl.
  * Built as libjwKernel32.so; jwControl.dll.config maps "kernel32.dll" to it under Mono.
  *

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Stand-in for the outside FTP and SFTP servers 003_IPTimelapse uploads to: Debian's pyftpdlib (FTP, and
+# Stand-in for the outside FTP and SFTP servers IPTimelapse uploads to: Debian's pyftpdlib (FTP, and
 # FTPS with AUTH TLS on the same port) and OpenSSH's sshd (SFTP), both on 127.0.0.1 on non-standard ports.
 # Needs (Debian): python3-pyftpdlib python3-openssl openssh-server openssl. Run as root. Idempotent: it
 # creates the test user, keys and certificate once and restarts the servers it started before.

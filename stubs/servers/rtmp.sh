@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Stand-in for the RTMP ingest servers 003_IPTimelapse streams to (YouTube live and the like, sign-in
+# Stand-in for the RTMP ingest servers IPTimelapse streams to (YouTube live and the like, sign-in
 # services): Debian's nginx with libnginx-mod-rtmp on 127.0.0.1. Every stream it receives at
 # rtmp://127.0.0.1:PORT/live/KEY is kept as an .flv file in the recordings folder, where a try can read it.
 # Needs (Debian): nginx libnginx-mod-rtmp. Idempotent: it restarts the server it started before.

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Stand-in for the outside SMTP server 003_IPTimelapse mails images, failure notices and aurora alerts
+# Stand-in for the outside SMTP server IPTimelapse mails images, failure notices and aurora alerts
 # through: Debian's aiosmtpd on 127.0.0.1 on a non-standard port, with STARTTLS (the program sets
 # EnableSsl) and AUTH LOGIN/PLAIN (any user name, the test password). Every mail it accepts is kept in a
 # Maildir (MAILDIR/new/), where a try can read it. Its self-signed certificate (for 127.0.0.1) is added to
