@@ -1774,12 +1774,7 @@ namespace IPTimelapse
 		/// </summary>
 		[DllImport("wininet.dll", SetLastError = true)]
 		public static extern int InternetAttemptConnect(uint res);
-		[DllImport("wininet.dll", EntryPoint = "InternetGetConnectedState", SetLastError = true)]
-		private static extern bool InternetGetConnectedStateNative(out int flags, int reserved);
-		public static bool InternetGetConnectedState(long flags, long reserved)
-		{
-			int state;
-			return InternetGetConnectedStateNative(out state, (int)reserved);
-		}
+		[DllImport("wininet.dll", SetLastError = true)]
+		public static extern bool InternetGetConnectedState(out int flags, int reserved);
 	}
 }
