@@ -33,6 +33,11 @@ namespace Tests
             // Form1_Load ran: the camera number of this instance is on its label.
             Assert.Equal("1", ((Label)Field(form, "labelCamNum")).Text);
 
+            // OpenWeatherMap's wind in km/h, picked on its page: its own setting, not the rain unit's.
+            for (Control c = (Control)Field(form, "radioButtonWindKmPerHourOWM"); c != null; c = c.Parent)
+                if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+            Application.DoEvents();
+            typeof(Form1).GetMethod("radioButtonWindKmPerHourOWM_MouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
             string server = "ftp-" + Guid.NewGuid().ToString("N") + ".example";
             ((TextBox)Field(form, "textBoxFTPserverIP")).Text = server;
             ((ComboBox)Field(form, "cbComPort")).Text = "COM3";
@@ -44,6 +49,7 @@ namespace Tests
             settings.Reload();
             Assert.Equal(server, settings["ftpDomain"]);
             Assert.Equal("COM3", settings["cbComPort"]);
+            Assert.Equal(true, settings["weatherMKSkmHr"]);
         }
 
         static object Field(Form1 form, string name)

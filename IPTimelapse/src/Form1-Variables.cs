@@ -456,8 +456,8 @@ namespace IPTimelapse
 
             // radioButtonWindKmPerHourOWM
             resources.ApplyResources(this.radioButtonWindKmPerHourOWM, "radioButtonWindKmPerHourOWM");
-            this.radioButtonWindKmPerHourOWM.Checked = global::IPTimelapse.Properties.Settings.Default.openWeatherMapMKSRainMM;
-            this.radioButtonWindKmPerHourOWM.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::IPTimelapse.Properties.Settings.Default, "openWeatherMapMKSRainMM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.radioButtonWindKmPerHourOWM.Checked = global::IPTimelapse.Properties.Settings.Default.weatherMKSkmHr;
+            this.radioButtonWindKmPerHourOWM.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::IPTimelapse.Properties.Settings.Default, "weatherMKSkmHr", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.radioButtonWindKmPerHourOWM.Name = "radioButtonWindKmPerHourOWM";
             this.radioButtonWindKmPerHourOWM.UseVisualStyleBackColor = true;
             this.radioButtonWindKmPerHourOWM.MouseUp += new System.Windows.Forms.MouseEventHandler(this.radioButtonWindKmPerHourOWM_MouseUp);
