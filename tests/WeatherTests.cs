@@ -152,6 +152,38 @@ namespace Tests
             }
         }
 
+        // OpenWeatherMap in metric units shows the rain, reads the service's dot decimals on a machine
+        // whose decimal separator is a comma, and keeps its text for a place the service names with "".
+        [Fact]
+        public void OpenWeatherMapMetricTextKeepsTheServiceValuesAndTheRain()
+        {
+            UsUnits();
+            Set("radioButtonOpenWeatherMapUSA", "Checked", false);
+            Set("radioButtonOpenWeatherMapMKS", "Checked", true);
+            Set("radioButtonOpenWeatherMapRainMM", "Checked", true);
+            Set("radioButtonOpenWeatherMapWorldCityID", "Checked", true);
+            Set("textboxOpenWeatherMapWorldCityID", "Text", "5391959");
+            Set("checkBoxOpenWetherMapTemperatureWind", "Checked", true);
+            Set("checkBoxOpenWeatherMapPressure", "Checked", true);
+            Set("checkBoxOpenWeatherMapPrecip", "Checked", true);
+            Set("checkBoxVideoFFMPEG_KpPrediction", "Checked", false);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("Temp:   11,3C, Wind: WNW at 2,7 m/s, , Pressure: 1017,0 hPa, Rain:    0,5 mm", Call("openWeatherMap", "videoStreamText"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            Set("radioButtonOpenWeatherMapWorldCityID", "Checked", false);
+            Set("radioButtonOpenWeatherMapZipCode", "Checked", true);
+            Set("textboxOpenWeatherMapZipCode", "Text", "99999");
+            Assert.Equal("Temp:  11.3°C, Wind: WNW at 2.7 m/s, , Pressure: 1017.0 hPa, Rain:    0.5 mm", Fresh("openWeatherMap"));
+        }
+
         [Fact]
         public void UnknownStationClearsTheWeatherText()
         {

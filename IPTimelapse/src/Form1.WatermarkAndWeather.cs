@@ -55,6 +55,8 @@ namespace IPTimelapse
                 // The position is in frame pixels from the top-left corner. Parts of the overlay
                 // that fall outside the frame are clipped.
                 graphicImage.DrawImage(myResizedWatermarkImage1, (float)numericUpDownWeatherHTMLPosX.Value, (float)numericUpDownWeatherHTMLPosY.Value);
+                graphicImage.Dispose(); graphicWatermarkImage.Dispose(); myResizedWatermarkImage1.Dispose(); imageAttributes4.Dispose();
+                if (watermarkImage != GlobalClass.WEATHERGRAPHIC) watermarkImage.Dispose();
                 myImage = (Bitmap)bmp1;
             }
             // The watermarks are drawn in a fixed order: weather graphic, then 1, 2 and 3. A later
@@ -70,11 +72,16 @@ namespace IPTimelapse
                     // request the process makes after this point, not only to this image.
                     if (textBoxWatermark1.Text.StartsWith("https")) { ServicePointManager.ServerCertificateValidationCallback = delegate (object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors sslPolicyErrors) { return sslPolicyErrors == SslPolicyErrors.None; }; }
                     // GIF URLs go through readGIF, and only an exact ".gif" or ".GIF" ending is
-                    // recognised. Other image types are decoded straight from the response stream.
+                    // recognised. Other image types are decoded from the response and copied, so the
+                    // response can be closed.
                     if (textBoxWatermark1.Text.EndsWith(".gif") || textBoxWatermark1.Text.EndsWith(".GIF"))
                         watermarkImage = readGIF(textBoxWatermark1.Text);
                     else
-                        watermarkImage = Image.FromStream(((HttpWebResponse)((HttpWebRequest)WebRequest.Create(textBoxWatermark1.Text)).GetResponse()).GetResponseStream());
+                    {
+                        using (WebResponse response = WebRequest.Create(textBoxWatermark1.Text).GetResponse())
+                        using (Image downloaded = Image.FromStream(response.GetResponseStream()))
+                            watermarkImage = new Bitmap(downloaded);
+                    }
                 }
                 else
                 {
@@ -86,7 +93,7 @@ namespace IPTimelapse
                     // The new width comes from the numeric box, and the height follows the image's
                     // aspect ratio.
                     Size thumbnailSize = GetThumbnailSize(watermarkImage, (int)numericUpDownWatermarkResize1.Value);
-                    watermarkImage = resizeImage(watermarkImage, thumbnailSize);
+                    using (Image loaded = watermarkImage) watermarkImage = resizeImage(loaded, thumbnailSize);
                 }
 
                 Bitmap bmp1 = myImage;
@@ -103,6 +110,7 @@ namespace IPTimelapse
                 graphicWatermarkImage.DrawImage(watermarkImage, new Rectangle(0, 0, myResizedWatermarkImage.Width, myResizedWatermarkImage.Height), 0, 0, myResizedWatermarkImage.Width, myResizedWatermarkImage.Height, GraphicsUnit.Pixel, imageAttributes);
 
                 graphicImage.DrawImage(myResizedWatermarkImage, (float)numericUpDownWatermarkPosX1.Value, (float)numericUpDownWatermarkPosY1.Value);
+                graphicImage.Dispose(); graphicWatermarkImage.Dispose(); myResizedWatermarkImage.Dispose(); imageAttributes.Dispose(); watermarkImage.Dispose();
                 myImage = (Bitmap)bmp1;
             }
             if (checkBoxWatermark2.Checked)
@@ -114,7 +122,11 @@ namespace IPTimelapse
                     if (textBoxWatermark2.Text.EndsWith(".gif") || textBoxWatermark2.Text.EndsWith(".GIF"))
                         watermarkImage = readGIF(textBoxWatermark2.Text);
                     else
-                        watermarkImage = Image.FromStream(((HttpWebResponse)((HttpWebRequest)WebRequest.Create(textBoxWatermark2.Text)).GetResponse()).GetResponseStream());
+                    {
+                        using (WebResponse response = WebRequest.Create(textBoxWatermark2.Text).GetResponse())
+                        using (Image downloaded = Image.FromStream(response.GetResponseStream()))
+                            watermarkImage = new Bitmap(downloaded);
+                    }
                 }
                 else
                 {
@@ -124,7 +136,7 @@ namespace IPTimelapse
                 if (checkBoxWatermarkResize2.Checked)
                 {
                     Size thumbnailSize = GetThumbnailSize(watermarkImage, (int)numericUpDownWatermarkResize2.Value);
-                    watermarkImage = resizeImage(watermarkImage, thumbnailSize);
+                    using (Image loaded = watermarkImage) watermarkImage = resizeImage(loaded, thumbnailSize);
                 }
                 Bitmap bmp1 = myImage;
                 Graphics graphicImage = Graphics.FromImage(myImage);
@@ -140,6 +152,7 @@ namespace IPTimelapse
                 graphicWatermarkImage.DrawImage(watermarkImage, new Rectangle(0, 0, myResizedWatermarkImage.Width, myResizedWatermarkImage.Height), 0, 0, myResizedWatermarkImage.Width, myResizedWatermarkImage.Height, GraphicsUnit.Pixel, imageAttributes2);
 
                 graphicImage.DrawImage(myResizedWatermarkImage, (float)numericUpDownWatermarkPosX2.Value, (float)numericUpDownWatermarkPosY2.Value);
+                graphicImage.Dispose(); graphicWatermarkImage.Dispose(); myResizedWatermarkImage.Dispose(); imageAttributes2.Dispose(); watermarkImage.Dispose();
                 myImage = (Bitmap)bmp1;
             }
             if (checkBoxWatermark3.Checked)
@@ -151,7 +164,11 @@ namespace IPTimelapse
                     if (textBoxWatermark3.Text.EndsWith(".gif") || textBoxWatermark3.Text.EndsWith(".GIF"))
                         watermarkImage = readGIF(textBoxWatermark3.Text);
                     else
-                        watermarkImage = Image.FromStream(((HttpWebResponse)((HttpWebRequest)WebRequest.Create(textBoxWatermark3.Text)).GetResponse()).GetResponseStream());
+                    {
+                        using (WebResponse response = WebRequest.Create(textBoxWatermark3.Text).GetResponse())
+                        using (Image downloaded = Image.FromStream(response.GetResponseStream()))
+                            watermarkImage = new Bitmap(downloaded);
+                    }
                 }
                 else
                 {
@@ -161,7 +178,7 @@ namespace IPTimelapse
                 if (checkBoxWatermarkResize3.Checked)
                 {
                     Size thumbnailSize = GetThumbnailSize(watermarkImage, (int)numericUpDownWatermarkResize3.Value);
-                    watermarkImage = resizeImage(watermarkImage, thumbnailSize);
+                    using (Image loaded = watermarkImage) watermarkImage = resizeImage(loaded, thumbnailSize);
                 }
 
                 Bitmap bmp1 = myImage;
@@ -178,6 +195,7 @@ namespace IPTimelapse
                 graphicWatermarkImage.DrawImage(watermarkImage, new Rectangle(0, 0, myResizedWatermarkImage.Width, myResizedWatermarkImage.Height), 0, 0, myResizedWatermarkImage.Width, myResizedWatermarkImage.Height, GraphicsUnit.Pixel, imageAttributes3);
 
                 graphicImage.DrawImage(myResizedWatermarkImage, (float)numericUpDownWatermarkPosX3.Value, (float)numericUpDownWatermarkPosY3.Value);
+                graphicImage.Dispose(); graphicWatermarkImage.Dispose(); myResizedWatermarkImage.Dispose(); imageAttributes3.Dispose(); watermarkImage.Dispose();
                 myImage = (Bitmap)bmp1;
             }
 
@@ -653,7 +671,7 @@ namespace IPTimelapse
                             {
                                 temp = reader.GetAttribute("value");
                                 // Worked example: 50 °F gives (50 − 32) / 1.8 = 10 °C.
-                                double temp_double = (Convert.ToDouble(temp) - 32) / 1.8;
+                                double temp_double = (Convert.ToDouble(temp, System.Globalization.CultureInfo.InvariantCulture.NumberFormat) - 32) / 1.8;
                                 temp_C = temp_double.ToString();
                             }
                             else if ((reader.Name.Equals("city")) && (reader.NodeType == XmlNodeType.Element)) 
@@ -673,8 +691,8 @@ namespace IPTimelapse
                                 pressure = reader.GetAttribute("value");
                                 // Converts hPa to inches of mercury. For example, 1013 hPa ×
                                 // 0.0295 = 29.88 in.
-                                double pressure_double = Convert.ToDouble(pressure) * 0.0295;
-                                pressure_inches = pressure_double.ToString();
+                                double pressure_double = Convert.ToDouble(pressure, System.Globalization.CultureInfo.InvariantCulture.NumberFormat) * 0.0295;
+                                pressure_inches = pressure_double.ToString(System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
                             }
                             else if ((reader.Name.Equals("visibility")) && (reader.NodeType == XmlNodeType.Element))
                             {
@@ -691,6 +709,7 @@ namespace IPTimelapse
                             else if ((reader.Name.Equals("precipitation")) && (reader.NodeType == XmlNodeType.Element))
                             {
                                 precipitation = reader.GetAttribute("value");
+                                precipitationMetric = (Convert.ToDouble(precipitation, System.Globalization.CultureInfo.InvariantCulture.NumberFormat) * 2.54).ToString(System.Globalization.CultureInfo.InvariantCulture);
                             }
                         }
                     }
@@ -710,7 +729,7 @@ namespace IPTimelapse
 
                 //Temperature
                 double temperature_double_C = Math.Round(Convert.ToDouble(temp_C),1);
-                double temp_double_F = Math.Round(Convert.ToDouble(temp),1);
+                double temp_double_F = Math.Round(Convert.ToDouble(temp, System.Globalization.CultureInfo.InvariantCulture.NumberFormat),1);
                 temp_C = temperature_double_C.ToString("##0.0");
                 temp = temp_double_F.ToString("##0.0");
 
@@ -753,7 +772,7 @@ namespace IPTimelapse
                 // with one decimal.
                 if (displaySpeed.Length > 1)
                 {
-                    double speedDouble = (Math.Round(Convert.ToDouble(displaySpeed), 1));
+                    double speedDouble = (Math.Round(Convert.ToDouble(displaySpeed, System.Globalization.CultureInfo.InvariantCulture.NumberFormat), 1));
                     displaySpeed = speedDouble.ToString("##0.0");
                 }
 
@@ -787,7 +806,7 @@ namespace IPTimelapse
                 {
                     string speed_ms = "error";
                     // Converts mph to m/s. For example, 10 mph × 0.44704 = 4.5 m/s.
-                    double speed_KPH = Convert.ToDouble(displaySpeed, System.Globalization.CultureInfo.InvariantCulture.NumberFormat) * 0.447040; //1 mile =1 609.344 m
+                    double speed_KPH = Convert.ToDouble(displaySpeed) * 0.447040; //1 mile =1 609.344 m
                     speed_ms= speed_KPH.ToString("##0.0");
                     if (speed_ms.Length == 1) { speed_ms = " " + speed_ms; }
                     cacheString = cacheString + "Wind: " + direction.ToUpper() + " at " + (speed_ms + " m/s, " );
@@ -859,7 +878,6 @@ namespace IPTimelapse
                         }
                     }
                 }
-                    if (checkBoxVideoFFMPEG_KpPrediction.Checked) { cacheString = currentObservation; }
                     currentObservationPopup = cacheString;
                 if (checkTime > 0) { cacheString = "-"; }
                 }
@@ -880,7 +898,7 @@ namespace IPTimelapse
                     {
                     // The city name is removed from the cached caption so it does not appear on
                     // frames.
-                    cacheString = cacheString.Replace(locationName, "");
+                    if (!String.IsNullOrEmpty(locationName)) cacheString = cacheString.Replace(locationName, "");
                     LASTWEATHERSTRING = cacheString;
                     LASTWEATHERTIME = currentTime;
                     }
