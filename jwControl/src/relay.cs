@@ -399,9 +399,8 @@ namespace jwControl
         //=================================================================================
         private static ulong ReverseBitPattern(ulong BitPattern)
         {
-            // Only the low four bits are reversed. Bits 4 to 7 are dropped, because the mask added
-            // back at the end keeps bits 8 to 31 only. Bits above 31 are also lost. For example,
-            // 0x1 becomes 0x8 and 0x3 becomes 0xC.
+            // Only the low four bits are reversed; bits 4 to 31 are added back as they are. Bits
+            // above 31 are lost. For example, 0x1 becomes 0x8 and 0x13 becomes 0x1C.
             ulong tval = (BitPattern & 0xff);
             ulong pattern = 0;
             for (int i = 0; i < 4; i++)
@@ -410,7 +409,7 @@ namespace jwControl
                 pattern |= (tval & 0x01);
                 tval = tval >> 1;
             }
-            pattern += BitPattern & 0xFFFFFF00;
+            pattern += BitPattern & 0xFFFFFFF0;
             return pattern;
         }
     }
