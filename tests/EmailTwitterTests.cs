@@ -120,9 +120,12 @@ namespace Tests
         }
 
         // Mail after every 2nd capture, each with its capture's image, and the image file closed again
-        // for the next capture to write (the mail kept it open, and the next capture failed).
-        [Fact]
-        public void MailAfterEveryTwoCapturesAttachesEachItsImage()
+        // for the next capture to write (the mail kept it open, and the next capture failed). The sky-colour
+        // aurora check that sees no aurora keeps to the same schedule.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void MailAfterEveryTwoCapturesAttachesEachItsImage(bool skyColourCheck)
         {
             string title = "every2 " + Guid.NewGuid().ToString("N");
             Form1 form = EmailSetup("me@example.org", title);
@@ -138,6 +141,10 @@ namespace Tests
                 Text(form, "textBoxCaptureInterval", "3");
                 ((NumericUpDown)Field(form, "emailAfterEveryNumericUpDown")).Value = 2;
                 ((CheckBox)Field(form, "emailCheckbox1")).Checked = true;
+                ((CheckBox)Field(form, "checkBoxAuroraSkycolorDetection")).Checked = skyColourCheck;
+                ((CheckBox)Field(form, "checkBoxAuroraUseLatLongForDaylightCheck")).Checked = false;
+                var threshold = (NumericUpDown)Field(form, "numericUpDownAuroaDetectionThreshold");
+                threshold.Value = threshold.Maximum;
 
                 Call(form, "buttonStart_Click", null, EventArgs.Empty);
                 var captured = new System.Collections.Generic.List<string> { "" }; // [N]: capture N's image, as uploads get it
@@ -160,6 +167,7 @@ namespace Tests
             finally
             {
                 ((CheckBox)Field(form, "emailCheckbox1")).Checked = false;
+                ((CheckBox)Field(form, "checkBoxAuroraSkycolorDetection")).Checked = false;
                 camera.Stop();
                 Directory.Delete(folder, true);
             }

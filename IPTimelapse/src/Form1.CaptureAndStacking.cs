@@ -342,11 +342,9 @@ namespace IPTimelapse
                     var rpt = "N,  ";
                     if (GlobalClass.AURORA) rpt = "Y,  ";
                     labelAuroraReport.Text = rpt + String.Format("{0,6:##.000}", ri) + ", " + String.Format("{0,5:##.0}", Bav);
-                    // Any frame that sends no aurora email, including every non-aurora frame,
-                    // resets EMAILCOUNTER to 1. The success and failure emails share this counter,
-                    // so their schedule shifts too.
+                    // The aurora email keeps to the every-Nth-capture schedule of EMAILCOUNTER,
+                    // which the capture and failure emails share.
                     if ((rpt.Contains("Y")) && (checkBoxEmailAuroraAlert.Checked) && GlobalClass.EMAILCOUNTER == (int)emailAfterEveryNumericUpDown.Value) domyEmail();
-                    else GlobalClass.EMAILCOUNTER = 1;
                 }
                 if (checkBoxUseImageStacking.Checked)
                 {
