@@ -292,25 +292,31 @@ namespace Tests
             form.Dispose();
         }
 
-        [Fact]
-        public void BlendTurnsTenPicturesIntoCrossFadesAndHoldsOfTheirSize()
+        // Hold counts of ten and more keep a name for each frame; appending to a single picture has no
+        // pair to blend and makes nothing.
+        [Theory]
+        [InlineData(10, 0.2, false, 9 * (3 + 2))]
+        [InlineData(10, 1.2, false, 9 * (3 + 12))]
+        [InlineData(1, 0.2, true, 0)]
+        public void BlendTurnsPicturesIntoCrossFadesAndHoldsOfTheirSize(int pictures, double holdSeconds, bool append, int expected)
         {
             string folder = TempFolder();
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < pictures; i++)
                 using (var picture = new Bitmap(64, 48)) picture.Save(Path.Combine(folder, "2024010112000" + i + ".jpg"), ImageFormat.Jpeg);
             Form1 form = NewForm();
             ((TextBox)Field(form, "textBoxVideoImagesFolder")).Text = folder;
             ((NumericUpDown)Field(form, "numericUpDownVideoFrameRate")).Value = 10;
             ((NumericUpDown)Field(form, "numericUpDownVideoBlendTransition")).Value = 0.3m;   // 3 cross-fade frames
-            ((NumericUpDown)Field(form, "numericUpDownVideoBlendDuration")).Value = 0.2m;     // 2 hold frames
+            ((NumericUpDown)Field(form, "numericUpDownVideoBlendDuration")).Value = (decimal)holdSeconds;
             ((NumericUpDown)Field(form, "nudVideoProcessEveryN")).Value = 1;
-            ((CheckBox)Field(form, "checkBoxBlendAppend")).Checked = false;
+            ((CheckBox)Field(form, "checkBoxBlendAppend")).Checked = append;
 
             Call(form, "buttonBlend_Click", form, EventArgs.Empty);
 
             string[] blended = Directory.GetFiles(Path.Combine(folder, "blend"), "*.jpg");
-            Assert.Equal(9 * (3 + 2), blended.Length);
-            using (var first = Image.FromFile(blended[0])) Assert.Equal(new Size(64, 48), first.Size);
+            Assert.Equal(expected, blended.Length);
+            if (expected > 0)
+                using (var first = Image.FromFile(blended[0])) Assert.Equal(new Size(64, 48), first.Size);
             form.Dispose();
         }
 

@@ -24,6 +24,7 @@ namespace IPTimelapse
             int n = -1;//image name number
             int g;
             int i;
+            string pad = "D" + Math.Max(blendValue, holdValue).ToString().Length;
             if (File.Exists(imageListName) == true)
             {
                 var textlines = File.ReadAllLines(imageListName);
@@ -41,7 +42,7 @@ namespace IPTimelapse
                 {
                     // In append mode only the last pair of kept pictures is blended, and with
                     // fewer than two kept lines the loop below does nothing.
-                    start = skippedLines.Length - 2;
+                    start = Math.Max(0, skippedLines.Length - 2);
                 }
                 for (i = start; i < skippedLines.Length - 1; i++)
                 {
@@ -54,20 +55,20 @@ namespace IPTimelapse
                         // Each step raises the overlay alpha by 1/blendValue, so with blendValue 4
                         // the frames use 0.25, 0.5, 0.75 and 1.0, and the last frame shows only
                         // the next picture.
-                        nimg = MatrixBlend(skippedLines[i], skippedLines[i + 1], fValue);
-                        nimg = resizeImage(nimg, size);
+                        using (Image blended = MatrixBlend(skippedLines[i], skippedLines[i + 1], fValue))
+                            nimg = resizeImage(blended, size);
                         if (append == true)
                         {
                             // The timestamp prefix keeps appended frames from reusing the names of
                             // an earlier run, because n starts again from zero.
-                            saveJpeg(destFolder + "\\" + DateTime.Now.ToString("yyyyMMddHHmmssmmm") + n.ToString() + "0" + g.ToString() + ".jpg", (Bitmap)nimg, jpegQuality);
+                            saveJpeg(destFolder + "\\" + DateTime.Now.ToString("yyyyMMddHHmmssmmm") + n.ToString() + "0" + g.ToString(pad) + ".jpg", (Bitmap)nimg, jpegQuality);
                         }
                         else
                         {
-                            // Names are n, then "0" or "1", then g or hold, with no padding, so
-                            // for holdValue 10 or more, n 1 with "1" and hold 10 gives "1110", the
-                            // same as n 11 with hold 0.
-                            saveJpeg(destFolder + "\\" + n.ToString() + "0" + g.ToString() + ".jpg", (Bitmap)nimg, jpegQuality);
+                            // Names are n, then "0" or "1", then g or hold padded to the width of
+                            // the larger of blendValue and holdValue, so for holdValue 10, n 1 with
+                            // "1" and hold 10 gives "1110" and n 11 with hold 0 gives "11100".
+                            saveJpeg(destFolder + "\\" + n.ToString() + "0" + g.ToString(pad) + ".jpg", (Bitmap)nimg, jpegQuality);
                         }
                         if (g == blendValue - 1)
                         {
@@ -78,14 +79,15 @@ namespace IPTimelapse
                             {
                                 if (append == true)
                                 {
-                                    saveJpeg(destFolder + "\\" + DateTime.Now.ToString("yyyyMMddHHmmssmmm") + n.ToString() + "1" + hold.ToString() + ".jpg", (Bitmap)nimg, jpegQuality);
+                                    saveJpeg(destFolder + "\\" + DateTime.Now.ToString("yyyyMMddHHmmssmmm") + n.ToString() + "1" + hold.ToString(pad) + ".jpg", (Bitmap)nimg, jpegQuality);
                                 }
                                 else
                                 {
-                                    saveJpeg(destFolder + "\\" + n.ToString() + "1" + hold.ToString() + ".jpg", (Bitmap)nimg, jpegQuality);
+                                    saveJpeg(destFolder + "\\" + n.ToString() + "1" + hold.ToString(pad) + ".jpg", (Bitmap)nimg, jpegQuality);
                                 }
                             }
                         }
+                        nimg.Dispose();
                     }
                 }
             }
@@ -114,7 +116,8 @@ namespace IPTimelapse
             img1 = (Bitmap)Image.FromFile(image1path);
             // A 32 bpp copy of the overlay: libgdiplus fades a 24 bpp JPEG's colours but leaves it
             // opaque, so it would replace the first picture instead of mixing with it.
-            overlayImage = new Bitmap(Image.FromFile(image2path));
+            using (Image overlayFile = Image.FromFile(image2path))
+                overlayImage = new Bitmap(overlayFile);
             // The first picture is drawn on in place and returned as the blended frame.
             outputImage = img1;
             System.Drawing.Imaging.ColorMatrix cmxPic = new
@@ -140,6 +143,7 @@ namespace IPTimelapse
                 overlayImage.Height,
                 GraphicsUnit.Pixel,
                 iaAttributes);
+            gpuPic.Dispose(); iaAttributes.Dispose(); overlayImage.Dispose();
             return outputImage;
         }
         private bool saveJpeg(string path, Bitmap workBitmap, long quality)
@@ -162,7 +166,8 @@ namespace IPTimelapse
             }
 
 
-            Image image = Image.FromStream(ms);
+            using (ms)
+            using (Image image = Image.FromStream(ms))
             // Saved through a FileStream so that the path goes through the runtime's file name mapping (under
             // Mono, libgdiplus would take the backslashes of path as part of the file name).
             using (FileStream file = File.Create(path))
